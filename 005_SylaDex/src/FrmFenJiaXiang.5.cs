@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using SylaDex.Data.SQLData;
+using grproLib;  
+using SylaDex.Class;
+using SylaDex.Data;
+using System.Windows.Forms;
+
+
+namespace SylaDex
+{
+    public partial class FrmFenJiaXiang : System.Windows.Forms.Form
+    {
+        #region 报表事件
+        /// <summary>
+        /// Binds the report's field objects by name once so ReportFetch can fill them per record; a
+        /// failure is only shown in a message box, leaving the earlier fields set and the rest
+        /// unbound.
+        /// </summary>
+        private void ReportInitialize()
+        {
+
+            //初始化报表对象
+            try
+            {
+                //    //对表对象赋值
+                FieldShelfNumber = Report.FieldByName("FieldShelfNumber");
+                FieldShelfType = Report.FieldByName("FieldShelfType");
+                FieldShelfCode = Report.FieldByName("FieldShelfCode");
+                FieldShelfNumbers = Report.FieldByName("FieldShelfNumbers");
+                FieldOrderMainCode = Report.FieldByName("FieldOrderMainCode");
+            }
+
+
+            catch (Exception ex)
+            {
+
+                //出错
+                MessageBox.Show(ex.Message, ClsSys.strMessage,
+                             System.Windows.Forms.MessageBoxButtons.OK,
+                             System.Windows.Forms.MessageBoxIcon.Asterisk);
+
+            }
+        }
+
+
+
+
+
+
+        /// <summary>
+        /// 该事件处理报表生成时的数据获取
+        /// </summary>
+        private void ReportFetch()
+        {
+
+            // One exception ends the loop, so records posted before it stay in the report and the
+            // rest are dropped.
+            try
+            {
+                // Each row of PrintTable becomes one detail record; an empty table yields a report
+                // with no detail records.
+                DataTable dt = PrintTable;
+                //报表<详细>节
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    //向报表数据源(数据集)中添加一条记录
+                    Report.DetailGrid.Recordset.Append();
+
+
+                    //将<记录集(Recordset)的当前读取位置下的指定字段值放置到报表对象
+                    FieldShelfNumber.AsString = dt.Rows[i]["ShelfNumber"].ToString(); ;
+                    FieldShelfType.AsString = dt.Rows[i]["ShelfType"].ToString(); ;
+                    FieldShelfCode.AsString = dt.Rows[i]["ShelfCode"].ToString(); ;
+                    FieldShelfNumbers.AsString = dt.Rows[i]["ShelfNumbers"].ToString(); ;
+
+                    // Every record carries the same order number, with single quotes stripped from
+                    // it.
+                    FieldOrderMainCode.AsString = strOrderCode.Replace("'", "");
+
+
+                    //保存当前数据
+                    Report.DetailGrid.Recordset.Post();
+                }
+
+
+            }
+
+
+            catch (Exception ex)
+            {
+
+                //出错
+                MessageBox.Show(ex.Message, ClsSys.strMessage,
+                             System.Windows.Forms.MessageBoxButtons.OK,
+                             System.Windows.Forms.MessageBoxIcon.Asterisk);
+
+            }
+
+        }
+
+
+
+
+        #endregion
+
+    }
+}
