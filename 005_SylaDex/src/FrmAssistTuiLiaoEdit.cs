@@ -14,7 +14,6 @@ using System.Management;
 using grproLib;
 using DevExpress.XtraBars;
 using SylaDex.Properties;
-using SylaDex.ERPService;
 using System.Web.Services.Protocols;
 using DevExpress.XtraNavBar;
 

@@ -7,12 +7,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
 using SylaDex.Class;
 using System.Data.SqlClient;
-using SylaDex.Class.Data;
 using SylaDex.Properties;
 using SylaDex.Entity;
 using System.Management;
-using grpro.MainShelf;
-using grpro;
 using System.Runtime.InteropServices;
 
 namespace SylaDex

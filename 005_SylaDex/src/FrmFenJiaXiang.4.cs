@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using SylaDex.Class;
 using SylaDex.SysDataService;
 using System.Data;
-using SylaDex.Client;
 using DevExpress.XtraEditors;
 
 namespace SylaDex
@@ -428,9 +427,9 @@ namespace SylaDex
         //纵滚动条的位移
         int iPosition;
         //表示一次鼠标按下时经过的第一行
-        int StartRowHandle;
+        private int StartRowHandle = -1;
         //表示鼠标按住左键拖动时经过的一行，需要全局变量
-        int CurrentRowHandle;
+        private int CurrentRowHandle = -1;
 
         //选择指定范围内的行
         private void SelectRows(DevExpress.XtraGrid.Views.Grid.GridView view, int startRow, int endRow)

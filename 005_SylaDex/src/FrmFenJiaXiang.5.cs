@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using SylaDex.Data.SQLData;
 using grproLib;  
 using SylaDex.Class;
-using SylaDex.Data;
 using System.Windows.Forms;
 
 

@@ -2,6 +2,24 @@ namespace SylaDex
 {
     partial class FrmFenJiaXiang
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -1888,5 +1906,157 @@ namespace SylaDex
             this.ResumeLayout(false);
 
         }
+
+        private System.Windows.Forms.ImageList imageList;
+        private System.Windows.Forms.Button btnReturn;
+        private System.Windows.Forms.GroupBox groupboxTongJi;
+        private System.Windows.Forms.Button btnPrintShelf;
+        private System.Windows.Forms.ListBox lbShelfType;
+        private System.Windows.Forms.RadioButton rabtnBar;
+        private System.Windows.Forms.RadioButton rabtnNotBar;
+        private System.Windows.Forms.Button btnSaveFen;
+        private System.Windows.Forms.Button btnToExcel;
+        private System.Windows.Forms.Label lblShelfNumber;
+        private System.Windows.Forms.Label lblHeJi;
+        private DevExpress.XtraGrid.GridControl gridControlDaoChuBar;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
+        private DevExpress.XtraGrid.GridControl gridControlDaoChu;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private SylaDex.Entity.DS_TSS_OrderChildBar dS_TSS_OrderChildBar1;
+        private SylaDex.Entity.DS_TS_FenSet dS_TS_FenSet1;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPageFenData;
+        private System.Windows.Forms.Button btnChooseOrder;
+        private System.Windows.Forms.GroupBox groupBox10;
+        private System.Windows.Forms.ListBox listBoxGuiGe;
+        private System.Windows.Forms.Label lblTongJi;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private DevExpress.XtraGrid.GridControl gridYanSe;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
+        private DevExpress.XtraGrid.Columns.GridColumn 选择;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn 厚度;
+        private DevExpress.XtraGrid.Columns.GridColumn 类别;
+        private System.Windows.Forms.Button btnToFen;
+        private System.Windows.Forms.Button btnGetData;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private DevExpress.XtraGrid.GridControl gridData;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.CheckBox cbSize;
+        private System.Windows.Forms.Label lblHeight;
+        private System.Windows.Forms.Label lblWidth;
+        private System.Windows.Forms.TextBox txtHeightMax;
+        private System.Windows.Forms.TextBox txtHeightMin;
+        private System.Windows.Forms.TextBox txtWidthMax;
+        private System.Windows.Forms.TextBox txtWidthMin;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private System.Windows.Forms.BindingSource bindingSource2;
+        private SylaDex.Entity.DS_TSS_OrderChild dS_TSS_OrderChild1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView6;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMainID1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildBuildLayer;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildShape;
+        private DevExpress.XtraGrid.Columns.GridColumn colProMainCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colProMainName;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildWide;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHight;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colSendGoodsNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderOKNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildR;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPictureID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildIrregular;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRealArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRealAllArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoneyArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoneyAllArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoney;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildGlueDeep;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishGrade;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishShape;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishLength;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildGirth;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHoleType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHoleNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildVacancyType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildVacancyNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildIsChecked;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRemark;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TextBox txtOrderNumberMax;
+        private System.Windows.Forms.TextBox txtOrderNumberMin;
+        private System.Windows.Forms.TabPage tabPageFenSet;
+        private System.Windows.Forms.GroupBox groupBox11;
+        private System.Windows.Forms.RadioButton rabtnFenFromGlass;
+        private System.Windows.Forms.RadioButton rabtnFenFromXuHao;
+        private System.Windows.Forms.RadioButton rabtnFenFromLei;
+        private System.Windows.Forms.RadioButton rabtn12;
+        private System.Windows.Forms.RadioButton rabtnAB;
+        private System.Windows.Forms.Label lblFenName;
+        private System.Windows.Forms.Button btnSaveSet;
+        private System.Windows.Forms.Button btnFen;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox grboxHole;
+        private System.Windows.Forms.RadioButton rabtnHoleFalse;
+        private System.Windows.Forms.RadioButton rabtnHoleTrue;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.GroupBox groupChiC;
+        private System.Windows.Forms.TextBox txtMaxGuiGe;
+        private System.Windows.Forms.Label lblMaxGuiGe2;
+        private System.Windows.Forms.Label lblMaxGuiGe1;
+        private System.Windows.Forms.RadioButton rabtnGuiGeFalse;
+        private System.Windows.Forms.RadioButton rabtnGuiGeTrue;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.GroupBox groupPinZ;
+        private System.Windows.Forms.RadioButton rabtnTypeFalse;
+        private System.Windows.Forms.RadioButton rabtnTypeTrue;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.RadioButton rabtnWindowNoFalse;
+        private System.Windows.Forms.RadioButton rabtnWindowNoTrue;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.RadioButton rabtnBuildLayerFalse;
+        private System.Windows.Forms.RadioButton rabtnBuildLayerTrue;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox txtMaxShelf;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.CheckBox chkMaxShelf;
+        private System.Windows.Forms.CheckBox checkBox3;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox txtShortSent;
+        private System.Windows.Forms.TextBox txtLongSent;
+        private System.Windows.Forms.TextBox txtGlassThick;
+        private System.Windows.Forms.TextBox txtWeight;
+        private System.Windows.Forms.CheckBox chkNumber;
+        private System.Windows.Forms.TextBox txtNumber;
+        private System.Windows.Forms.CheckBox chkWeight;
+        private System.Windows.Forms.CheckBox chkShortSent;
+        private System.Windows.Forms.CheckBox chkGlassThick;
+        private System.Windows.Forms.CheckBox chkLongSent;
+        private System.Windows.Forms.TabPage tabPageFenResult;
+        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.TreeView tvShelf;
+        private DevExpress.XtraGrid.GridControl gridShelf;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView7;
+        private DevExpress.XtraGrid.GridControl gridMain;
+        private System.Windows.Forms.ContextMenuStrip ContextMenuStrip;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size ClientSize;
     }
 }

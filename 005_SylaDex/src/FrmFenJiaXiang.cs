@@ -28,8 +28,6 @@ namespace SylaDex
         public bool Ms = false;
         public bool Gy = false;
         private DataTable dtGuiGe = new DataTable();
-        private int StartRowHandle = -1;
-        private int CurrentRowHandle = -1;
         GridppReport Report = new GridppReportClass();//实例化Grid++Report控件
         IGRField FieldShelfNumber = null;//主题字段：架子号
         IGRField FieldShelfType = null;//主题字段：架子类型

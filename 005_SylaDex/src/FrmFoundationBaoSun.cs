@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SylaDex.SysDataService;
 using SylaDex.Class;
-using SylaDex.Report;
 
 namespace SylaDex
 {

@@ -2,6 +2,24 @@ namespace SylaDex
 {
     partial class FrmOrderEdit
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -1421,5 +1439,154 @@ namespace SylaDex
             this.PerformLayout();
 
         }
+
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripButton toolbtnAdd;
+        private System.Windows.Forms.ToolStripButton toolbtnUpdate;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton toolGetExcelmode;
+        private System.Windows.Forms.ToolStripButton toolFromExcel;
+        private System.Windows.Forms.ToolStripButton toolbtnCheck;
+        private System.Windows.Forms.ToolStripButton tsbtnTechnology;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripButton toolbtnSave;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton tsbReturn;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.CheckBox chkAreaCheck;
+        private System.Windows.Forms.TextBox txtCustCode;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.TextBox txtReceivePeople;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.GroupBox groupboxMoney;
+        private System.Windows.Forms.Button btnClear;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private System.Windows.Forms.BindingSource bindingSourceOrdeMoney;
+        private SylaDex.Entity.DS_TSS_OrderMoney dS_TSS_OrderMoney1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoneyID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoneyMainID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoneyName;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoneyPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoneyNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMoney;
+        private System.Windows.Forms.TextBox txtCustomerTel;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Button btnBussinessUser;
+        private System.Windows.Forms.TextBox txtOrderBussinessUser;
+        private System.Windows.Forms.Button btnAUser;
+        private System.Windows.Forms.TextBox txtAddUser;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox txtOrderRemark;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox txtOrderAddress;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.ComboBox cmbPayment;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnCustomer;
+        private System.Windows.Forms.TextBox txtContractCode;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.DateTimePicker dtpEditOrderDate;
+        private System.Windows.Forms.DateTimePicker dtpGiveGoodsDate;
+        private System.Windows.Forms.ComboBox cmbOrderType;
+        private System.Windows.Forms.TextBox txtCostomerName;
+        private System.Windows.Forms.TextBox txtContractName;
+        private System.Windows.Forms.TextBox txtOrderCode;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private DevExpress.XtraGrid.GridControl gridMain;
+        private System.Windows.Forms.BindingSource bindingSourceOrderChild;
+        private SylaDex.Entity.DS_TSS_OrderChild dS_TSS_OrderChild1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderMainID;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildBuildLayer;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildShape;
+        private DevExpress.XtraGrid.Columns.GridColumn colProMainCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colProMainName;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildWide;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHight;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colSendGoodsNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderOKNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPrice;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildR;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPictureID;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildIrregular;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRealArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRealAllArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoneyArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoneyAllArea;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildMoney;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildGlueDeep;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishGrade;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishShape;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildPolishLength;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildGirth;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHoleType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildHoleNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildVacancyType;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildVacancyNumber;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildRemark;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderChildIsChecked;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemLike;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemJiSuan;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemAddRow;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemClear;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemToExcel;
+        private System.Windows.Forms.Panel panelJiSuan;
+        private System.Windows.Forms.RadioButton rabtnAdd;
+        private System.Windows.Forms.RadioButton radioJian;
+        private System.Windows.Forms.RadioButton rabtnCheng;
+        private System.Windows.Forms.RadioButton radioChu;
+        private System.Windows.Forms.TextBox txtJiSuan;
+        private System.Windows.Forms.Button btnJiSuanCancel;
+        private System.Windows.Forms.Button btnJiSuanOK;
+        private SylaDex.Entity.DS_TSS_OrderChildBar dS_TSS_OrderChildBar1;
+        private System.Windows.Forms.Panel panelsetTech;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Button btnOK;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label lblup;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label lblleft;
+        private System.Windows.Forms.Label lbldown;
+        private System.Windows.Forms.Label lbluplbl;
+        private System.Windows.Forms.ComboBox cmbYuShe;
+        private System.Windows.Forms.Button btnSetClose;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.NumericUpDown UpDownAll;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.NumericUpDown UpDownDown;
+        private System.Windows.Forms.NumericUpDown UpDownUp;
+        private System.Windows.Forms.NumericUpDown UpDownRight;
+        private System.Windows.Forms.NumericUpDown UpDownLeft;
+        private SylaDex.Entity.DS_TSS_OrderMain dS_TSS_OrderMain1;
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size ClientSize;
     }
 }

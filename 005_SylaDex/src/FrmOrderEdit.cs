@@ -10,6 +10,21 @@ namespace SylaDex
     /// </summary>
     public partial class FrmOrderEdit : Form
     {
+        /// <summary>
+        /// AddOrder、UpdateOrder（由订单主界面设置）
+        /// </summary>
+        public string strFlag = string.Empty;
+        public string strUpdateFlag = string.Empty;
+        public string strOrderMainId = string.Empty;
+        private string strSaveOrderMainID = string.Empty;
+        private DataSet dsOrderChild = new DataSet();
+        private bool IsFanShen = false;
+
+        public FrmOrderEdit()
+        {
+            InitializeComponent();
+        }
+
         private void toolbtnAdd_Click(object sender, EventArgs e)
         {
             // A new order starts from a cleared, editable form in Add mode. Update is disabled

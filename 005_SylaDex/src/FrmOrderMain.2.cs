@@ -9,7 +9,6 @@ using SylaDex.Class;
 using grproLib;//报表
 using SylaDex.Entity;//数据集
 using System.Xml;//解析报表文档结构最重要的类
-using System.Windows.Forms.Internal;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 namespace SylaDex
