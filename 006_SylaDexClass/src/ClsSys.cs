@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using SylaDex.Class.SysDataService;
+using SylaDex.SysDataService;
 using System.Text.RegularExpressions;
 
 namespace SylaDex.Class
