@@ -5,7 +5,6 @@ using Common;
 using System.Data;
 using System.Net.Sockets;
 using SylaDex.SysDataService;
-using SylaDex.SystemSetting;
 
 namespace Window
 {

@@ -33,7 +33,7 @@ namespace Window
                 {
                     Responses.Clear();
                     IsAwaitingInput = false;
-                    mac[5] = 0x6D;
+                    mac[5] = 0x6a;
                     Common.Command.SendInfo(s, mac, Responses);
                     return new LoginWindow();
                 }

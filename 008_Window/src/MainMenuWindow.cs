@@ -31,6 +31,7 @@ namespace Window
                 //切换至选项界面
                 case "返回":
                     Mac[5] = 0x5c;
+                    Command.SendInfo(s, Mac, Responses);
                     MainMenuWindow p = new MainMenuWindow();
                     p.Hanld(s, Mac, new string[] { "", "" });
                     return p;
