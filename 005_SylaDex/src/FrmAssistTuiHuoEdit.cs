@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraGrid.Repository;
 using Zendatro.Tools;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;

@@ -1591,7 +1591,7 @@ namespace SylaDex
         {
             try
             {
-                object CurrentWindow = new Window.p100();
+                object CurrentWindow = new Window.LoginWindow();
                 string[] name = new string[3] { "", "", "" };
                 string ip = "";
                 ip = obj.ToString();
@@ -1609,9 +1609,9 @@ namespace SylaDex
                     // the data bytes further down depend on this.
                     Array.Clear(RecSocket, 0, RecSocket.Length);
                     // Receive blocks this pool thread until data arrives or the peer closes. A
-                    // return of 0 means the peer closed the connection, but the CRC check below
-                    // runs before the zero-length test.
+                    // return of 0 means the peer closed the connection.
                     len = ((Socket)ClientSocket[ip]).Receive(RecSocket);//同步接收数据(在有数据传来,或发送端关闭,或Socket关闭等情况下才会返回，否则一直等待)			
+                    if (len == 0) break;
                     //　　接收到一个完整的PLC数据包后，先校验包头校验，并计算出数据域的校验码来校验数据域中的数据，
                     //      若与包中所包含的相同，则说明该数据是正确的，否则做相应处理（如不予执行）
 
@@ -1814,53 +1814,53 @@ namespace SylaDex
                     object WindowType = null;
 
                     // The screen name comes from the runtime type name with "Window." removed. For
-                    // example, Window.p100 becomes "p100".
+                    // example, Window.LoginWindow becomes "p100".
                     string SName = CurrentWindow.GetType().ToString().Replace("Window.", "");
 
                     if (CurrentWindow != null)
                     {
                         switch (SName)
                         {
-                            case "p100":
-                                Window.p100 cWindow = (Window.p100)CurrentWindow;
+                            case "LoginWindow":
+                                Window.LoginWindow cWindow = (Window.LoginWindow)CurrentWindow;
                                 // The p100 screen receives the key text and the two entered
                                 // values. Afterwards its name array is copied back: name[0..2] to
                                 // this thread, and name[3] and name[4] to the form fields used by
                                 // the p1-p4 screens.
                                 WindowType = cWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], name[1] });
 
-                                name[0] = ((Window.p100)CurrentWindow).name[0];
-                                name[1] = ((Window.p100)CurrentWindow).name[1];
-                                name[2] = ((Window.p100)CurrentWindow).name[2];
-                                strUserTechnology = ((Window.p100)CurrentWindow).name[3];
-                                strUserTechnologyName = ((Window.p100)CurrentWindow).name[4];
+                                name[0] = ((Window.LoginWindow)CurrentWindow).name[0];
+                                name[1] = ((Window.LoginWindow)CurrentWindow).name[1];
+                                name[2] = ((Window.LoginWindow)CurrentWindow).name[2];
+                                strUserTechnology = ((Window.LoginWindow)CurrentWindow).name[3];
+                                strUserTechnologyName = ((Window.LoginWindow)CurrentWindow).name[4];
                                 break;
-                            case "p200":
-                                Window.p200 dWindow = (Window.p200)CurrentWindow;
+                            case "MainMenuWindow":
+                                Window.MainMenuWindow dWindow = (Window.MainMenuWindow)CurrentWindow;
                                 WindowType = dWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
                                 break;
-                            case "p1":
-                                Window.p1 p1Window = (Window.p1)CurrentWindow;
+                            case "BarcodeScanPage":
+                                Window.BarcodeScanPage p1Window = (Window.BarcodeScanPage)CurrentWindow;
                                 // The p1-p4 screens also get the technology code and name captured
                                 // from p100. Those are form-wide fields, so they hold whichever
                                 // terminal last left p100.
                                 WindowType = p1Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
-                            case "p2":
-                                Window.p2 p2Window = (Window.p2)CurrentWindow;
+                            case "GlassPackingScanWindow":
+                                Window.GlassPackingScanWindow p2Window = (Window.GlassPackingScanWindow)CurrentWindow;
                                 WindowType = p2Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
-                            case "p3":
-                                Window.p3 p3Window = (Window.p3)CurrentWindow;
+                            case "ScanCancelWindow":
+                                Window.ScanCancelWindow p3Window = (Window.ScanCancelWindow)CurrentWindow;
                                 WindowType = p3Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
-                            case "p4":
-                                Window.p4 p4Window = (Window.p4)CurrentWindow;
+                            case "GlassFinishScanWindow":
+                                Window.GlassFinishScanWindow p4Window = (Window.GlassFinishScanWindow)CurrentWindow;
                                 WindowType = p4Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
                             default:
                                 // An unknown screen name falls back to a fresh p100.
-                                Window.p100 lWindow = new Window.p100();
+                                Window.LoginWindow lWindow = new Window.LoginWindow();
                                 WindowType = lWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
                                 break;
                         }
@@ -1868,7 +1868,7 @@ namespace SylaDex
                     }
                     else
                     {
-                        Window.p100 LWindows = new Window.p100();
+                        Window.LoginWindow LWindows = new Window.LoginWindow();
                         WindowType = LWindows.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
                     }
                     // A non-null return from Hanld becomes the current screen for the next packet.
@@ -1951,6 +1951,7 @@ namespace SylaDex
             navBarItemRepory.Visible = false;
             navBarReceiveGoods.Visible = false;
             GetSysSet();
+            if (!ClsSys.blIsOrder) { ServerThread = new Thread(RecieveAccept); ServerThread.IsBackground = true; ServerThread.Start(); }
             ClsSys.strPrintModePath = System.Configuration.ConfigurationManager.AppSettings["PrintPathString"];
 
             baritemRight.Caption = "星河科技    授权给：" + ClsSys.strCompanyName;

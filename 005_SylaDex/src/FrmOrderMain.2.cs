@@ -10,7 +10,6 @@ using grproLib;//报表
 using SylaDex.Entity;//数据集
 using System.Xml;//解析报表文档结构最重要的类
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 namespace SylaDex
 {
     /// <summary>
@@ -441,6 +440,179 @@ namespace SylaDex
             }
         }
         #endregion.
+
+        #region 打印按钮
+        /// <summary>
+        /// 载入报表模板并挂接报表事件。事件先摘后挂，重复打印时只取一次数据
+        /// </summary>
+        private void LoadOrderReport(GridppReport report, string strModeFile, _IGridppReportEvents_InitializeEventHandler init, _IGridppReportEvents_FetchRecordEventHandler fetch)
+        {
+            report.LoadFromFile(System.IO.Path.Combine(ClsSys.strPrintModePath ?? string.Empty, strModeFile));
+            report.Initialize -= init;
+            report.Initialize += init;
+            report.FetchRecord -= fetch;
+            report.FetchRecord += fetch;
+        }
+
+        /// <summary>
+        /// 由选中的订单生成 '1','2' 形式的ID列表，并把第一个选中订单设为当前订单；没有选中时返回false
+        /// </summary>
+        private bool GetSelectOrders()
+        {
+            int[] intRows = gridView1.GetSelectedRows();
+            if (intRows == null || intRows.Length == 0 || intRows[0] < 0)
+            {
+                MessageBox.Show("请选择您要打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            strOrderMainIDList = "";
+            for (int i = 0; i < intRows.Length; i++)
+            {
+                if (intRows[i] < 0)
+                {
+                    continue;
+                }
+                string strID = "'" + gridView1.GetRowCellValue(intRows[i], colOrderMainID).ToString().Trim().Replace("'", "''") + "'";
+                strOrderMainIDList = string.IsNullOrEmpty(strOrderMainIDList) ? strID : strOrderMainIDList + "," + strID;
+            }
+            strOrderMainID = gridView1.GetRowCellValue(intRows[0], colOrderMainID).ToString().Trim();
+            blIsMorePrint = intRows.Length > 1;
+            return true;
+        }
+
+        /// <summary>
+        /// 单张单据按焦点订单打印（其明细已在dS_TSS_OrderChild1中）；没有焦点订单时返回false
+        /// </summary>
+        private bool GetFocusedOrder()
+        {
+            if (gridView1.FocusedRowHandle < 0 || gridView1.RowCount <= 0)
+            {
+                MessageBox.Show("请选择您要打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            strOrderMainID = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, colOrderMainID).ToString().Trim();
+            strOrderMainIDList = "'" + strOrderMainID.Replace("'", "''") + "'";
+            blIsMorePrint = false;
+            return true;
+        }
+
+        private void toolStripMenuPrintOrderNoMoney_Click(object sender, EventArgs e)
+        {
+            // Several orders print on one sheet, grouped by order code.
+            if (GetSelectOrders())
+            {
+                LoadOrderReport(ReportOrderNoMoney, "订单无金额.grf", ReportInitializeOrderNoMoney, ReportFetchOrderNoMoney);
+                ReportOrderNoMoney.PrintPreview(true);
+            }
+        }
+
+        private void toolbtnPrintOrder_Click(object sender, EventArgs e)
+        {
+            if (GetFocusedOrder())
+            {
+                // ReportFetchOrderMoney matches strOrderMainCode against OrderMainID.
+                strOrderMainCode = strOrderMainID;
+                LoadOrderReport(ReportOrderMoney, "订单有金额.grf", ReportInitializeOrderMoney, ReportFetchOrderMoney);
+                ReportOrderMoney.PrintPreview(true);
+            }
+        }
+
+        private void toolbtnPrintProduce_Click(object sender, EventArgs e)
+        {
+            if (GetSelectOrders())
+            {
+                LoadOrderReport(ReportAssignment, "生产任务单.grf", ReportInitializeAssignment, ReportFetchAssignment);
+                ReportAssignment.PrintPreview(true);
+            }
+        }
+
+        private void toolStripMenuPrintSendNoMoney_Click(object sender, EventArgs e)
+        {
+            if (GetFocusedOrder())
+            {
+                LoadOrderReport(ReportSendOrderNoMoney, "发货单无金额.grf", ReportInitializeSendNoMoney, ReportFetchSendNoMoney);
+                ReportSendOrderNoMoney.PrintPreview(true);
+            }
+        }
+
+        private void toolStripMenuPrintSendMoney_Click(object sender, EventArgs e)
+        {
+            // Lines of all selected orders; the extra charges of the first one.
+            if (GetSelectOrders())
+            {
+                LoadOrderReport(ReportSendOrderMoney, "发货单有金额.grf", ReportInitializeSendMoney, ReportFetchSendMoney);
+                ReportSendOrderMoney.PrintPreview(true);
+            }
+        }
+
+        private void toolStripPrintOrderS_Click(object sender, EventArgs e)
+        {
+            if (GetFocusedOrder())
+            {
+                int intRow = gridView1.FocusedRowHandle;
+                strOrderMainCode = gridView1.GetRowCellValue(intRow, colOrderMainCode).ToString().Trim();
+                strCustName = gridView1.GetRowCellValue(intRow, colOrderMainCustomerName).ToString().Trim();
+                decimal decAllMoney = 0;
+                decimal.TryParse(gridView1.GetRowCellValue(intRow, colOrderMainAllMonty).ToString(), out decAllMoney);
+                strAllMoney = ClsSys.GetDollorStr(Convert.ToDouble(decAllMoney));
+                LoadOrderReport(ReportOrderShell, "玻璃销售单.grf", ReportInitializeShell, ReportFetchOrderShell);
+                ReportOrderShell.PrintPreview(true);
+            }
+        }
+
+        private void tsmainpaichan_Click(object sender, EventArgs e)
+        {
+            // Summarises every order listed for the chosen dates, per order and product.
+            if (dsOrder == null || dsOrder.Tables.Count == 0 || dsOrder.Tables[0].Rows.Count == 0 || dsOrderChild.Tables.Count == 0)
+            {
+                MessageBox.Show("没有可以打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            LoadOrderReport(ReportOrderReport, "客户订单汇总.grf", ReportInitializeOrder, ReportFetchOrder);
+            ReportOrderReport.PrintPreview(true);
+        }
+
+        private void btnPrintLabelType_Click(object sender, EventArgs e)
+        {
+            panelLabelType.Visible = false;
+            // Labels from the rack split are printed by their own form.
+            if (radioButtonFen.Checked)
+            {
+                tsbtnFenResult_Click(sender, e);
+                return;
+            }
+            if (string.IsNullOrEmpty(strOrderMainID))
+            {
+                MessageBox.Show("请选择您要打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            // Template by label kind and sheet layout, e.g. 单片标签4列10行.grf.
+            string strMode = strPringLabelType == "printC" ? "成品标签" : "单片标签";
+            if (rabtnFourTen.Checked)
+            {
+                strMode += "4列10行";
+            }
+            else if (rabtnFiveThirteen.Checked)
+            {
+                strMode += "5列13行";
+            }
+            else
+            {
+                strMode += "自定义";
+            }
+            LoadOrderReport(Report, strMode + ".grf", ReportInitializeBar, ReportFetchBar);
+            if (strPringLabelType == "printD")
+            {
+                // Piece labels can also come from an Excel list; btnPrintLabel_Click_1 previews.
+                panelLabel.Visible = true;
+                panelLabel.BringToFront();
+            }
+            else
+            {
+                Report.PrintPreview(true);
+            }
+        }
+        #endregion
 
     }
 

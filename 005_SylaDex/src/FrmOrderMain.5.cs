@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using SylaDex.Class;
-using Zendatro.Tools.CommonHelp;
 using SylaDex.Entity;
 
 namespace SylaDex

@@ -15,7 +15,6 @@ using grproLib;
 using Zendatro.Tools;
 using SylaDex.Class;
 using SylaDex.Entity;
-using AxgrdesLib;
 
 namespace SylaDex
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using grdesLib;
 using grproLib;
 using SylaDex.Class;
 
