@@ -267,6 +267,14 @@ namespace SylaDex
             }
         }
         /// <summary>
+        /// 打印辅料入库单：载入模板辅料入库单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料入库单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 初始报表字段
         /// </summary>
         private void ReportInitialize()

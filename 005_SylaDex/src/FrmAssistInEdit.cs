@@ -720,6 +720,14 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// 打印辅料入库单：载入模板辅料入库单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料入库单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 报表公用区,获取报表打印的字段名
         /// </summary>
         private void ReportInitialize()

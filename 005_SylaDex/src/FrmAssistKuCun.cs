@@ -737,6 +737,27 @@ namespace SylaDex
                 MessageBox.Show(ex.Message, ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
+        //打印盘点报表
+        private void tsbtnPringPanReport_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The stock-take report lists the rows of the stock grid (DataTableMain), so the
+                // grid must have been queried; a price still being edited is committed first.
+                if (DataTableMain == null || GridViewMain.RowCount <= 0)
+                {
+                    throw (new Exception("当前没有数据，请查询！"));
+                }
+                GridViewMain.CloseEditor();
+                GridViewMain.UpdateCurrentRow();
+                XtraTabControl.SelectedTabPage = XtraTabPage1;
+                ReportPrint.Preview(Report, "辅料盘点报表", ReportInitialize, ReportFetch);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
         #endregion
         #region 自定义方法区域
 

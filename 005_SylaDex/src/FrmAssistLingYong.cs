@@ -308,6 +308,14 @@ namespace SylaDex
         private GridppReport Report = new GridppReport();
 
         /// <summary>
+        /// 打印辅料领料单：载入模板辅料领料单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料领料单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 报表初始化
         /// </summary>
         private void ReportInitialize()

@@ -1214,6 +1214,14 @@ namespace SylaDex
             }
         }
 
+        /// <summary>
+        /// 打印辅料领料单：载入模板辅料领料单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料领料单", ReportInitialize, ReportFetch);
+        }
+
         private void ReportInitialize()
         {
             try

@@ -342,6 +342,14 @@ namespace SylaDex
 
         #region 报表相关方法
         /// <summary>
+        /// 打印辅料退货单：载入模板辅料退货单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料退货单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// Looks up each template field by name, so every string must match a field in the loaded
         /// report exactly. ReportFetch writes these fields, so this lookup has to run before it.
         /// </summary>

@@ -1380,6 +1380,14 @@ namespace SylaDex
         #region 打印方法
 
         /// <summary>
+        /// 打印辅料退货单：载入模板辅料退货单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料退货单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 页面相关结构初始化
         /// </summary>
         private void ReportInitialize()

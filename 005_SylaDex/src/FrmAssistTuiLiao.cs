@@ -273,6 +273,14 @@ namespace SylaDex
             }
         }
 
+        /// <summary>
+        /// 打印辅料退料单：载入模板辅料退料单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料退料单", ReportInitialize, ReportFetch);
+        }
+
         private void ReportInitialize()
         {
             try

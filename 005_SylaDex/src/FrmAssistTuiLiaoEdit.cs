@@ -709,6 +709,14 @@ namespace SylaDex
         IGRField Field子表备注 = null;
 
         /// <summary>
+        /// 打印辅料退料单：载入模板辅料退料单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "辅料退料单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 报表初始化
         /// </summary>
         private void ReportInitialize()

@@ -298,6 +298,14 @@ namespace SylaDex
         #region 打印
         
         /// <summary>
+        /// 打印原片破损单：载入模板原片破损单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "原片破损单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// 报表初始化
         /// </summary>
         private void ReportInitialize()

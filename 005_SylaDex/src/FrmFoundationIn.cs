@@ -305,6 +305,14 @@ namespace SylaDex
 
         #region//添加打印内容(引用为 grproLib 组件)
 
+        /// <summary>
+        /// 打印原片入库单：载入模板原片入库单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "原片入库单", ReportInitialize, ReportFetch);
+        }
+
         //初始化Report(对字段进行读取)
         private void ReportInitialize()
         {

@@ -318,6 +318,14 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// 打印原片领用单：载入模板原片领用单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "原片领用单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// ReportFetch writes through these fields, so this has to run first against the same
         /// Report. Each name must match a field in the report template, or the lookup fails.
         /// </summary>

@@ -299,6 +299,14 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// 打印原片退货单：载入模板原片退货单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "原片退货单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// Every name must match a field in the Grid++Report template. A lookup failure is shown as
         /// a message instead of being thrown.
         /// </summary>

@@ -568,6 +568,14 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// 打印原片退料单：载入模板原片退料单.grf并预览
+        /// </summary>
+        private void Print()
+        {
+            ReportPrint.Preview(Report, "原片退料单", ReportInitialize, ReportFetch);
+        }
+
+        /// <summary>
         /// Looks up each report field by name once. The names must match the field names in the
         /// loaded report template.
         /// </summary>

@@ -671,6 +671,58 @@ namespace SylaDex
         private void tsbtnPrint_Click(object sender, EventArgs e)
         {
         }
+
+        /// <summary>
+        /// 取第一条选中的销售单：销售ID和订单编号供打印读取；没有选中时提示并返回false
+        /// </summary>
+        private bool GetSelectSell()
+        {
+            int[] selectRow = this.gridView1.GetSelectedRows();
+            if (selectRow == null || selectRow.Length <= 0 || selectRow[0] < 0)
+            {
+                MessageBox.Show("请先选择您要打印的原片销售单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return false;
+            }
+            strFounInMainID = this.gridView1.GetRowCellValue(selectRow[0], this.colFounInMainID).ToString().Trim();
+            strSellCode = this.gridView1.GetRowCellValue(selectRow[0], this.colFounInMainOrderCode).ToString().Trim();
+            return true;
+        }
+
+        /// <summary>
+        /// 打印原片销售单1：一张单据五行的格式，同名原片合并成一行
+        /// </summary>
+        private void tsmenuprinttype1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (GetSelectSell())
+                {
+                    ReportPrint.Preview(ReportOrderShell, "原片销售单1", ReportInitializeShell, ReportFetchOrderShell);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        /// <summary>
+        /// 打印原片销售单2：每条明细一行，行数不限
+        /// </summary>
+        private void tsmenuprinttype2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (GetSelectSell())
+                {
+                    ReportPrint.Preview(ReportFounShell, "原片销售单2", ReportInitializeFounShell, ReportFetchOrderFounShell);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
         #endregion
     }
 }

@@ -414,6 +414,42 @@ namespace SylaDex
             ReportOrderZhi.DetailGrid.Recordset.Post();
         }
 
+        /// <summary>
+        /// 打印收据：第一条选中的收支单按收据格式打印
+        /// </summary>
+        private void 打印收据ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int[] ssr1 = gridView1.GetSelectedRows();
+
+            if (ssr1 != null && ssr1.Length > 0 && ssr1[0] >= 0)
+            {
+                strPayMainID = gridView1.GetRowCellValue(ssr1[0], colPayMoneyID).ToString().Trim();
+                ReportPrint.Preview(ReportOrderShou, "收据", ReportInitializeShou, ReportFetchOrderShou);
+            }
+            else
+            {
+                MessageBox.Show("请先选择您要打印的单据！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        /// <summary>
+        /// 打印付款凭证：第一条选中的收支单按付款凭证格式打印
+        /// </summary>
+        private void 打印付款凭证ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int[] ssr1 = gridView1.GetSelectedRows();
+
+            if (ssr1 != null && ssr1.Length > 0 && ssr1[0] >= 0)
+            {
+                strPayMainID = gridView1.GetRowCellValue(ssr1[0], colPayMoneyID).ToString().Trim();
+                ReportPrint.Preview(ReportOrderZhi, "付款凭证", ReportInitializeZhi, ReportFetchOrderZhi);
+            }
+            else
+            {
+                MessageBox.Show("请先选择您要打印的单据！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
         private void tsbtnCustGoto_Click(object sender, EventArgs e)
         {
             FrmCustGOTO frm = new FrmCustGOTO();

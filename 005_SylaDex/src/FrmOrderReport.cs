@@ -473,6 +473,19 @@ namespace SylaDex
             }
             
         }
+
+        /// <summary>
+        /// 打印报表：把最后一次查询的结果（dsMain）按所选报表类型打印
+        /// </summary>
+        private void toolsbtnPrint_Click(object sender, EventArgs e)
+        {
+            if (gridView1.RowCount <= 0 || dsMain == null || dsMain.Tables.Count <= 0)
+            {
+                MessageBox.Show("当前没有数据，请查询！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            ReportPrint.Preview(ReportOrderReport, "销售报表", ReportInitializeOrder, ReportFetchOrder);
+        }
         #endregion
 
     }

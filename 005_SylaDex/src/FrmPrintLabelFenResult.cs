@@ -135,6 +135,8 @@ namespace SylaDex
             // The 4×10 label layout is the default.
             rabtnFourTen.Checked = true;
             strPringLabelType = "FourTen";
+            // The order screen passes the layout it has chosen in strLabelTyepe.
+            rabtnFiveThirteen.Checked = strLabelTyepe == "FiveThirteen";
             dtFenName.Columns.Add("选择", Type.GetType("System.Boolean"));
             dtFenName.Columns.Add("分架条件", Type.GetType("System.String"));
             dtFenName.Columns.Add("分架次数", Type.GetType("System.String"));
@@ -454,6 +456,15 @@ namespace SylaDex
 
         #region ReportBar
         /// <summary>
+        /// 打印标签：按选中的标签规格载入成品标签模板(如 成品标签4列10行.grf)；ReportFetchBar 取勾选的分架记录、架号上的标签
+        /// </summary>
+        private void btnPrintLabel_Click(object sender, EventArgs e)
+        {
+            RadioButton rabtn = rabtnFiveThirteen.Checked ? rabtnFiveThirteen : (rabtnFourEleven.Checked ? rabtnFourEleven : rabtnFourTen);
+            ReportPrint.Preview(ReportBar, "成品标签" + rabtn.Text, ReportInitializeBar, ReportFetchBar);
+        }
+
+        /// <summary>
         /// Binds the label fields of ReportBar; ReportFetchBar writes through them, so this must
         /// run first.
         /// </summary>
@@ -629,6 +640,43 @@ namespace SylaDex
             strPrintProcessType = "PrintPieceFen";
             PrintProcessFromFenNew();
 
+        }
+        /// <summary>
+        /// 打印流程卡：把显示的玻璃连同订单信息取到 dsdata，按架子号分组、同一架内合并键相同的行相邻
+        /// (ReportFetchRecordNew 只合并相邻的行)，再载入分架流程卡.grf 预览
+        /// </summary>
+        private void PrintProcessFromFenNew()
+        {
+            IsOrders = false;
+            if (Result() <= 0)
+            {
+                MessageBox.Show("请选择一个历史分架记录！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            string strBarIDs = string.Empty;
+            foreach (DataRow item in dsBingData.Tables[0].Rows)
+            {
+                strBarIDs += (strBarIDs == "" ? "'" : ",'") + item["FenResultProBarID"].ToString().Replace("'", "''") + "'";
+            }
+            string strSql = string.Format(@"select f.FenResultShelfCode as 架子号, f.FenResultOrderChildID as ID, f.FenResultProChildLayer as 片标记,
+                                                   f.FenResultOrderChildWide as 宽, f.FenResultOrderChildHight as 高, f.FenResultProChildDepth as 厚度,
+                                                   f.FenResultProChildSort as 类别, f.FenResultOrderChildBuildLayer as 楼号, f.FenResultOrderChildWondowNo as 窗号,
+                                                   f.FenResultProMainName as 成品名称, f.FenResultRemark7 as 玻璃码, b.ProChildTechnology as 工艺,
+                                                   b.OrderChildRemark as 加工要求, c.OrderBuNumber as 序号, m.OrderMainCode as 订单编号,
+                                                   m.OrderMainCustomerName as 客户名称, m.OrderMainContractName as 合同名称
+                                            from TSS_OrderFenResult f
+                                            left outer join TSS_OrderChildBar b on f.FenResultProBarCode = b.ProBarCode
+                                            left outer join TSS_OrderChild c on f.FenResultOrderChildID = c.OrderChildID
+                                            left outer join TSS_OrderMain m on f.FenResultOrderMainID = m.OrderMainID
+                                            where f.FenResultProBarID in ({0})", strBarIDs);
+            using (SysDataService.SysDataService myService = new SylaDex.SysDataService.SysDataService())
+            {
+                DataTable dt = myService.GetDataSet(strSql, "T_PrintData").Tables[0];
+                dt.DefaultView.Sort = !blIsHeBing ? "架子号,ID,片标记" : (IsOrders ? "架子号,订单编号,宽,高,工艺,厚度,类别" : "架子号,宽,高,工艺,厚度,类别");
+                dsdata = new DataSet();
+                dsdata.Tables.Add(dt.DefaultView.ToTable());
+            }
+            ReportPrint.Preview(Report, "分架流程卡", ReportInitialize, ReportFetchRecordNew);
         }
         /// <summary>
         /// Returns the number of ticked runs and sets IsOrders when any ticked run spans several
@@ -1155,6 +1203,13 @@ namespace SylaDex
             }
         }
         #region 任务单
+        /// <summary>
+        /// 打印任务单：载入分架任务单.grf 预览；ReportFetchAssignment 只打印勾选的一个分架记录
+        /// </summary>
+        private void btnPrintRenWu_Click(object sender, EventArgs e)
+        {
+            ReportPrint.Preview(ReportAssignment, "分架任务单", ReportInitializeAssignment, ReportFetchAssignment);
+        }
         private void ReportInitializeAssignment()
         {
             this.FieldCompanyName = this.ReportAssignment.FieldByName("FieldCompanyName");
@@ -1394,6 +1449,37 @@ namespace SylaDex
             {
                 MessageBox.Show(ex.Message, ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+        }
+        /// <summary>
+        /// 打印架子清单：显示的玻璃按架子号、订单明细汇总到 PrintTable(每行一个架子上一个订单明细的规格和片数)，
+        /// 再载入架子清单.grf 预览
+        /// </summary>
+        private void Print()
+        {
+            if (dsBingData == null || dsBingData.Tables.Count == 0 || dsBingData.Tables[0].Rows.Count <= 0)
+            {
+                MessageBox.Show("您没有选中数据，无法打印！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            DataTable dt = new DataTable("PrintTable");
+            foreach (string strColumn in new string[] { "ShelfType", "ShelfCode", "Number", "guige", "OrderChildNumber", "OrderChildID" })
+            {
+                dt.Columns.Add(strColumn);
+            }
+            foreach (DataRowView item in new DataView(dsBingData.Tables[0], "", "FenResultShelfCode,FenResultOrderChildID", DataViewRowState.CurrentRows))
+            {
+                DataRow last = dt.Rows.Count > 0 ? dt.Rows[dt.Rows.Count - 1] : null;
+                if (last != null && last["ShelfCode"].ToString() == item["FenResultShelfCode"].ToString() && last["OrderChildID"].ToString() == item["FenResultOrderChildID"].ToString())
+                {
+                    last["Number"] = Convert.ToInt32(last["Number"]) + 1;
+                    continue;
+                }
+                dt.Rows.Add(item["FenResultRemark4"], item["FenResultShelfCode"], 1,
+                    string.Format("{0:0.##}×{1:0.##}", item["FenResultOrderChildWide"], item["FenResultOrderChildHight"]),
+                    item["FenResultOrderChildNumber"], item["FenResultOrderChildID"]);
+            }
+            PrintTable = dt;
+            ReportPrint.Preview(ReportShelf, "架子清单", ReportInitializeShelf, ReportFetchShelf);
         }
         /// <summary>
         /// Binds the rack-list fields of ReportShelf into members of their own, so Report's fields

@@ -578,6 +578,27 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// 打印装箱单：焦点箱子的玻璃按产品和尺寸合并打印，箱号、批号、标准取箱子列表中填写的值
+        /// </summary>
+        private void toolbtnPrint_Click(object sender, EventArgs e)
+        {
+            // Pushes a box number, batch or standard still being typed into dtBox first.
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            if (gridView1.FocusedRowHandle < 0 || gridView1.RowCount <= 0)
+            {
+                MessageBox.Show("请选择您要打印装箱单的箱子！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            int intRow = gridView1.FocusedRowHandle;
+            strBoxScanCode = gridView1.GetRowCellValue(intRow, "扫描箱号").ToString().Trim();
+            strBoxCode = gridView1.GetRowCellValue(intRow, "发货箱号").ToString().Trim();
+            strBoxPiHao = gridView1.GetRowCellValue(intRow, "生产批号").ToString().Trim();
+            strBoxBiaoZhun = gridView1.GetRowCellValue(intRow, "执行标准").ToString().Trim();
+            ReportPrint.Preview(ReportAssignment, "装箱单", ReportInitializeAssignment, ReportFetchAssignment);
+        }
+
+        /// <summary>
         /// 发货
         /// </summary>
         private void tsbtnSendGoods_Click(object sender, EventArgs e)

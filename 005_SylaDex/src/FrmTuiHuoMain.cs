@@ -513,5 +513,22 @@ namespace SylaDex
             }
         }
 
+        /// <summary>
+        /// 打印退货单：第一条选中的退货单及其明细
+        /// </summary>
+        private void tsbtnPrintTuiHuo_Click(object sender, EventArgs e)
+        {
+            int[] intRow = this.gridView1.GetSelectedRows();
+            if (intRow != null && intRow.Length > 0 && intRow[0] >= 0)
+            {
+                strTuiHuoMainID = this.gridView1.GetRowCellValue(intRow[0], this.gridView1.Columns[0]).ToString().Trim();
+                ReportPrint.Preview(ReportOrderTuiHuo, "销售退货单", ReportInitializeOrderTuiHuo, ReportFetchOrderTuiHuo);
+            }
+            else
+            {
+                MessageBox.Show("请先选择您要打印的退货单！", SylaDex.Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
     }
 }
