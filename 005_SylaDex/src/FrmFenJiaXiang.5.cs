@@ -102,5 +102,48 @@ namespace SylaDex
 
         #endregion
 
+        #region 打印分架清单
+        /// <summary>
+        /// Prints one line per ticked rack of the split result: its number in the list, type,
+        /// rack code and the count of glass pieces on it (read from dsOrderChildBar, so pieces
+        /// moved to another rack are counted there).
+        /// </summary>
+        private void Print()
+        {
+            if (dsOrderChildBar == null || dsOrderChildBar.Tables.Count == 0 || tvShelf.Nodes.Count == 0 || tvShelf.Nodes[0].Nodes.Count == 0)
+            {
+                MessageBox.Show("请先进行分架，再打印分架清单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            DataTable dt = new DataTable("PrintTable");
+            dt.Columns.Add("ShelfNumber");
+            dt.Columns.Add("ShelfType");
+            dt.Columns.Add("ShelfCode");
+            dt.Columns.Add("ShelfNumbers");
+            for (int i = 0; i < tvShelf.Nodes[0].Nodes.Count; i++)
+            {
+                if (!tvShelf.Nodes[0].Nodes[i].Checked)
+                {
+                    continue;
+                }
+                string strShelfCode = tvShelf.Nodes[0].Nodes[i].Text;
+                DataRow[] drGlass = dsOrderChildBar.Tables[0].Select("ShelfCode='" + strShelfCode.Replace("'", "''") + "'");
+                DataRow dr = dt.NewRow();
+                dr["ShelfNumber"] = dt.Rows.Count + 1;
+                dr["ShelfType"] = drGlass.Length > 0 ? drGlass[0]["ShelfType"].ToString() : tvShelf.Nodes[0].Nodes[i].Name;
+                dr["ShelfCode"] = strShelfCode;
+                dr["ShelfNumbers"] = drGlass.Length;
+                dt.Rows.Add(dr);
+            }
+            if (dt.Rows.Count == 0)
+            {
+                MessageBox.Show("请选择要打印的架子！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            PrintTable = dt;
+            ReportPrint.Preview(Report, "分架清单", ReportInitialize, ReportFetch);
+        }
+        #endregion
+
     }
 }

@@ -2056,7 +2056,5 @@ namespace SylaDex
         private DevExpress.XtraGrid.GridControl gridMain;
         private System.Windows.Forms.ContextMenuStrip ContextMenuStrip;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }

@@ -1586,7 +1586,5 @@ namespace SylaDex
         private System.Windows.Forms.NumericUpDown UpDownRight;
         private System.Windows.Forms.NumericUpDown UpDownLeft;
         private SylaDex.Entity.DS_TSS_OrderMain dS_TSS_OrderMain1;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }

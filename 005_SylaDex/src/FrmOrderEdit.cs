@@ -537,5 +537,913 @@ namespace SylaDex
                 if (ssd != null) ssd.Dispose();
             }
         }
+
+        /// <summary>
+        /// 本列应用数学计算时所针对的列
+        /// </summary>
+        private DevExpress.XtraGrid.Columns.GridColumn colJiSuan = null;
+        /// <summary>
+        /// 鼠标拖动选择的起始行和当前行
+        /// </summary>
+        private int StartRowHandle = -1;
+        private int CurrentRowHandle = -1;
+
+        private void FrmOrderEdit_Load(object sender, EventArgs e)
+        {
+            panelJiSuan.Visible = false;
+            panelsetTech.Visible = false;
+            // The width and height captions come from system settings, as in the order list.
+            colOrderChildWide.Caption = Class.ClsSys.strLongName;
+            colOrderChildHight.Caption = Class.ClsSys.strWithName;
+            // An order past the ordering stage keeps its state when it is saved again.
+            IsFanShen = !string.IsNullOrEmpty(strUpdateFlag);
+            using (SysDataService.SysDataService ssd = new SysDataService.SysDataService())
+            {
+                // Order types and payment kinds are kept in the system dictionary.
+                FillDictionary(ssd, cmbOrderType, "21");
+                FillDictionary(ssd, cmbPayment, "22");
+            }
+            if (strFlag == "AddOrder")
+            {
+                toolbtnAdd_Click(sender, e);
+                return;
+            }
+            ClearOrder();
+            if (!string.IsNullOrEmpty(strOrderMainId))
+            {
+                LoadOrder();
+            }
+            if (strFlag == "UpdateOrder")
+            {
+                ReadOnlyFalse();
+                toolbtnAdd.Enabled = false;
+                toolbtnUpdate.Enabled = false;
+            }
+            else
+            {
+                // Without a mode the order is only shown; the edit button unlocks it.
+                ReadOnlyTrue();
+                toolbtnUpdate.Enabled = !string.IsNullOrEmpty(strOrderMainId);
+            }
+        }
+
+        /// <summary>
+        /// 从系统字典载入下拉项（订单类型21、收款方式22）
+        /// </summary>
+        private void FillDictionary(SysDataService.SysDataService ssd, ComboBox cmb, string strDictType)
+        {
+            DataSet ds = ssd.GetDataSet("SELECT DictID,DictName FROM TS_Dictionary where DictParentID=( select DictID from TS_Dictionary where DictFlag='1' and DictType='" + strDictType + "') order by DictID", "TS_Dictionary");
+            cmb.Items.Clear();
+            if (ds != null && ds.Tables.Count > 0)
+            {
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    cmb.Items.Add(dr["DictName"].ToString());
+                }
+            }
+        }
+
+        /// <summary>
+        /// 选中下拉项，不在列表中的旧值先加入列表
+        /// </summary>
+        private void SetComboText(ComboBox cmb, string strText)
+        {
+            if (!string.IsNullOrEmpty(strText) && cmb.FindStringExact(strText) < 0)
+            {
+                cmb.Items.Add(strText);
+            }
+            cmb.SelectedIndex = cmb.FindStringExact(strText);
+        }
+
+        /// <summary>
+        /// 载入订单主表、明细和其它金额
+        /// </summary>
+        private void LoadOrder()
+        {
+            string strSafeID = strOrderMainId.Replace("'", "''");
+            using (SysDataService.SysDataService ssd = new SysDataService.SysDataService())
+            {
+                LoadOrderMain(ssd);
+                // dsOrderChild keeps the lines as stored, in the same order as the grid, for the
+                // size check and the 99999 restore on save.
+                dsOrderChild = ssd.GetDataSet("select * from TSS_OrderChild where OrderMainID='" + strSafeID + "' order by OrderBuNumber", "TSS_OrderChild");
+                this.dS_TSS_OrderChild1.TSS_OrderChild.Clear();
+                Zendatro.Tools.DataManager.ImpDataSet(dsOrderChild.Tables[0], this.dS_TSS_OrderChild1.TSS_OrderChild);
+                DataSet dsMoney = ssd.GetDataSet("select * from TSS_OrderMoney where OrderMainID='" + strSafeID + "'", "TSS_OrderMoney");
+                this.dS_TSS_OrderMoney1.TSS_OrderMoney.Clear();
+                Zendatro.Tools.DataManager.ImpDataSet(dsMoney.Tables[0], this.dS_TSS_OrderMoney1.TSS_OrderMoney);
+            }
+            DataRow[] drs = this.dS_TSS_OrderMain1.TSS_OrderMain.Select("OrderMainID='" + strSafeID + "'");
+            if (drs.Length == 0)
+            {
+                return;
+            }
+            DataRow dr = drs[0];
+            // Bar rows of this order are tagged and replaced under this ID when it is saved.
+            strSaveOrderMainID = strOrderMainId;
+            txtOrderCode.Text = dr["OrderMainCode"].ToString();
+            txtContractCode.Text = dr["ContractCode"].ToString();
+            txtContractName.Text = dr["OrderMainContractName"].ToString();
+            SetComboText(cmbOrderType, dr["OrderMainType"].ToString());
+            txtCostomerName.Text = dr["OrderMainCustomerName"].ToString();
+            txtReceivePeople.Text = dr["OrderMainReceivePeople"].ToString();
+            txtCustomerTel.Text = dr["OrderMainCustomerTel"].ToString();
+            txtOrderAddress.Text = dr["OrderMainSendAddress"].ToString();
+            txtOrderBussinessUser.Text = dr["OrderMainBussinessUser"].ToString();
+            SetComboText(cmbPayment, dr["OrderMainPayMent"].ToString());
+            txtAddUser.Text = dr["OrderMainAddUser"].ToString();
+            txtOrderRemark.Text = dr["OrderMainRemark"].ToString();
+            txtCustCode.Text = dr["OrderCustCode"].ToString();
+            DateTime dt;
+            if (DateTime.TryParse(dr["OrderMainGiveGoodsDate"].ToString(), out dt))
+            {
+                dtpGiveGoodsDate.Value = dt;
+            }
+            if (DateTime.TryParse(dr["OrderMainAddDate"].ToString(), out dt))
+            {
+                dtpEditOrderDate.Value = dt;
+            }
+        }
+
+        /// <summary>
+        /// 重新读取订单主表行（保存时以它为原值）
+        /// </summary>
+        private void LoadOrderMain(SysDataService.SysDataService ssd)
+        {
+            DataSet dsMain = ssd.GetDataSet("select * from TSS_OrderMain where OrderMainID='" + strOrderMainId.Replace("'", "''") + "'", "TSS_OrderMain");
+            this.dS_TSS_OrderMain1.TSS_OrderMain.Clear();
+            Zendatro.Tools.DataManager.ImpDataSet(dsMain.Tables[0], this.dS_TSS_OrderMain1.TSS_OrderMain);
+        }
+
+        /// <summary>
+        /// 清空订单界面
+        /// </summary>
+        private void ClearOrder()
+        {
+            txtOrderCode.Text = "";
+            txtContractCode.Text = "";
+            txtContractName.Text = "";
+            txtCostomerName.Text = "";
+            txtCostomerName.Tag = null;
+            txtCustCode.Text = "";
+            txtReceivePeople.Text = "";
+            txtCustomerTel.Text = "";
+            txtOrderAddress.Text = "";
+            txtOrderBussinessUser.Text = "";
+            txtOrderBussinessUser.Tag = null;
+            txtOrderRemark.Text = "";
+            // The maker defaults to the logged-in user and both dates to today.
+            txtAddUser.Text = Class.ClsSys.strLoginUserName;
+            txtAddUser.Tag = Class.ClsSys.strLoginUserID;
+            cmbOrderType.SelectedIndex = cmbOrderType.Items.Count > 0 ? 0 : -1;
+            cmbPayment.SelectedIndex = cmbPayment.Items.Count > 0 ? 0 : -1;
+            dtpEditOrderDate.Value = DateTime.Now;
+            dtpGiveGoodsDate.Value = DateTime.Now;
+            chkAreaCheck.Checked = false;
+            this.dS_TSS_OrderMain1.TSS_OrderMain.Clear();
+            this.dS_TSS_OrderChild1.TSS_OrderChild.Clear();
+            this.dS_TSS_OrderMoney1.TSS_OrderMoney.Clear();
+            dsOrderChild = new DataSet();
+        }
+
+        /// <summary>
+        /// 订单界面只读
+        /// </summary>
+        private void ReadOnlyTrue()
+        {
+            // SaveDate takes a read-only contract box as view mode.
+            txtOrderCode.ReadOnly = true;
+            txtContractCode.ReadOnly = true;
+            txtContractName.ReadOnly = true;
+            txtCostomerName.ReadOnly = true;
+            txtCustCode.ReadOnly = true;
+            txtReceivePeople.ReadOnly = true;
+            txtCustomerTel.ReadOnly = true;
+            txtOrderAddress.ReadOnly = true;
+            txtOrderBussinessUser.ReadOnly = true;
+            txtAddUser.ReadOnly = true;
+            txtOrderRemark.ReadOnly = true;
+            cmbOrderType.Enabled = false;
+            cmbPayment.Enabled = false;
+            dtpEditOrderDate.Enabled = false;
+            dtpGiveGoodsDate.Enabled = false;
+            chkAreaCheck.Enabled = false;
+            button1.Enabled = false;
+            btnCustomer.Enabled = false;
+            btnBussinessUser.Enabled = false;
+            btnAUser.Enabled = false;
+            btnClear.Enabled = false;
+            toolFromExcel.Enabled = false;
+            toolbtnCheck.Enabled = false;
+            toolbtnSave.Enabled = false;
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView2.OptionsBehavior.Editable = false;
+        }
+
+        /// <summary>
+        /// 订单界面可编辑
+        /// </summary>
+        private void ReadOnlyFalse()
+        {
+            txtOrderCode.ReadOnly = false;
+            txtContractCode.ReadOnly = false;
+            txtContractName.ReadOnly = false;
+            txtCostomerName.ReadOnly = false;
+            txtCustCode.ReadOnly = false;
+            txtReceivePeople.ReadOnly = false;
+            txtCustomerTel.ReadOnly = false;
+            txtOrderAddress.ReadOnly = false;
+            txtOrderBussinessUser.ReadOnly = false;
+            txtAddUser.ReadOnly = false;
+            txtOrderRemark.ReadOnly = false;
+            cmbOrderType.Enabled = true;
+            cmbPayment.Enabled = true;
+            dtpEditOrderDate.Enabled = true;
+            dtpGiveGoodsDate.Enabled = true;
+            chkAreaCheck.Enabled = true;
+            button1.Enabled = true;
+            btnCustomer.Enabled = true;
+            btnBussinessUser.Enabled = true;
+            btnAUser.Enabled = true;
+            btnClear.Enabled = true;
+            toolFromExcel.Enabled = true;
+            // Size checking only makes sense on a stored order.
+            toolbtnCheck.Enabled = strFlag == "UpdateOrder";
+            toolbtnSave.Enabled = true;
+            this.gridView1.OptionsBehavior.Editable = true;
+            this.gridView2.OptionsBehavior.Editable = true;
+        }
+
+        /// <summary>
+        /// 取本订单第一个条码：现有最大条码加一，没有条码时从TM0000000001开始
+        /// </summary>
+        private string GetMaxBarCode(string strColumn, string strTable)
+        {
+            using (SysDataService.SysDataService ssd = new SysDataService.SysDataService())
+            {
+                // Codes are two letters and ten digits, so the text maximum is the numeric one.
+                DataSet ds = ssd.ExeSelectSQL(string.Format("select max({0}) from {1} where {0} like 'TM%'", strColumn, strTable));
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0].ToString().Length <= 2)
+                {
+                    return "TM0000000001";
+                }
+                return GetSaveBarCode(ds.Tables[0].Rows[0][0].ToString(), 1, "TM");
+            }
+        }
+
+        /// <summary>
+        /// 由起始条码和序号得到条码：前缀 + (起始号 + 序号)，位数不变
+        /// 例：TM0000000100、序号3、前缀TM 得 TM0000000103
+        /// </summary>
+        private string GetSaveBarCode(string strFirstBarCode, int intIndex, string strHead)
+        {
+            string strNumber = strFirstBarCode.Substring(2);
+            long lngNumber = 0;
+            long.TryParse(strNumber, out lngNumber);
+            return strHead + (lngNumber + intIndex).ToString().PadLeft(strNumber.Length, '0');
+        }
+
+        private void toolbtnUpdate_Click(object sender, EventArgs e)
+        {
+            if (this.dS_TSS_OrderMain1.TSS_OrderMain.Select("OrderMainID='" + strOrderMainId.Replace("'", "''") + "'").Length == 0)
+            {
+                MessageBox.Show("没有可以修改的订单！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            strFlag = "UpdateOrder";
+            ReadOnlyFalse();
+            toolbtnUpdate.Enabled = false;
+        }
+
+        private void tsbReturn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void tsbtnTechnology_Click(object sender, EventArgs e)
+        {
+            // The route is set on the stored label rows, so a new order must be saved first.
+            DataRow[] drs = this.dS_TSS_OrderMain1.TSS_OrderMain.Select("OrderMainID='" + strOrderMainId.Replace("'", "''") + "'");
+            if (strFlag == "AddOrder" || drs.Length == 0)
+            {
+                MessageBox.Show("请先保存订单，再设置工艺流程！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            string strOrderState = drs[0]["OrderMainState"].ToString().Trim();
+            if (strOrderState == "已下单" && Class.ClsSys.blWithAndHightCheck)
+            {
+                MessageBox.Show("该订单还没有进行尺寸校对,不能设置工艺流程！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            FrmSetTechnology frmSetTec = new FrmSetTechnology();
+            frmSetTec.strOrderMainId = strOrderMainId;
+            frmSetTec.strFlag = strOrderState == "流程设置" ? "Update" : "Add";
+            frmSetTec.strOrderState = strOrderState;
+            frmSetTec.ShowDialog();
+            // The route form may change the state, so the header is read again before a save.
+            using (SysDataService.SysDataService ssd = new SysDataService.SysDataService())
+            {
+                LoadOrderMain(ssd);
+            }
+        }
+
+        private void txtCustomerTel_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Digits, '-', '/' between several numbers, and Backspace (8).
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8 && e.KeyChar != '-' && e.KeyChar != '/')
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void gridView1_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.Info.IsRowIndicator && e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = Convert.ToString(e.RowHandle + 1);
+            }
+        }
+
+        private void gridView1_ShowingEditor(object sender, CancelEventArgs e)
+        {
+            // Once production has started (UpdatePart) a stored line keeps its product, size and
+            // quantity; price and remarks stay editable.
+            if (strUpdateFlag != "UpdatePart" || gridView1.FocusedRowHandle < 0)
+            {
+                return;
+            }
+            DevExpress.XtraGrid.Columns.GridColumn col = gridView1.FocusedColumn;
+            if (col == colProMainName || col == colOrderChildWide || col == colOrderChildHight || col == colOrderChildNumber)
+            {
+                e.Cancel = IsStoredLine(gridView1.GetDataRow(gridView1.FocusedRowHandle));
+            }
+        }
+
+        /// <summary>
+        /// 明细行是否为已保存的行
+        /// </summary>
+        private bool IsStoredLine(DataRow dr)
+        {
+            if (dr == null || dsOrderChild.Tables.Count == 0)
+            {
+                return false;
+            }
+            return dsOrderChild.Tables[0].Select("OrderChildID='" + dr["OrderChildID"].ToString().Replace("'", "''") + "'").Length > 0;
+        }
+
+        private void gridView1_Click(object sender, EventArgs e)
+        {
+            // A click on 加工要求 of an editable line opens the polishing panel for the selected
+            // lines; any other click closes the open panels.
+            if (gridView1.OptionsBehavior.Editable && gridView1.FocusedRowHandle >= 0 && gridView1.FocusedColumn == colOrderChildRemark)
+            {
+                panelsetTech.Visible = true;
+                panelsetTech.BringToFront();
+            }
+            else
+            {
+                panelsetTech.Visible = false;
+                panelJiSuan.Visible = false;
+            }
+        }
+
+        private void gridView1_MouseDown_1(object sender, MouseEventArgs e)
+        {
+            StartRowHandle = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y)).RowHandle;
+        }
+
+        private void gridView1_MouseMove_1(object sender, MouseEventArgs e)
+        {
+            // Dragging with the left button selects the rows passed over.
+            if (Control.MouseButtons != MouseButtons.Left)
+            {
+                return;
+            }
+            int rh = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y)).RowHandle;
+            if (CurrentRowHandle == rh)
+            {
+                return;
+            }
+            CurrentRowHandle = rh;
+            if (StartRowHandle > -1 && CurrentRowHandle > -1)
+            {
+                gridView1.BeginSelection();
+                gridView1.ClearSelection();
+                gridView1.SelectRange(StartRowHandle, CurrentRowHandle);
+                gridView1.EndSelection();
+            }
+        }
+
+        private void gridView1_MouseUp_1(object sender, MouseEventArgs e)
+        {
+            StartRowHandle = -1;
+            CurrentRowHandle = -1;
+        }
+
+        private void gridView1_ShowGridMenu(object sender, DevExpress.XtraGrid.Views.Grid.GridMenuEventArgs e)
+        {
+            // Editing items only work on an editable order; the export always does.
+            toolStripMenuItemLike.Enabled = gridView1.OptionsBehavior.Editable;
+            toolStripMenuItemJiSuan.Enabled = gridView1.OptionsBehavior.Editable;
+            toolStripMenuItemAddRow.Enabled = gridView1.OptionsBehavior.Editable;
+            toolStripMenuItemClear.Enabled = gridView1.OptionsBehavior.Editable;
+            contextMenuStrip1.Show(gridMain, gridMain.PointToClient(Control.MousePosition));
+        }
+
+        /// <summary>
+        /// 选中的行，没有选中时为焦点行
+        /// </summary>
+        private int[] GetWorkRows()
+        {
+            int[] rows = gridView1.GetSelectedRows();
+            if (rows == null || rows.Length == 0)
+            {
+                rows = gridView1.FocusedRowHandle >= 0 ? new int[] { gridView1.FocusedRowHandle } : new int[0];
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// 设置单元格：先聚焦该行，使CellValueChanged按该行重算面积与金额
+        /// </summary>
+        private void SetLineValue(int intRowHandle, DevExpress.XtraGrid.Columns.GridColumn col, object value)
+        {
+            gridView1.FocusedRowHandle = intRowHandle;
+            gridView1.SetRowCellValue(intRowHandle, col, value);
+        }
+
+        /// <summary>
+        /// 逐行设置后恢复原焦点行和选中行
+        /// </summary>
+        private void RestoreSelection(int[] rows, int intFocused)
+        {
+            gridView1.FocusedRowHandle = intFocused;
+            gridView1.BeginSelection();
+            gridView1.ClearSelection();
+            foreach (int g in rows)
+            {
+                gridView1.SelectRow(g);
+            }
+            gridView1.EndSelection();
+        }
+
+        private void toolStripMenuItemLike_Click(object sender, EventArgs e)
+        {
+            // Copies the focused cell to the same column of every selected line.
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            DevExpress.XtraGrid.Columns.GridColumn col = gridView1.FocusedColumn;
+            int intFocused = gridView1.FocusedRowHandle;
+            if (col == null || intFocused < 0 || !col.OptionsColumn.AllowEdit)
+            {
+                return;
+            }
+            object value = gridView1.GetRowCellValue(intFocused, col);
+            object code = gridView1.GetRowCellValue(intFocused, colProMainCode);
+            int[] rows = GetWorkRows();
+            foreach (int g in rows)
+            {
+                if (g < 0 || g == intFocused)
+                {
+                    continue;
+                }
+                // The product name travels with its code.
+                if (col == colProMainName)
+                {
+                    gridView1.SetRowCellValue(g, colProMainCode, code);
+                }
+                SetLineValue(g, col, value);
+            }
+            RestoreSelection(rows, intFocused);
+        }
+
+        private void toolStripMenuItemJiSuan_Click(object sender, EventArgs e)
+        {
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            colJiSuan = gridView1.FocusedColumn;
+            if (colJiSuan == null || !colJiSuan.OptionsColumn.AllowEdit)
+            {
+                MessageBox.Show("请选择一个可以编辑的数字列！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            rabtnAdd.Checked = true;
+            txtJiSuan.Text = "";
+            panelJiSuan.Visible = true;
+            panelJiSuan.BringToFront();
+            txtJiSuan.Focus();
+        }
+
+        private void btnJiSuanOK_Click(object sender, EventArgs e)
+        {
+            decimal decValue;
+            if (colJiSuan == null || !decimal.TryParse(txtJiSuan.Text.Trim(), out decValue))
+            {
+                MessageBox.Show("请输入要计算的数字！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                txtJiSuan.Focus();
+                return;
+            }
+            if (radioChu.Checked && decValue == 0)
+            {
+                MessageBox.Show("除数不能为0！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            int intFocused = gridView1.FocusedRowHandle;
+            // Each selected line's value in the chosen column is combined with the number, e.g.
+            // 0.2 × 1.5 = 0.3; cells that hold no number count as 0.
+            int[] rows = GetWorkRows();
+            foreach (int g in rows)
+            {
+                decimal decOld = 0;
+                decimal.TryParse(Convert.ToString(gridView1.GetRowCellValue(g, colJiSuan)), out decOld);
+                decimal decNew = rabtnCheng.Checked ? decOld * decValue
+                    : radioChu.Checked ? decOld / decValue
+                    : radioJian.Checked ? decOld - decValue
+                    : decOld + decValue;
+                // Whole-number columns (sizes, quantities) stay whole.
+                if (colJiSuan == colOrderChildWide || colJiSuan == colOrderChildHight || colJiSuan == colOrderChildNumber)
+                {
+                    decNew = Math.Round(decNew, 0);
+                }
+                SetLineValue(g, colJiSuan, decNew);
+            }
+            RestoreSelection(rows, intFocused);
+            panelJiSuan.Visible = false;
+        }
+
+        private void btnJiSuanCancel_Click(object sender, EventArgs e)
+        {
+            panelJiSuan.Visible = false;
+        }
+
+        private void txtJiSuan_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnJiSuanOK_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.Escape)
+            {
+                panelJiSuan.Visible = false;
+            }
+        }
+
+        private void toolStripMenuItemAddRow_Click(object sender, EventArgs e)
+        {
+            // Inserts an empty line above the focused one, or at the end.
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            DataRow drNew = dS_TSS_OrderChild1.TSS_OrderChild.NewRow();
+            drNew["OrderChildID"] = Guid.NewGuid().ToString();
+            DataRow drFocused = gridView1.FocusedRowHandle >= 0 ? gridView1.GetDataRow(gridView1.FocusedRowHandle) : null;
+            int intPos = drFocused == null ? -1 : dS_TSS_OrderChild1.TSS_OrderChild.Rows.IndexOf(drFocused);
+            if (intPos < 0)
+            {
+                dS_TSS_OrderChild1.TSS_OrderChild.Rows.Add(drNew);
+            }
+            else
+            {
+                dS_TSS_OrderChild1.TSS_OrderChild.Rows.InsertAt(drNew, intPos);
+            }
+        }
+
+        private void toolStripMenuItemClear_Click(object sender, EventArgs e)
+        {
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            int[] rows = GetWorkRows();
+            if (rows.Length == 0)
+            {
+                MessageBox.Show("请选择您要删除的行！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            if (MessageBox.Show("您确定要删除选中的明细吗？", Class.ClsSys.strMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            {
+                return;
+            }
+            // Rows are collected first, because deleting shifts the row handles.
+            System.Collections.Generic.List<DataRow> drs = new System.Collections.Generic.List<DataRow>();
+            foreach (int g in rows)
+            {
+                DataRow dr = gridView1.GetDataRow(g);
+                if (dr == null)
+                {
+                    continue;
+                }
+                if (strUpdateFlag == "UpdatePart" && IsStoredLine(dr))
+                {
+                    MessageBox.Show("订单已经开始生产，不能删除已保存的明细！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                drs.Add(dr);
+            }
+            // Stored lines become deletes on save; new lines simply go away.
+            foreach (DataRow dr in drs)
+            {
+                dr.Delete();
+            }
+        }
+
+        private void ToolStripMenuItemToExcel_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (this.gridView1.RowCount <= 0)
+                {
+                    MessageBox.Show("没有数据可以导出!", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.Title = "导出Excel";
+                saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";
+                if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.gridView1.ExportToExcel(saveFileDialog.FileName);
+                    MessageBox.Show("已成功导出Excel！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        /// <summary>
+        /// Excel文件的连接串（与订单列表的Excel导入相同）
+        /// </summary>
+        private static string ExcelConnString(string strPath)
+        {
+            return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source = " + strPath + ";Extended Properties ='Excel 8.0;HDR=YES;IMEX=1'";
+        }
+
+        private void toolGetExcelmode_Click(object sender, EventArgs e)
+        {
+            // Writes an empty sheet whose header row names the columns the import reads.
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Title = "保存Excel模板";
+            dlg.Filter = "Excel文件(*.xls)|*.xls";
+            dlg.FileName = "订单尺寸模板.xls";
+            if (dlg.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            try
+            {
+                if (System.IO.File.Exists(dlg.FileName))
+                {
+                    System.IO.File.Delete(dlg.FileName);
+                }
+                using (System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ExcelConnString(dlg.FileName).Replace(";IMEX=1", "")))
+                {
+                    conn.Open();
+                    System.Data.OleDb.OleDbCommand cmd = conn.CreateCommand();
+                    cmd.CommandText = "CREATE TABLE [尺寸] ([楼号] char(50), [窗号] char(50), [长] int, [宽] int, [数量] int)";
+                    cmd.ExecuteNonQuery();
+                }
+                MessageBox.Show("Excel模板已保存！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("无法生成Excel模板：" + ex.Message, Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        private void toolFromExcel_Click(object sender, EventArgs e)
+        {
+            if (!gridView1.OptionsBehavior.Editable)
+            {
+                MessageBox.Show("请先新增或修改订单，再导入尺寸！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Title = "Excel文件";
+            dlg.Filter = "Excel文件(*.xls)|*.xls";
+            dlg.CheckFileExists = true;
+            if (dlg.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            DataTable dtSize = null;
+            try
+            {
+                // Every sheet is read so the chooser can show them; the chooser renames the
+                // columns the user maps to OrderChildWide, OrderChildHight, OrderChildNumber,
+                // OrderChildBuildLayer and OrderChildShape.
+                using (System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(ExcelConnString(dlg.FileName)))
+                {
+                    conn.Open();
+                    DataTable dtSheetName = conn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, new object[] { null, null, null, "Table" });
+                    DataSet dsSheets = new DataSet();
+                    for (int i = 0; i < dtSheetName.Rows.Count; i++)
+                    {
+                        DataTable dt = new DataTable();
+                        new System.Data.OleDb.OleDbDataAdapter("select * from [" + dtSheetName.Rows[i]["TABLE_NAME"].ToString() + "]", conn).Fill(dt);
+                        dsSheets.Tables.Add(dt);
+                    }
+                    FrmExcelChoose frmChoose = new FrmExcelChoose();
+                    frmChoose.strFileParth = dlg.FileName;
+                    frmChoose.dtSheetName = dtSheetName;
+                    frmChoose.dsDate = dsSheets;
+                    frmChoose.ShowDialog();
+                    if (dsSheets.Tables.Count > frmChoose.intChooseSheet)
+                    {
+                        dtSize = dsSheets.Tables[frmChoose.intChooseSheet];
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("您选择的Excel已锁定或格式不正确，请检查！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            // Without the three required columns the chooser was closed without OK.
+            if (dtSize == null || !dtSize.Columns.Contains("OrderChildWide") || !dtSize.Columns.Contains("OrderChildHight") || !dtSize.Columns.Contains("OrderChildNumber"))
+            {
+                return;
+            }
+            AddExcelLines(dtSize);
+        }
+
+        /// <summary>
+        /// 把Excel中的尺寸加为订单明细，面积和金额由CellValueChanged计算
+        /// </summary>
+        private void AddExcelLines(DataTable dtSize)
+        {
+            gridView1.CloseEditor();
+            gridView1.UpdateCurrentRow();
+            System.Collections.Generic.Dictionary<DataRow, int> dicNumber = new System.Collections.Generic.Dictionary<DataRow, int>();
+            foreach (DataRow drExcel in dtSize.Rows)
+            {
+                string strWide = drExcel["OrderChildWide"].ToString().Trim();
+                string strHight = drExcel["OrderChildHight"].ToString().Trim();
+                string strNumber = drExcel["OrderChildNumber"].ToString().Trim();
+                // Rows without a numeric size and quantity (blank or text lines) are skipped.
+                if (!Class.ClsSys.IsNumber(strWide) || !Class.ClsSys.IsNumber(strHight) || !Class.ClsSys.IsNumber(strNumber))
+                {
+                    continue;
+                }
+                DataRow dr = dS_TSS_OrderChild1.TSS_OrderChild.NewRow();
+                dr["OrderChildID"] = Guid.NewGuid().ToString();
+                if (dtSize.Columns.Contains("OrderChildBuildLayer"))
+                {
+                    dr["OrderChildBuildLayer"] = drExcel["OrderChildBuildLayer"].ToString().Trim();
+                }
+                if (dtSize.Columns.Contains("OrderChildShape"))
+                {
+                    dr["OrderChildShape"] = drExcel["OrderChildShape"].ToString().Trim();
+                }
+                dr["OrderChildWide"] = (int)Math.Round(Convert.ToDecimal(strWide));
+                dr["OrderChildHight"] = (int)Math.Round(Convert.ToDecimal(strHight));
+                dS_TSS_OrderChild1.TSS_OrderChild.Rows.Add(dr);
+                dicNumber[dr] = (int)Math.Round(Convert.ToDecimal(strNumber));
+            }
+            // Setting the quantity through the grid computes areas, girth and money.
+            for (int g = 0; g < gridView1.RowCount; g++)
+            {
+                DataRow dr = gridView1.GetDataRow(g);
+                if (dr != null && dicNumber.ContainsKey(dr))
+                {
+                    SetLineValue(g, colOrderChildNumber, dicNumber[dr]);
+                }
+            }
+            MessageBox.Show("共导入" + dicNumber.Count + "条尺寸，请选择产品名称后保存。", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void repositoryItemButtonEdit2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            // 附图: the line keeps the file name of the chosen drawing.
+            if (!gridView1.OptionsBehavior.Editable || gridView1.FocusedRowHandle < 0)
+            {
+                return;
+            }
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Title = "选择附图";
+            dlg.Filter = "图片文件(*.jpg;*.bmp;*.png;*.gif)|*.jpg;*.bmp;*.png;*.gif|所有文件(*.*)|*.*";
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                string strName = System.IO.Path.GetFileName(dlg.FileName);
+                gridView1.SetFocusedRowCellValue(colOrderChildPictureID, strName.Length > 50 ? strName.Substring(0, 50) : strName);
+                gridView1.CloseEditor();
+                gridView1.UpdateCurrentRow();
+            }
+        }
+
+        #region 磨边设置
+        private void panelsetTech_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!panelsetTech.Visible)
+            {
+                return;
+            }
+            // Opens with the focused line's stored amounts (left,right,top,bottom) or zeros.
+            cmbYuShe.SelectedIndex = 0;
+            UpDownAll.Value = 0;
+            decimal[] decSides = new decimal[4];
+            DataRow dr = gridView1.FocusedRowHandle >= 0 ? gridView1.GetDataRow(gridView1.FocusedRowHandle) : null;
+            if (dr != null)
+            {
+                string[] strSides = dr["OrderChildPolishShape"].ToString().Split(',');
+                for (int i = 0; i < strSides.Length && i < 4; i++)
+                {
+                    decimal.TryParse(strSides[i], out decSides[i]);
+                }
+            }
+            SetPolish(decSides[0], decSides[1], decSides[2], decSides[3]);
+        }
+
+        /// <summary>
+        /// 设置左、右、上、下磨边量
+        /// </summary>
+        private void SetPolish(decimal decLeft, decimal decRight, decimal decUp, decimal decDown)
+        {
+            UpDownLeft.Value = Math.Min(Math.Max(decLeft, UpDownLeft.Minimum), UpDownLeft.Maximum);
+            UpDownRight.Value = Math.Min(Math.Max(decRight, UpDownRight.Minimum), UpDownRight.Maximum);
+            UpDownUp.Value = Math.Min(Math.Max(decUp, UpDownUp.Minimum), UpDownUp.Maximum);
+            UpDownDown.Value = Math.Min(Math.Max(decDown, UpDownDown.Minimum), UpDownDown.Maximum);
+        }
+
+        private void cmbYuShe_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A preset is "<edges><amount>", e.g. 二短一长1.5: both short edges and one long
+            // edge polished 1.5. The long edges of the focused line are top and bottom when it
+            // is at least as wide as high, otherwise left and right.
+            string strYuShe = cmbYuShe.Text.Trim();
+            if (strYuShe == "")
+            {
+                return;
+            }
+            int intCut = strYuShe.IndexOfAny("0123456789".ToCharArray());
+            if (intCut <= 0)
+            {
+                return;
+            }
+            decimal decAmount = 0;
+            decimal.TryParse(strYuShe.Substring(intCut), out decAmount);
+            string strEdges = strYuShe.Substring(0, intCut);
+            int intLong = strEdges == "磨四边" || strEdges.Contains("二长") ? 2 : strEdges.Contains("一长") ? 1 : 0;
+            int intShort = strEdges == "磨四边" || strEdges.Contains("二短") ? 2 : strEdges.Contains("一短") ? 1 : 0;
+            bool blWideLong = true;
+            DataRow dr = gridView1.FocusedRowHandle >= 0 ? gridView1.GetDataRow(gridView1.FocusedRowHandle) : null;
+            if (dr != null && dr["OrderChildWide"] != DBNull.Value && dr["OrderChildHight"] != DBNull.Value)
+            {
+                blWideLong = Convert.ToInt32(dr["OrderChildWide"]) >= Convert.ToInt32(dr["OrderChildHight"]);
+            }
+            decimal[] decLong = { intLong >= 1 ? decAmount : 0, intLong >= 2 ? decAmount : 0 };
+            decimal[] decShort = { intShort >= 1 ? decAmount : 0, intShort >= 2 ? decAmount : 0 };
+            if (blWideLong)
+            {
+                SetPolish(decShort[0], decShort[1], decLong[0], decLong[1]);
+            }
+            else
+            {
+                SetPolish(decLong[0], decLong[1], decShort[0], decShort[1]);
+            }
+        }
+
+        private void UpDownAll_ValueChanged(object sender, EventArgs e)
+        {
+            SetPolish(UpDownAll.Value, UpDownAll.Value, UpDownAll.Value, UpDownAll.Value);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            cmbYuShe.SelectedIndex = 0;
+            UpDownAll.Value = 0;
+            SetPolish(0, 0, 0, 0);
+        }
+
+        private void btnSetClose_Click(object sender, EventArgs e)
+        {
+            panelsetTech.Visible = false;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            // Writes the amounts as "left,right,top,bottom" to every selected line, and the
+            // polished length in metres: each polished side counts its edge length times the
+            // quantity. E.g. 1000 × 600, 2 pieces, top and bottom polished: 2 × 1000 × 2 / 1000 = 4.
+            decimal decLeft = UpDownLeft.Value, decRight = UpDownRight.Value, decUp = UpDownUp.Value, decDown = UpDownDown.Value;
+            string strShape = decLeft + "," + decRight + "," + decUp + "," + decDown;
+            if (decLeft == 0 && decRight == 0 && decUp == 0 && decDown == 0)
+            {
+                strShape = "";
+            }
+            foreach (int g in GetWorkRows())
+            {
+                DataRow dr = gridView1.GetDataRow(g);
+                if (dr == null)
+                {
+                    continue;
+                }
+                decimal decWide = dr["OrderChildWide"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["OrderChildWide"]);
+                decimal decHight = dr["OrderChildHight"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["OrderChildHight"]);
+                decimal decNumber = dr["OrderChildNumber"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["OrderChildNumber"]);
+                decimal decLength = ((decLeft > 0 ? decHight : 0) + (decRight > 0 ? decHight : 0) + (decUp > 0 ? decWide : 0) + (decDown > 0 ? decWide : 0)) * decNumber / 1000;
+                dr["OrderChildPolishShape"] = strShape;
+                dr["OrderChildPolishLength"] = Math.Round(decLength, Class.ClsSys.intAreaLenth);
+            }
+            panelsetTech.Visible = false;
+        }
+        #endregion
     }
 }

@@ -443,7 +443,7 @@ namespace SylaDex
 
         #region 打印按钮
         /// <summary>
-        /// 载入报表模板并挂接报表事件。事件先摘后挂，重复打印时只取一次数据
+        /// 载入报表模板并挂接报表事件（不预览）。事件先摘后挂，重复打印时只取一次数据
         /// </summary>
         private void LoadOrderReport(GridppReport report, string strModeFile, _IGridppReportEvents_InitializeEventHandler init, _IGridppReportEvents_FetchRecordEventHandler fetch)
         {
@@ -501,8 +501,7 @@ namespace SylaDex
             // Several orders print on one sheet, grouped by order code.
             if (GetSelectOrders())
             {
-                LoadOrderReport(ReportOrderNoMoney, "订单无金额.grf", ReportInitializeOrderNoMoney, ReportFetchOrderNoMoney);
-                ReportOrderNoMoney.PrintPreview(true);
+                ReportPrint.Preview(ReportOrderNoMoney, "订单无金额", ReportInitializeOrderNoMoney, ReportFetchOrderNoMoney);
             }
         }
 
@@ -512,8 +511,7 @@ namespace SylaDex
             {
                 // ReportFetchOrderMoney matches strOrderMainCode against OrderMainID.
                 strOrderMainCode = strOrderMainID;
-                LoadOrderReport(ReportOrderMoney, "订单有金额.grf", ReportInitializeOrderMoney, ReportFetchOrderMoney);
-                ReportOrderMoney.PrintPreview(true);
+                ReportPrint.Preview(ReportOrderMoney, "订单有金额", ReportInitializeOrderMoney, ReportFetchOrderMoney);
             }
         }
 
@@ -521,8 +519,7 @@ namespace SylaDex
         {
             if (GetSelectOrders())
             {
-                LoadOrderReport(ReportAssignment, "生产任务单.grf", ReportInitializeAssignment, ReportFetchAssignment);
-                ReportAssignment.PrintPreview(true);
+                ReportPrint.Preview(ReportAssignment, "生产任务单", ReportInitializeAssignment, ReportFetchAssignment);
             }
         }
 
@@ -530,8 +527,7 @@ namespace SylaDex
         {
             if (GetFocusedOrder())
             {
-                LoadOrderReport(ReportSendOrderNoMoney, "发货单无金额.grf", ReportInitializeSendNoMoney, ReportFetchSendNoMoney);
-                ReportSendOrderNoMoney.PrintPreview(true);
+                ReportPrint.Preview(ReportSendOrderNoMoney, "发货单无金额", ReportInitializeSendNoMoney, ReportFetchSendNoMoney);
             }
         }
 
@@ -540,8 +536,7 @@ namespace SylaDex
             // Lines of all selected orders; the extra charges of the first one.
             if (GetSelectOrders())
             {
-                LoadOrderReport(ReportSendOrderMoney, "发货单有金额.grf", ReportInitializeSendMoney, ReportFetchSendMoney);
-                ReportSendOrderMoney.PrintPreview(true);
+                ReportPrint.Preview(ReportSendOrderMoney, "发货单有金额", ReportInitializeSendMoney, ReportFetchSendMoney);
             }
         }
 
@@ -555,8 +550,7 @@ namespace SylaDex
                 decimal decAllMoney = 0;
                 decimal.TryParse(gridView1.GetRowCellValue(intRow, colOrderMainAllMonty).ToString(), out decAllMoney);
                 strAllMoney = ClsSys.GetDollorStr(Convert.ToDouble(decAllMoney));
-                LoadOrderReport(ReportOrderShell, "玻璃销售单.grf", ReportInitializeShell, ReportFetchOrderShell);
-                ReportOrderShell.PrintPreview(true);
+                ReportPrint.Preview(ReportOrderShell, "玻璃销售单", ReportInitializeShell, ReportFetchOrderShell);
             }
         }
 
@@ -568,8 +562,7 @@ namespace SylaDex
                 MessageBox.Show("没有可以打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            LoadOrderReport(ReportOrderReport, "客户订单汇总.grf", ReportInitializeOrder, ReportFetchOrder);
-            ReportOrderReport.PrintPreview(true);
+            ReportPrint.Preview(ReportOrderReport, "客户订单汇总", ReportInitializeOrder, ReportFetchOrder);
         }
 
         private void btnPrintLabelType_Click(object sender, EventArgs e)
