@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using SylaDex.Class;
 using Xunit;
+using static SylaDex.Tests.ScreenDriver;
 
 namespace SylaDex.Tests
 {
@@ -20,53 +21,22 @@ namespace SylaDex.Tests
     {
         private readonly DataServiceFixture fx;
         private readonly string[] login;
-        private readonly List<string> boxes = new List<string>();
-        private readonly Timer closer = new Timer { Interval = 50 };
+        private readonly MessageBoxes messageBoxes = new MessageBoxes();
+        private List<string> boxes => messageBoxes.Captions;
 
         public SystemScreenTests(DataServiceFixture fx)
         {
             this.fx = fx;
             login = new[] { ClsSys.strLoginUserID, ClsSys.strLoginUserName, ClsSys.strLoginUserDeptID, ClsSys.strLoginUserDeptName };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        boxes.Add(f.Text);
-                        f.DialogResult = DialogResult.Yes;
-                    }
-                }
-            };
-            closer.Start();
         }
 
         public void Dispose()
         {
-            closer.Stop();
+            messageBoxes.Dispose();
             ClsSys.strLoginUserID = login[0];
             ClsSys.strLoginUserName = login[1];
             ClsSys.strLoginUserDeptID = login[2];
             ClsSys.strLoginUserDeptName = login[3];
-        }
-
-        private static T Show<T>() where T : Form, new()
-        {
-            T form = new T();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private object Scalar(string sql)
@@ -88,15 +58,6 @@ namespace SylaDex.Tests
                     "values ('{0}', '{0}', 'DP01', '测试{0}', 1, '{1}', '{2}', 'False')", id, logName, password));
             }
             return id;
-        }
-
-        private static int Handle(GridView view, string field, string value)
-        {
-            for (int h = 0; h < view.RowCount; h++)
-            {
-                if (Convert.ToString(view.GetRowCellValue(h, field)) == value) return h;
-            }
-            return -1;
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SylaDex.Tests.ScreenDriver;
 
 namespace SylaDex.Tests
 {
@@ -23,33 +24,6 @@ namespace SylaDex.Tests
         public SystemScreenTests2(DataServiceFixture fx)
         {
             this.fx = fx;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            try
-            {
-                return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-            }
-            catch (TargetInvocationException ex)
-            {
-                throw ex.InnerException;
-            }
-        }
-
-        private static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-
-        private static void Set(object o, string textBox, string text)
-        {
-            Field<TextBox>(o, textBox).Text = text;
         }
 
         private DataTable Query(string sql)

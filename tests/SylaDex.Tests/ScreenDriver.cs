@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace SylaDex.Tests
+{
+    /// <summary>
+    /// Drives a screen as a user would, through its own handlers and fields (most are private).
+    /// </summary>
+    internal static class ScreenDriver
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Show<T>() where T : Form, new()
+        {
+            return Show(new T());
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, Members).GetValue(o);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            try
+            {
+                return o.GetType().GetMethod(name, Members).Invoke(o, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+            finally
+            {
+                Application.DoEvents();
+            }
+        }
+
+        public static void Click(object o, string handler)
+        {
+            Call(o, handler, o, EventArgs.Empty);
+        }
+
+        public static void Set(object o, string control, string text)
+        {
+            Field<Control>(o, control).Text = text;
+        }
+
+        /// <summary>The handle of the first row whose field shows the value, or -1.</summary>
+        public static int Handle(GridView view, string field, string value)
+        {
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                if (Convert.ToString(view.GetRowCellValue(h, field)) == value) return h;
+            }
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// While it lives, answers every message box with one result and records its text.
+    /// </summary>
+    internal sealed class MessageBoxes : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        public readonly List<string> Captions = new List<string>();
+        private readonly Timer closer = new Timer { Interval = 50 };
+
+        public MessageBoxes(DialogResult answer = DialogResult.Yes)
+        {
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        Texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        Captions.Add(f.Text);
+                        f.DialogResult = answer;
+                    }
+                }
+            };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Stop();
+        }
+    }
+}
