@@ -85,7 +85,9 @@ namespace SylaDex.Tests
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        Texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        // Mono's message box draws its text (field msgbox_text) rather than showing it in a control.
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Texts.Add(text != null ? (string)text.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         Captions.Add(f.Text);
                         f.DialogResult = answer;
                     }

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static SylaDex.Tests.ScreenDriver;
+
+namespace SylaDex.Tests
+{
+    /// <summary>
+    /// The raw glass (原片) stock jobs, each run through its screens' own handlers against the
+    /// SysDataService stand-in; the documents and the stock (TFF_FounStore) they leave are read
+    /// back through the service. Run under Xvfb (the forms are shown).
+    /// </summary>
+    [Collection("SysDataService")]
+    public class RawGlassJobTests
+    {
+        private const string Store = "D2_24_01";   // 原片一号库 (seed)
+        private readonly DataServiceFixture fx;
+
+        public RawGlassJobTests(DataServiceFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        private DataTable Query(string sql)
+        {
+            using (var sds = fx.Client()) return sds.ExeSelectSQL(sql).Tables[0];
+        }
+
+        private decimal Stock(string founID)
+        {
+            DataTable t = Query("select FounStoreRice from TFF_FounStore where FounID='" + founID + "' and FounStoreHourse='" + Store + "'");
+            return t.Rows.Count == 0 ? -1 : Convert.ToDecimal(t.Rows[0][0]);
+        }
+
+        /// <summary>A 2000×1000×5 sheet (unit 片, average price 20) of the seed kind 白玻, named uniquely.</summary>
+        private string NewGlass(out string name)
+        {
+            string id = "YPT" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            name = "白玻" + id.Substring(3, 6);
+            using (var sds = fx.Client())
+                sds.ExeSQL(string.Format("insert into TF_Foundation (FounID, FounCode, FounName, FounLong, FounWide, FounHigh, FounTypeID, FounUnit, FounAveragePrice) values ('{0}', '{0}', '{1}', 2000, 1000, 5, 'D2_22_01', '片', 20)", id, name));
+            return id;
+        }
+
+        /// <summary>Goods in of 10 sheets (20 ㎡) of the glass, as a stock row and a type 1 note, which the stock pickers read.</summary>
+        private void Receive(string founID, string name)
+        {
+            string note = "RKT" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var sds = fx.Client())
+            {
+                sds.ExeSQL(string.Format("insert into TFF_FoundationStoreMain (FounInMainID, FounInMainCode, FounInMainType, FounInMainDate, FounInMainStoreHouse, FounInMainCustomerName) values ('{0}', '{0}', '1', '{1:yyyy-MM-dd}', '{2}', '耀华玻璃')", note, DateTime.Today, Store));
+                sds.ExeSQL(string.Format("insert into TFF_FoundationStoreChild (FounInChildID, FounInChildCode, FounInMainID, FounInChildFounID, FounInChildFounName, FounInChildUnit, FounInChildNumber, FounInChildRice) values ('{0}', '{0}', '{0}', '{1}', '{2} 2000*1000*5', '片', 10, 20)", note, founID, name));
+                sds.ExeSQL(string.Format("insert into TFF_FounStore (FounStoreID, FounStoreCode, FounID, FounName, FounStoreHourse, FounStoreRice, FounStoreWeightBox) values ('{0}', '{0}', '{1}', '{2} 2000*1000*5', '{3}', 20, 0)", note, founID, name, Store));
+            }
+        }
+
+        /// <summary>Enters a line as a user does: the name cell's button opens the picker, then quantity and price are typed, each cell left for the next.</summary>
+        private static void EnterLine(Form edit, int row, string founCode, int number, decimal price, bool pickFromStock)
+        {
+            GridView view = Field<GridView>(edit, "gridView1");
+            view.FocusedRowHandle = row;
+            view.FocusedColumn = Field<GridColumn>(edit, "colFounInChildFounName");
+            if (pickFromStock)
+            {
+                using (new OnDialog<FrmFoundationKuCunList>(f =>
+                {
+                    GridView g = Field<GridView>(f, "GridView");
+                    g.FocusedRowHandle = Handle(g, "FounCode", founCode);
+                    Click(f, "btnChoose_Click");
+                }))
+                    Call(edit, "repositoryItemButtonEdit1_ButtonClick", edit, new ButtonPressedEventArgs(null));
+            }
+            else
+            {
+                using (new OnDialog<FrmFoundationFind>(f =>
+                {
+                    GridView g = Field<GridView>(f, "gridView1");
+                    g.FocusedRowHandle = Handle(g, "FounCode", founCode);
+                    Click(f, "btnChoose_Click");
+                }))
+                    Call(edit, "repositoryItemButtonEdit1_ButtonClick", edit, new ButtonPressedEventArgs(null));
+            }
+            GridColumn colNumber = Field<GridColumn>(edit, "colFounInChildNumber");
+            GridColumn colPrice = Field<GridColumn>(edit, "colFounInChildUnitPrice");
+            view.FocusedColumn = colNumber;
+            view.SetFocusedRowCellValue(colNumber, number);
+            view.FocusedColumn = colPrice;
+            view.SetFocusedRowCellValue(colPrice, price);
+            view.FocusedColumn = colNumber;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void Job1_FrmFoundationKu_defines_a_kind_and_a_sheet_of_it()
+        {
+            string kind = "压花玻" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            string sheet = "压花" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            using (var boxes = new MessageBoxes())
+            using (var frm = new FrmFoundationKu())
+            {
+                frm.Show();
+                Click(frm, "toolbtnAddType_Click");
+                string typeCode = Field<TextBox>(frm, "txtTypeCode").Text;
+                Set(frm, "txtTypeName", kind);
+                Click(frm, "toolbtnSave_Click");
+
+                Click(frm, "toolbtnAddFoun_Click");
+                string founCode = Field<TextBox>(frm, "txtFounCode").Text;
+                Set(frm, "txtFounLong", "2440");
+                Set(frm, "txtFounWide", "1830");
+                Set(frm, "txtFounHigh", "4");
+                Set(frm, "txtFounName", sheet);
+                Field<ComboBox>(frm, "cmbFounType").SelectedValue = typeCode;
+                Field<ComboBox>(frm, "cmbFounUnit").Text = "片";
+                Set(frm, "txtFounAveragePrice", "25.5");
+                Click(frm, "toolbtnSave_Click");
+                Assert.Equal(new[] { "保存成功！", "保存成功！" }, boxes.Texts);
+                frm.Close();
+
+                DataTable k = Query("select * from TS_Dictionary where DictCode='" + typeCode + "'");
+                Assert.Single(k.Rows);
+                Assert.Equal(kind, k.Rows[0]["DictName"]);
+                Assert.Equal("D2_22", k.Rows[0]["DictParentID"]);
+                DataTable s = Query("select * from TF_Foundation where FounCode='" + founCode + "'");
+                Assert.Single(s.Rows);
+                Assert.Equal(sheet, s.Rows[0]["FounName"]);
+                Assert.Equal(k.Rows[0]["DictID"], s.Rows[0]["FounTypeID"]);
+                Assert.Equal(2440m, Convert.ToDecimal(s.Rows[0]["FounLong"]));
+                Assert.Equal("片", s.Rows[0]["FounUnit"]);
+                Assert.Equal(25.5m, Convert.ToDecimal(s.Rows[0]["FounAveragePrice"]));
+            }
+        }
+
+        [Fact]
+        public void Job2_goods_in_saves_a_note_with_its_lines_and_raises_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationInEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtFounInCode").Text;
+                Set(edit, "txtBusinessUser", "张三");
+                Set(edit, "txtSupperName", "耀华玻璃");
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                EnterLine(edit, 0, founID, 10, 30m, false);
+                Click(edit, "toolbtnSave_Click");
+                Assert.Contains(boxes.Texts, t => t.Contains("保存成功"));
+            }
+            DataTable m = Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'");
+            Assert.Single(m.Rows);
+            Assert.Equal("1", m.Rows[0]["FounInMainType"]);
+            Assert.Equal(Store, m.Rows[0]["FounInMainStoreHouse"]);
+            Assert.Equal("耀华玻璃", m.Rows[0]["FounInMainCustomerName"]);
+            DataTable c = Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'");
+            Assert.Single(c.Rows);
+            Assert.Equal(founID, c.Rows[0]["FounInChildFounID"]);
+            Assert.Equal(name + " 2000*1000*5", c.Rows[0]["FounInChildFounName"]);
+            Assert.Equal(10, Convert.ToInt32(c.Rows[0]["FounInChildNumber"]));
+            Assert.Equal(20m, Convert.ToDecimal(c.Rows[0]["FounInChildRice"]));
+            Assert.Equal(600m, Convert.ToDecimal(c.Rows[0]["FounInChildAllMoney"]));
+            Assert.Equal(20m, Stock(founID));
+        }
+    }
+
+    /// <summary>
+    /// While it lives, works each dialog of type T once, as soon as it shows (picking a row and
+    /// pressing its button); a dialog it opens from there is worked by its own OnDialog.
+    /// </summary>
+    internal sealed class OnDialog<T> : IDisposable where T : Form
+    {
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+
+        public OnDialog(Action<T> act)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().ToArray())
+                    if (f.Visible && seen.Add(f)) act(f);
+            };
+            timer.Start();
+        }
+
+        public int Count { get { return seen.Count; } }
+
+        public void Dispose()
+        {
+            timer.Stop();
+        }
+    }
+}
