@@ -204,6 +204,19 @@ namespace SylaDex
             strFlag = "Update";
         }
 
+        /// <summary>
+        /// Takes an issued line's area off the stock row of its sheet in the chosen warehouse
+        /// (FrmFoundationLingYong's delete gives it back); the rows are saved with the slip.
+        /// </summary>
+        private void TakeFromStore(SysDataService.SysDataService sds, DataRow drChild)
+        {
+            string strFounID = EscapeSql(drChild["FounInChildFounID"].ToString());
+            if (dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + strFounID + "'").Length == 0)
+                Zendatro.Tools.DataManager.ImpDataSet(sds.GetDataSet(string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", strFounID, EscapeSql(Convert.ToString(cmbFouStore.SelectedValue))), "TFF_FounStore").Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+            foreach (DataRow drStore in dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + strFounID + "'"))
+                drStore["FounStoreRice"] = (drStore["FounStoreRice"].ToString() == "" ? 0 : Convert.ToDecimal(drStore["FounStoreRice"])) - (drChild["FounInChildRice"].ToString() == "" ? 0 : Convert.ToDecimal(drChild["FounInChildRice"]));
+        }
+
         private void toolbtnSave_Click(object sender, EventArgs e)
         {
             try
@@ -240,6 +253,7 @@ namespace SylaDex
                 }
 
                 SysDataService.SysDataService sysDateService = new SysDataService.SysDataService();
+                dS_TFF_FounStore1.TFF_FounStore.Clear();
                 string strGetID = string.Empty;
                 int strChildCount;
                 int i;
@@ -300,7 +314,7 @@ namespace SylaDex
                                return;
 
                             }
-                            
+                            TakeFromStore(sysDateService, dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[strChildCount - 1 - i]);
                         }
                     }
                     
@@ -381,6 +395,7 @@ namespace SylaDex
                             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildCode"] = strGetID;
                             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInMainID"] = strFounInMainID;
                             strGetID = Class.ClsSys.GetIDAddOne(strGetID);
+                            TakeFromStore(sysDateService, this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]);
                         }
 
                         // Same stock rule as in Add: FounInChildRemark carries the stock count,
@@ -411,6 +426,7 @@ namespace SylaDex
 
                 // The main row is saved before its child rows, which refer to it through
                 // FounInMainID.
+                sysDateService.SaveDataSet(dS_TFF_FounStore1);
                 sysDateService.SaveDataSet(dS_TFF_FoundationStoreMain1);
                 sysDateService.SaveDataSet(dS_TFF_FoundationStoreChild1);
 
@@ -516,7 +532,6 @@ namespace SylaDex
                 this.gridView1.SetFocusedRowCellValue(colFounInChildUnitPrice, FountationKuCunList.FoundationCbj);
                 this.gridView1.SetFocusedRowCellValue(colFounInChildNumber, 0);
                 this.gridView1.SetFocusedRowCellValue(colFounInChildRice, 0);
-                this.gridView1.SetFocusedRowCellValue(colFounInChildUnitPrice, 0);
                 this.gridView1.SetFocusedRowCellValue(colFounInChildAllMoney, 0);
 
                 string strsql = string.Format(@"SELECT TFF_FoundationStoreMain.FounInMainType AS 出入库类型, 

@@ -60,8 +60,12 @@ namespace SylaDex.Tests
             }
         }
 
-        /// <summary>Enters a line as a user does: the name cell's button opens the picker, then quantity and price are typed, each cell left for the next.</summary>
-        private static void EnterLine(Form edit, int row, string founCode, int number, decimal price, bool pickFromStock)
+        /// <summary>
+        /// Enters a line as a user does: the name cell's button opens the picker (the stock list or
+        /// the sheet list), then the quantity and, where the column is editable, the price are
+        /// typed, each cell left for the next.
+        /// </summary>
+        private static void EnterLine(Form edit, int row, string founCode, int number, decimal? price, bool pickFromStock)
         {
             GridView view = Field<GridView>(edit, "gridView1");
             view.FocusedRowHandle = row;
@@ -91,7 +95,8 @@ namespace SylaDex.Tests
             view.FocusedColumn = colNumber;
             view.SetFocusedRowCellValue(colNumber, number);
             view.FocusedColumn = colPrice;
-            view.SetFocusedRowCellValue(colPrice, price);
+            if (price == null) return;
+            view.SetFocusedRowCellValue(colPrice, price.Value);
             view.FocusedColumn = colNumber;
             Application.DoEvents();
         }
@@ -169,6 +174,54 @@ namespace SylaDex.Tests
             Assert.Equal(20m, Convert.ToDecimal(c.Rows[0]["FounInChildRice"]));
             Assert.Equal(600m, Convert.ToDecimal(c.Rows[0]["FounInChildAllMoney"]));
             Assert.Equal(20m, Stock(founID));
+        }
+
+        /// <summary>An issue slip of some of the sheets in stock, its line picked from the stock list.</summary>
+        private string Issue(string founID, int number)
+        {
+            using (var edit = new FrmFoundationLingYongEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                string code = Field<TextBox>(edit, "txtFounOutCode").Text;
+                Field<ComboBox>(edit, "cmbTechnology").SelectedValue = "GY01";
+                Field<ComboBox>(edit, "cmbFouStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "李四");
+                Set(edit, "txtOrderCode", "DD0001");
+                EnterLine(edit, 0, founID, number, null, true);
+                GridView view = Field<GridView>(edit, "gridView1");
+                // The stock the picker found: the 10 sheets received.
+                Assert.Equal("10", Convert.ToString(view.GetRowCellValue(0, Field<GridColumn>(edit, "colFounInChildRemark1"))));
+                Click(edit, "toolbtnSave_Click");
+                return code;
+            }
+        }
+
+        [Fact]
+        public void Job3_issue_to_production_picks_from_stock_saves_the_slip_and_lowers_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            {
+                code = Issue(founID, 4);
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataTable m = Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'");
+            Assert.Single(m.Rows);
+            Assert.Equal("2", m.Rows[0]["FounInMainType"]);
+            Assert.Equal("切割", m.Rows[0]["FounInMainTechnology"]);
+            Assert.Equal("DD0001", m.Rows[0]["FounInMainOrderCode"]);
+            Assert.Equal("李四", m.Rows[0]["FounInMainHandPersion"]);
+            DataTable c = Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'");
+            Assert.Single(c.Rows);
+            Assert.Equal(name + " 2000*1000*5", c.Rows[0]["FounInChildFounName"]);
+            Assert.Equal(4, Convert.ToInt32(c.Rows[0]["FounInChildNumber"]));
+            Assert.Equal(8m, Convert.ToDecimal(c.Rows[0]["FounInChildRice"]));
+            Assert.Equal(160m, Convert.ToDecimal(c.Rows[0]["FounInChildAllMoney"]));
+            Assert.Equal(12m, Stock(founID));
         }
     }
 
