@@ -262,7 +262,7 @@ namespace SylaDex
             {
                 // Opens the record for editing, then reloads the list whatever the dialog result
                 // is.
-                FrmFoundationTuiLiaoEdit frm = new FrmFoundationTuiLiaoEdit();
+                FrmFoundationBaoSunEdit frm = new FrmFoundationBaoSunEdit();
                 frm.strFlag = "Update";
                 frm.strFounInMainID = gridView1.GetRowCellValue(_intRow[0], colFounInMainID).ToString().Trim();
                 frm.ShowDialog();

@@ -223,6 +223,163 @@ namespace SylaDex.Tests
             Assert.Equal(160m, Convert.ToDecimal(c.Rows[0]["FounInChildAllMoney"]));
             Assert.Equal(12m, Stock(founID));
         }
+
+        /// <summary>The document the save wrote (the code shown on the form) and its only line.</summary>
+        private DataRow Document(string code, string type, out DataRow line)
+        {
+            DataTable m = Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'");
+            Assert.Single(m.Rows);
+            Assert.Equal(type, m.Rows[0]["FounInMainType"]);
+            Assert.Equal(Store, m.Rows[0]["FounInMainStoreHouse"]);
+            DataTable c = Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'");
+            line = Assert.Single(c.Rows.Cast<DataRow>());
+            return m.Rows[0];
+        }
+
+        [Fact]
+        public void Job4_return_to_supplier_saves_the_note_and_lowers_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationTuiHuoEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtTuiHuoCode").Text;
+                Set(edit, "txtBusinessUser", "张三");
+                Set(edit, "txtSupperName", "耀华玻璃");
+                Field<ComboBox>(edit, "cmbTuiKuanType").SelectedValue = "D5_22_02";
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                EnterLine(edit, 0, founID, 3, 30m, false);
+                Click(edit, "toolStripButton4_Click");
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataRow line;
+            DataRow main = Document(code, "4", out line);
+            Assert.Equal("耀华玻璃", main["FounInMainCustomerName"]);
+            Assert.Equal("转账", main["FounInMainPayType"]);
+            Assert.Equal(founID, line["FounInChildFounID"]);
+            Assert.Equal(3, Convert.ToInt32(line["FounInChildNumber"]));
+            Assert.Equal(6m, Convert.ToDecimal(line["FounInChildRice"]));
+            Assert.Equal(180m, Convert.ToDecimal(line["FounInChildAllMoney"]));
+            Assert.Equal(14m, Stock(founID));
+        }
+
+        [Fact]
+        public void Job5_return_from_production_saves_the_slip_and_raises_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationTuiLiaoEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtFounTuiCode").Text;
+                Field<ComboBox>(edit, "cmbTuiStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "王五");
+                Set(edit, "txtOrderCode", "DD0002");
+                EnterLine(edit, 0, founID, 2, null, false);
+                Click(edit, "tlsbtnSave_Click");
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataRow line;
+            DataRow main = Document(code, "3", out line);
+            Assert.Equal("王五", main["FounInMainHandPersion"]);
+            Assert.Equal("DD0002", main["FounInMainOrderCode"]);
+            Assert.Equal(2, Convert.ToInt32(line["FounInChildNumber"]));
+            Assert.Equal(4m, Convert.ToDecimal(line["FounInChildRice"]));
+            Assert.Equal(20m, Convert.ToDecimal(line["FounInChildUnitPrice"]));
+            Assert.Equal(80m, Convert.ToDecimal(line["FounInChildAllMoney"]));
+            Assert.Equal(24m, Stock(founID));
+        }
+
+        [Fact]
+        public void Job6_breakage_saves_the_slip_lowers_the_stock_and_opens_again_in_its_own_editor()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationBaoSunEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtPoCode").Text;
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "赵六");
+                Set(edit, "txtPoRemark", "搬运破损");
+                EnterLine(edit, 0, founID, 1, null, false);
+                Click(edit, "tlsbtnSave_Click");
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataRow line;
+            DataRow main = Document(code, "5", out line);
+            Assert.Equal("搬运破损", main["FounInMainRemark"]);
+            Assert.Equal(1, Convert.ToInt32(line["FounInChildNumber"]));
+            Assert.Equal(2m, Convert.ToDecimal(line["FounInChildRice"]));
+            Assert.Equal(40m, Convert.ToDecimal(line["FounInChildAllMoney"]));
+            Assert.Equal(18m, Stock(founID));
+
+            // Double-clicking the slip in the breakage list opens it for editing.
+            using (var list = new FrmFoundationBaoSun())
+            {
+                list.Show();
+                GridView view = Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounInMainID", code);
+                Form opened = null;
+                string shown = null;
+                using (new OnDialog<Form>(f =>
+                {
+                    if (f == list) return;
+                    opened = f;
+                    if (f is FrmFoundationBaoSunEdit) shown = Field<TextBox>(f, "txtPoCode").Text;
+                    f.Close();
+                }))
+                    Click(list, "gridMain_DoubleClick");
+                Assert.IsType<FrmFoundationBaoSunEdit>(opened);
+                Assert.Equal(code, shown);
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void Job7_sale_picks_from_stock_saves_the_note_and_lowers_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationXiaoShouEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtPoCode").Text;
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "张三");
+                Set(edit, "txtCustomerName", "滨江建设");
+                Set(edit, "txtSendAddress", "滨江路1号");
+                EnterLine(edit, 0, founID, 5, 35m, true);
+                Click(edit, "tlsbtnSave_Click");
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataRow line;
+            DataRow main = Document(code, "6", out line);
+            Assert.Equal("滨江建设", main["FounInMainCustomerName"]);
+            Assert.Equal("滨江路1号", main["FounInMainSendAddress"]);
+            Assert.Equal(350m, Convert.ToDecimal(main["FounInMainMoney"]));
+            Assert.Equal(5, Convert.ToInt32(line["FounInChildNumber"]));
+            Assert.Equal(10m, Convert.ToDecimal(line["FounInChildRice"]));
+            Assert.Equal(350m, Convert.ToDecimal(line["FounInChildAllMoney"]));
+            Assert.Equal(10m, Stock(founID));
+        }
     }
 
     /// <summary>
