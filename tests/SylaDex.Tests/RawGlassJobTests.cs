@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -379,6 +381,98 @@ namespace SylaDex.Tests
             Assert.Equal(10m, Convert.ToDecimal(line["FounInChildRice"]));
             Assert.Equal(350m, Convert.ToDecimal(line["FounInChildAllMoney"]));
             Assert.Equal(10m, Stock(founID));
+        }
+
+        [Fact]
+        public void Job8_stock_on_hand_the_issue_report_and_the_sheet_finder_show_the_issued_sheet()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            using (new MessageBoxes()) Issue(founID, 4);
+
+            using (var frm = new FrmFoundationKuCunInformation())
+            {
+                frm.Show();
+                Field<ComboBox>(frm, "cmbStore").SelectedValue = Store;
+                Click(frm, "btnSearch_Click");
+                TreeView tree = Field<TreeView>(frm, "TreeView");
+                tree.SelectedNode = tree.Nodes[0].Nodes["D2_22_01"];
+                Application.DoEvents();
+                GridView view = Field<GridView>(frm, "gridView1");
+                int h = Handle(view, "FounID", founID);
+                Assert.True(h >= 0);
+                Assert.Equal(12m, Convert.ToDecimal(view.GetRowCellValue(h, "FounStoreRice")));
+                Assert.Equal("原片一号库", view.GetRowCellValue(h, "FounStoreHourse"));
+                Assert.Equal(founID, view.GetRowCellValue(h, "FounCode"));
+                tree.SelectedNode = tree.Nodes[0].Nodes["D2_22_02"];
+                Application.DoEvents();
+                Assert.Equal(-1, Handle(view, "FounID", founID));
+                frm.Close();
+            }
+
+            using (var frm = new FrmFoundationLingYongBaoBiao())
+            {
+                frm.Show();
+                GridView view = Field<GridView>(frm, "GridView");
+                int h = Handle(view, "原片名称", name + " 2000*1000*5");
+                Assert.True(h >= 0);
+                Assert.Equal(4, Convert.ToInt32(view.GetRowCellValue(h, "数量")));
+                Assert.Equal(8m, Convert.ToDecimal(view.GetRowCellValue(h, "面积(㎡)")));
+                Assert.Equal(160m, Convert.ToDecimal(view.GetRowCellValue(h, "金额")));
+                Assert.Equal("原片一号库", view.GetRowCellValue(h, "领料仓库"));
+                Assert.Equal("切割", view.GetRowCellValue(h, "领料工序"));
+                Assert.Equal("李四", view.GetRowCellValue(h, "领料人"));
+                frm.Close();
+            }
+
+            using (var frm = new FrmFoundationFind())
+            {
+                frm.Show();
+                TreeView tree = Field<TreeView>(frm, "tvFoun");
+                tree.SelectedNode = tree.Nodes[0].Nodes["D2_22_01"];
+                Application.DoEvents();
+                GridView view = Field<GridView>(frm, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounCode", founID);
+                Click(frm, "btnChoose_Click");
+                Assert.Equal(founID, frm.strFounID);
+                Assert.Equal(name, frm.strFounName);
+                Assert.Equal("2000*1000*5", frm.strFounGuige);
+                Assert.Equal("片", frm.strFounUnit);
+                Assert.Equal(20m, frm.FounAveragePrice);
+            }
+        }
+
+        [Fact]
+        public void Job9_goods_in_list_prints_the_note_with_its_lines()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string note = Query("select FounInMainID from TFF_FoundationStoreChild where FounInChildFounID='" + founID + "'").Rows[0][0].ToString();
+            string folder = ConfigurationManager.AppSettings["PrintPathString"];
+            if (string.IsNullOrEmpty(folder)) folder = Path.GetTempPath();
+            Directory.CreateDirectory(folder);
+            var before = new HashSet<string>(Directory.GetFiles(folder, "原片入库单_*.txt"));
+            using (var frm = new FrmFoundationIn())
+            {
+                frm.Show();
+                GridView view = Field<GridView>(frm, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounInMainID", note);
+                Click(frm, "toolStripButtonPrint_Click");
+                frm.Close();
+            }
+            string printed = File.ReadAllText(Directory.GetFiles(folder, "原片入库单_*.txt").Single(f => !before.Contains(f)));
+            string record = Assert.Single(printed.Split('\n').Where(l => l.StartsWith("record ")));
+            Assert.Contains("Field单据号=" + note + ";", record);
+            Assert.Contains("Field出入库类型=1;", record);
+            Assert.Contains("Field供应商和客户=耀华玻璃;", record);
+            Assert.Contains("Field仓库=原片一号库;", record);
+            Assert.Contains("Field原片名称=" + name + " 2000*1000*5;", record);
+            Assert.Contains("Field单位=片;", record);
+            Assert.Contains("Field数量=10;", record);
+            Assert.Contains("Field面积=20;", record);
+            Assert.Contains("Field成本价=20", record);
         }
     }
 
