@@ -474,6 +474,132 @@ namespace SylaDex.Tests
             Assert.Contains("Field面积=20;", record);
             Assert.Contains("Field成本价=20", record);
         }
+
+        // ---- the rules the jobs rest on ----
+
+        [Fact]
+        public void Issue_of_more_sheets_than_in_stock_is_refused_and_nothing_is_written()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            {
+                code = Issue(founID, 11);
+                Assert.Equal("您领用的原片:" + name + " 2000*1000*5在原片一号库中数量小于您领用的数量，请重新填写数量!", Assert.Single(boxes.Texts));
+            }
+            Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Empty(Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'").Rows);
+            Assert.Equal(20m, Stock(founID));
+        }
+
+        [Fact]
+        public void Breakage_of_more_area_than_in_stock_is_refused_and_nothing_is_written()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationBaoSunEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtPoCode").Text;
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "赵六");
+                EnterLine(edit, 0, founID, 11, null, false);
+                Click(edit, "tlsbtnSave_Click");
+                Assert.Contains("中数量小于", Assert.Single(boxes.Texts));
+            }
+            Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Equal(20m, Stock(founID));
+        }
+
+        [Fact]
+        public void A_line_added_to_a_saved_issue_slip_takes_only_its_own_area_off_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (new MessageBoxes()) code = Issue(founID, 4);
+            Assert.Equal(12m, Stock(founID));
+            using (var boxes = new MessageBoxes())
+            using (var edit = new FrmFoundationLingYongEdit { strFlag = "Update", strFounInMainID = code })
+            {
+                edit.Show();
+                Application.DoEvents();
+                Click(edit, "toolbtnUpdate_Click");
+                Click(edit, "btnAddCount_Click");
+                EnterLine(edit, 1, founID, 2, null, true);
+                // The stock the picker found: 10 received, 4 issued.
+                Assert.Equal("6", Convert.ToString(Field<GridView>(edit, "gridView1").GetRowCellValue(1, Field<GridColumn>(edit, "colFounInChildRemark1"))));
+                Click(edit, "toolbtnSave_Click");
+                Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
+            }
+            DataTable c = Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "' order by FounInChildNumber");
+            Assert.Equal(new[] { 2, 4 }, c.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["FounInChildNumber"])));
+            Assert.Equal(8m, Stock(founID));
+        }
+
+        [Fact]
+        public void Deleting_an_issue_slip_gives_its_area_back_to_the_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (new MessageBoxes()) code = Issue(founID, 4);
+            Assert.Equal(12m, Stock(founID));
+            using (new MessageBoxes())
+            using (var list = new FrmFoundationLingYong())
+            {
+                list.Show();
+                GridView view = Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounInMainID", code);
+                Click(list, "tolsbtnDelete_Click");
+                list.Close();
+            }
+            Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Equal(20m, Stock(founID));
+        }
+
+        [Fact]
+        public void A_second_goods_in_adds_to_the_stock_row_and_deleting_it_takes_the_area_back_out()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code;
+            using (new MessageBoxes())
+            using (var edit = new FrmFoundationInEdit { strFlag = "Add" })
+            {
+                edit.Show();
+                Application.DoEvents();
+                code = Field<TextBox>(edit, "txtFounInCode").Text;
+                Set(edit, "txtBusinessUser", "张三");
+                Set(edit, "txtSupperName", "耀华玻璃");
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                EnterLine(edit, 0, founID, 5, 30m, false);
+                Click(edit, "toolbtnSave_Click");
+            }
+            Assert.Single(Query("select * from TFF_FounStore where FounID='" + founID + "'").Rows);
+            Assert.Equal(30m, Stock(founID));
+
+            using (new MessageBoxes())
+            using (var list = new FrmFoundationIn())
+            {
+                list.Show();
+                GridView view = Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounInMainID", code);
+                Click(list, "toolbtnDelete_Click");
+                list.Close();
+            }
+            Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Equal(20m, Stock(founID));
+        }
     }
 
     /// <summary>
