@@ -240,11 +240,11 @@ namespace SylaDex
                                             drChk[0]["FounStoreRice"] = Convert.ToDecimal(drChk[0]["FounStoreRice"]) - Convert.ToDecimal(dsCheck.Tables[0].Rows[j]["FounInChildRice"]);
                                         }
 
-                                        // Stock rows at zero or below are taken out of the table
-                                        // before it is saved.
+                                        // Stock rows at zero or below are marked deleted, so the
+                                        // save deletes them.
                                         if (Convert.ToDecimal(drChk[0]["FounStoreRice"]) <= 0)
                                         {
-                                            dsc.Tables[0].Rows.Remove(drChk[0]);
+                                            drChk[0].Delete();
                                         }
                                     }
                                 }

@@ -566,28 +566,27 @@ namespace SylaDex.Tests
             Assert.Equal(20m, Stock(founID));
         }
 
-        [Fact]
-        public void A_second_goods_in_adds_to_the_stock_row_and_deleting_it_takes_the_area_back_out()
+        /// <summary>A goods-in note of some sheets of the glass, entered on the goods-in screen.</summary>
+        private string GoodsIn(string founID, int number)
         {
-            string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
-            string code;
             using (new MessageBoxes())
             using (var edit = new FrmFoundationInEdit { strFlag = "Add" })
             {
                 edit.Show();
                 Application.DoEvents();
-                code = Field<TextBox>(edit, "txtFounInCode").Text;
+                string code = Field<TextBox>(edit, "txtFounInCode").Text;
                 Set(edit, "txtBusinessUser", "张三");
                 Set(edit, "txtSupperName", "耀华玻璃");
                 Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                EnterLine(edit, 0, founID, 5, 30m, false);
+                EnterLine(edit, 0, founID, number, 30m, false);
                 Click(edit, "toolbtnSave_Click");
+                return code;
             }
-            Assert.Single(Query("select * from TFF_FounStore where FounID='" + founID + "'").Rows);
-            Assert.Equal(30m, Stock(founID));
+        }
 
+        /// <summary>Deletes a goods-in note from the goods-in list.</summary>
+        private static void DeleteGoodsIn(string code)
+        {
             using (new MessageBoxes())
             using (var list = new FrmFoundationIn())
             {
@@ -597,8 +596,33 @@ namespace SylaDex.Tests
                 Click(list, "toolbtnDelete_Click");
                 list.Close();
             }
+        }
+
+        [Fact]
+        public void A_second_goods_in_adds_to_the_stock_row_and_deleting_it_takes_the_area_back_out()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            Receive(founID, name);
+            string code = GoodsIn(founID, 5);
+            Assert.Single(Query("select * from TFF_FounStore where FounID='" + founID + "'").Rows);
+            Assert.Equal(30m, Stock(founID));
+
+            DeleteGoodsIn(code);
             Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
             Assert.Equal(20m, Stock(founID));
+        }
+
+        [Fact]
+        public void Deleting_the_only_goods_in_note_of_a_sheet_leaves_none_of_it_in_stock()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            string code = GoodsIn(founID, 5);
+            Assert.Equal(10m, Stock(founID));
+
+            DeleteGoodsIn(code);
+            Assert.Empty(Query("select * from TFF_FounStore where FounID='" + founID + "' and FounStoreRice > 0").Rows);
         }
     }
 
