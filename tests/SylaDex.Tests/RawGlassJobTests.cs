@@ -463,7 +463,7 @@ namespace SylaDex.Tests
                 frm.Close();
             }
             string printed = File.ReadAllText(Directory.GetFiles(folder, "原片入库单_*.txt").Single(f => !before.Contains(f)));
-            string record = Assert.Single(printed.Split('\n').Where(l => l.StartsWith("record ")));
+            string record = Assert.Single(printed.Split('\n'), l => l.StartsWith("record "));
             Assert.Contains("Field单据号=" + note + ";", record);
             Assert.Contains("Field出入库类型=1;", record);
             Assert.Contains("Field供应商和客户=耀华玻璃;", record);
