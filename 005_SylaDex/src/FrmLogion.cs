@@ -8,12 +8,12 @@ namespace SylaDex
     /// <summary>
     /// 用户登录。用户名和密码与 TS_User 的 UserLogName、UserLogPassword 比对，通过后填写 ClsSys 的
     /// 登录用户、部门，把该用户的 ApplicationName 置为 'True'，并打开主窗体。主窗体注销时隐藏自己并
-    /// 新建一个登录窗体，再次登录时显示原来的主窗体。
+    /// 新建一个登录窗体，再次登录时释放隐藏的主窗体，为新登录的用户打开新的主窗体（标题、权限随用户）。
     /// </summary>
     public partial class FrmLogion : Form
     {
         /// <summary>
-        /// 主窗体，注销后隐藏保留，再次登录时重新显示
+        /// 主窗体，注销后隐藏，再次登录时释放并新建
         /// </summary>
         private static FrmMain frmMain;
         /// <summary>
@@ -58,13 +58,15 @@ namespace SylaDex
 
             blLogin = true;
             // The first login creates the main window and hides this form, which is the main form
-            // of Application.Run. A login after log-out shows the hidden main window again and
-            // closes this second login form.
+            // of Application.Run. A login after log-out disposes the hidden main window (its Load,
+            // which sets the user's captions and rights, ran for the previous user), opens a new one
+            // and closes this second login form.
             bool blFirst = frmMain == null || frmMain.IsDisposed;
-            if (blFirst)
+            if (!blFirst)
             {
-                frmMain = new FrmMain();
+                frmMain.Dispose();
             }
+            frmMain = new FrmMain();
             frmMain.Show();
             if (blFirst)
             {
