@@ -31,10 +31,12 @@ namespace SylaDex
         /// <param name="e"></param>
         private void FrmUserPower_Load(object sender, EventArgs e)
         {
-            // The user rows and the user-role table are loaded before the tree, so both tables are
-            // filled by the time the grid reports its first focused row.
+            // The grid reports its first focused row as soon as LoadData fills the user rows, before
+            // the user-role table and the tree are there; so that user's roles are shown once both
+            // tables and the tree are loaded.
             LoadData();
             LoadTree();
+            gridView1_FocusedRowChanged(gridView1, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(DevExpress.XtraGrid.GridControl.InvalidRowHandle, gridView1.FocusedRowHandle));
         }
 
         /// <summary>

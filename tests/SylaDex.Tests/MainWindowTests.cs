@@ -253,6 +253,36 @@ namespace SylaDex.Tests
         }
 
         [Fact]
+        public void Rights_assignment_shows_the_focused_users_roles_and_saves_the_checked_ones()
+        {
+            string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string id = NewUser(name, "pw");
+            long adminRoles = Convert.ToInt64(Scalar("select count(*) from TS_UserRole where UserID='1001'"));
+            using (var boxes = new MessageBoxes())
+            using (var form = Show<FrmUserPower>())
+            {
+                TreeView tree = Field<TreeView>(form, "tvUserPower");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                Assert.Equal("1001", Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "UserID")));
+                Assert.True(tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked);
+                Assert.True(tree.Nodes[0].Nodes["R01"].Nodes["R0101"].Checked);
+
+                view.FocusedRowHandle = Handle(view, "UserID", id);
+                Application.DoEvents();
+                Assert.DoesNotContain(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()), n => n.Checked);
+                tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = true;
+                Click(form, "toolbtnSave_Click");
+                Assert.Single(boxes.Captions);
+            }
+            using (var sds = fx.Client())
+            {
+                DataTable roles = sds.GetDataSet("select RoleID from TS_UserRole where UserID='" + id + "' order by RoleID", "T").Tables[0];
+                Assert.Equal(new[] { "R02", "R0202" }, roles.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            }
+            Assert.Equal(adminRoles, Convert.ToInt64(Scalar("select count(*) from TS_UserRole where UserID='1001'")));
+        }
+
+        [Fact]
         public void Log_out_returns_to_the_login_and_the_next_user_gets_their_own_main_window()
         {
             string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 8);
