@@ -167,3 +167,8 @@ INSERT INTO TF_Area (AreaID, AreaName) VALUES ('A01', '本地');
 INSERT INTO TS_GunLogionUser (GunLogionID, GunLogionUserName, GunLogionPwd, GunLogionMaster,
     GunLogionTechID, GunLogionReamrk1)
 VALUES ('G001', 'admin', 'admin', '管理员', 'GY05', '');
+
+-- The terminal's keypad types digits only (FrmMain keeps the digits of typed text): login 1001/1001.
+INSERT INTO TS_GunLogionUser (GunLogionID, GunLogionUserName, GunLogionPwd, GunLogionMaster,
+    GunLogionTechID, GunLogionReamrk1)
+VALUES ('G002', '1001', '1001', '管理员', 'GY05', '');

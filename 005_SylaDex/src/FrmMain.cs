@@ -1776,7 +1776,7 @@ namespace SylaDex
                         // Kind 4 carries typed text. On the p100 screen the first entry fills
                         // name[0] and a later one fills name[1]. Only bytes 12-22 are read, and
                         // non-zero bytes go through GoToTen.
-                        if (CurrentWindow.GetType().ToString().Replace("Window.", "") == "p100")
+                        if (CurrentWindow.GetType().ToString().Replace("Window.", "") == "LoginWindow")
                         {
                             if (name[0] == "")
                             {
@@ -1814,7 +1814,7 @@ namespace SylaDex
                     object WindowType = null;
 
                     // The screen name comes from the runtime type name with "Window." removed. For
-                    // example, Window.LoginWindow becomes "p100".
+                    // example, Window.LoginWindow becomes "LoginWindow".
                     string SName = CurrentWindow.GetType().ToString().Replace("Window.", "");
 
                     if (CurrentWindow != null)

@@ -125,7 +125,7 @@ namespace Window
                 }
                 else
                 {
-                    strSQL = string.Format("select * from TP_ProduceScan where ProBarCode ='{0}' and ScanRemark='False'", strglass.Replace("'", "''"));
+                    strSQL = string.Format("select * from TP_ProduceScan where ProBarCode ='{0}'", strglass.Replace("'", "''"));
                     DataSet dstu = sds.GetDataSet(strSQL, "TP_ProduceScan");
                     if (dstu == null || dstu.Tables[0].Rows.Count == 0)
                     {
