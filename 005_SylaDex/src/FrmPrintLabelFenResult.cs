@@ -1277,8 +1277,11 @@ namespace SylaDex
                     strSql += " on t.orderchildid = m.orderchildids";
                     strSql += " left outer join";
                     strSql += " tss_orderfenresult n on t.probarcode = n.fenresultprobarcode";
-                    // Both the run name and the count are matched here, with quotes doubled.
-                    strSql += " where n.fenresultremark1='" + dr[0][1].ToString().Replace("'", "''") + "' and n.fenresultremark3='" + dr[0][2].ToString().Replace("'", "''") + "'"; 
+                    // Both the run name and the count are matched here, with quotes doubled, on
+                    // this order's runs (as LoadData lists them): other orders number their runs
+                    // from 1 too.
+                    strSql += " where n.fenresultremark1='" + dr[0][1].ToString().Replace("'", "''") + "' and n.fenresultremark3='" + dr[0][2].ToString().Replace("'", "''") + "'"
+                        + " and n.fenresultremark6 like '%" + strOrderMainID.Replace("'", "''") + "%'"; 
                     strSql += " order by t.orderchildid,t.prochildid";
                     ds = myService.GetDataSet(strSql, "T_PrintData");
                     // Clone copies the schema only; the rows are added below.

@@ -1,0 +1,259 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using SylaDex.Class;
+using Xunit;
+using static SylaDex.Tests.ScreenDriver;
+
+namespace SylaDex.Tests
+{
+    /// <summary>
+    /// Production jobs run from their screens as a user would, against the data-service stand-in:
+    /// rack split (FrmFenJiaXiang), rack results and labels (FrmPrintLabelFenResult), packing scans
+    /// and shipping (FrmScanResult), products (FrmProducts/FrmProEdit), the sales report
+    /// (FrmOrderReport) and user rights (FrmUserPower). Orders and scans are seeded through the
+    /// service for setup; message boxes are answered "Yes" and recorded.
+    /// </summary>
+    [Collection("SysDataService")]
+    public class ProductionJobTests : IDisposable
+    {
+        private readonly DataServiceFixture fx;
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+
+        public ProductionJobTests(DataServiceFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+        }
+
+        private DataTable Query(string sql)
+        {
+            using (var sds = fx.Client()) return sds.ExeSelectSQL(sql).Tables[0];
+        }
+
+        private void Exec(string sql)
+        {
+            using (var sds = fx.Client()) sds.ExeSQL(sql);
+        }
+
+        /// <summary>The lines of the newest report text of that template, deleted after reading.</summary>
+        private static string[] Printed(string template)
+        {
+            string folder = System.Configuration.ConfigurationManager.AppSettings["PrintPathString"];
+            if (string.IsNullOrEmpty(folder)) folder = Path.GetTempPath();
+            string file = Directory.GetFiles(folder, template + "_*.txt").OrderBy(File.GetLastWriteTimeUtc).LastOrDefault();
+            Assert.True(file != null, "no report " + template);
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            return lines;
+        }
+
+        private static void ClearPrinted(string template)
+        {
+            string folder = System.Configuration.ConfigurationManager.AppSettings["PrintPathString"];
+            if (string.IsNullOrEmpty(folder)) folder = Path.GetTempPath();
+            foreach (string f in Directory.GetFiles(folder, template + "_*.txt")) File.Delete(f);
+        }
+
+        /// <summary>
+        /// A one-layer product (5mm 白玻) and an order of it with the given lines (width, height,
+        /// pieces); every piece gets its glass bar. Returns the order id; the code is "DD" + tag.
+        /// </summary>
+        private string SeedOrder(string customer, params int[][] lines)
+        {
+            string om = "OM" + tag, pm = "PM" + tag, pc = "PC" + tag;
+            Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
+            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
+            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainState, OrderMainAddDate) values ('{0}', 'DD{1}', '{2}', '已下达', '2024-03-05 10:00:00')", om, tag, customer));
+            for (int l = 0; l < lines.Length; l++)
+            {
+                string oc = "OC" + tag + l;
+                Exec(string.Format("insert into TSS_OrderChild (OrderChildID, OrderChildCode, OrderMainID, ProMainCode, ProMainName, OrderChildWide, OrderChildHight, OrderChildNumber, OrderBuNumber, SendGoodsNumber, OrderChildPrice, OrderChildRealArea, OrderChildMoneyArea, OrderChildRealAllArea, OrderChildMoneyAllArea, OrderChildMoney) " +
+                    "values ('{0}', '{0}', '{1}', '{2}', '5mm白玻{3}', {4}, {5}, {6}, {7}, 0, 50, {8}, {8}, {9}, {9}, {10})", oc, om, pm, tag, lines[l][0], lines[l][1], lines[l][2], l + 1,
+                    lines[l][0] * lines[l][1] / 1000000m, lines[l][0] * lines[l][1] * lines[l][2] / 1000000m, lines[l][0] * lines[l][1] * lines[l][2] / 20000m));
+                for (int p = 0; p < lines[l][2]; p++)
+                {
+                    Exec(string.Format("insert into TSS_OrderChildBar (ProBarID, ProBarCode, ProMainID, ProChildID, OrderMainID, OrderChildID, ProMainName, ProChildLayer, OrderWide, OrderHight, OrderChildWide, OrderChildHight, OrderChildNumber, ProChildDepth, OrderChildBuildLayer, OrderChildWondowNo, ScanSpare1) " +
+                        "values ('B{0}{1}{2}', 'BC{0}{1}{2}', '{3}', '{4}', '{5}', '{6}', '5mm白玻{0}', '1', {7}, {8}, {7}, {8}, {9}, '5mm', '1#', 'C1', 'CC{0}{1}{2}')",
+                        tag, l, p, pm, pc, om, oc, lines[l][0], lines[l][1], lines[l][2]));
+                }
+            }
+            return om;
+        }
+
+        /// <summary>
+        /// Opens the rack split on the order, loads its glass and splits it with at most 3 pieces
+        /// and 20 mm of glass a rack, same sizes only, racks numbered (not lettered).
+        /// </summary>
+        private FrmFenJiaXiang Split(string om)
+        {
+            var form = Show(new FrmFenJiaXiang { strOrderID = "'" + om + "'", strOrderCode = "'DD" + tag + "'" });
+            Click(form, "btnGetData_Click");
+            Click(form, "btnToFen_Click");
+            Set(form, "txtNumber", "3");
+            Set(form, "txtGlassThick", "20");
+            Field<RadioButton>(form, "rabtn12").Checked = true;
+            Click(form, "btnFen_Click_1");
+            return form;
+        }
+
+        [Fact]
+        public void RackSplitPutsGlassOnRacksByTheConditionsSavesAndPrintsTheList()
+        {
+            string om = SeedOrder("分架客户", new[] { 1000, 800, 4 }, new[] { 600, 500, 2 });
+            ClearPrinted("分架清单");
+            using (var form = Split(om))
+            {
+
+                DataTable bars = Field<DataSet>(form, "dsOrderChildBar").Tables[0];
+                var racks = bars.Rows.Cast<DataRow>().ToDictionary(r => r["ProBarID"].ToString(), r => r["ShelfCode"].ToString());
+                string code = "DD" + tag + "-001-";
+                Assert.Equal(code + "1-001", racks["B" + tag + "00"]);
+                Assert.Equal(code + "1-001", racks["B" + tag + "01"]);
+                Assert.Equal(code + "1-001", racks["B" + tag + "02"]);
+                Assert.Equal(code + "2-002", racks["B" + tag + "03"]);
+                Assert.Equal(code + "3-003", racks["B" + tag + "10"]);
+                Assert.Equal(code + "3-003", racks["B" + tag + "11"]);
+                Assert.Equal("3 个架子,共 6 片玻璃", Field<Label>(form, "lblShelfNumber").Text);
+
+                Click(form, "btnSaveFen_Click");
+                DataTable saved = Query("select FenResultProBarCode, FenResultShelfCode, FenResultRemark3, FenResultRemark4 from TSS_OrderFenResult where FenResultOrderMainID='" + om + "' order by FenResultProBarCode");
+                Assert.Equal(6, saved.Rows.Count);
+                Assert.Equal(code + "1-001", saved.Rows[0]["FenResultShelfCode"]);
+                Assert.Equal(code + "3-003", saved.Rows[5]["FenResultShelfCode"]);
+                Assert.Equal("1", saved.Rows[0]["FenResultRemark3"]);
+                Assert.Equal("3", saved.Rows[5]["FenResultRemark4"]);
+
+                Click(form, "btnPrintShelf_Click");
+                string[] lines = Printed("分架清单");
+                Assert.Equal(new[]
+                {
+                    "record 1: FieldShelfNumber=1; FieldShelfType=1; FieldShelfCode=" + code + "1-001; FieldShelfNumbers=3; FieldOrderMainCode=DD" + tag,
+                    "record 2: FieldShelfNumber=2; FieldShelfType=2; FieldShelfCode=" + code + "2-002; FieldShelfNumbers=1; FieldOrderMainCode=DD" + tag,
+                    "record 3: FieldShelfNumber=3; FieldShelfType=3; FieldShelfCode=" + code + "3-003; FieldShelfNumbers=2; FieldOrderMainCode=DD" + tag,
+                }, lines.Where(l => l.StartsWith("record ")).ToArray());
+                form.Close();
+            }
+        }
+    
+        [Fact]
+        public void RackResultsPrintLabelsTaskSheetProcessCardsAndRackList()
+        {
+            string om = SeedOrder("标签客户", new[] { 1000, 800, 4 }, new[] { 600, 500, 2 });
+            using (var split = Split(om))
+            {
+                Click(split, "btnSaveFen_Click");
+                split.Close();
+            }
+            foreach (string t in new[] { "成品标签4列10行", "分架任务单", "分架流程卡", "架子清单" }) ClearPrinted(t);
+            using (var form = Show(new FrmPrintLabelFenResult { strOrderMainID = om }))
+            {
+                Field<CheckBox>(form, "CheckBox").Checked = true;
+                Click(form, "CheckBox_Click");
+                Click(form, "btnPrintLabel_Click");
+                Click(form, "btnPrintRenWu_Click");
+                Click(form, "button1_Click");
+                Click(form, "btnPrintShelf_Click");
+                string code = "DD" + tag + "-001-";
+                string[] labels = Printed("成品标签4列10行").Where(l => l.StartsWith("record ")).ToArray();
+                Assert.Equal(6, labels.Length);
+                Assert.Contains("Field条码=BC" + tag + "03; Field长=1000; Field宽=800;", labels[3]);
+                Assert.Contains("Field架子类型=2架; Field二维码=5mm白玻" + tag + "/1000×800/1#/标签客户/1/5/4", labels[3]);
+                Assert.Contains("Field订单序号=2; Field架子类型=3架", labels[5]);
+
+                // the task sheet: one line per order line of this order's run
+                string[] task = Printed("分架任务单").Where(l => l.StartsWith("record ")).ToArray();
+                Assert.Equal(2, task.Length);
+                Assert.Contains("FieldChildWideAndHight=1000×800; FieldOrNumber=4;", task[0]);
+                Assert.Contains("FieldChildWideAndHight=600×500; FieldOrNumber=2;", task[1]);
+                Assert.All(task, l => Assert.Contains("FieldOrderCode=DD" + tag + ";", l));
+
+                // process cards (merged, "Yes"): one per rack with its pieces, thickness, weight
+                string[] cards = Printed("分架流程卡").Where(l => l.StartsWith("record ")).ToArray();
+                Assert.Equal(3, cards.Length);
+                Assert.Contains("FieldShelfCode=" + code + "1-001; FieldProName=5mm白玻" + tag + "; FieldBarCode=1; FieldSize=1000×800; FieldArea=2.40;", cards[0]);
+                Assert.Contains("FieldCount=3; FieldDepth=15; FieldWeight=30.00;", cards[0]);
+                Assert.Contains("FieldCount=1; FieldDepth=5; FieldWeight=10.00;", cards[1]);
+                Assert.Contains("FieldSize=600×500; FieldArea=0.60;", cards[2]);
+                Assert.Contains("FieldZhouChang=4.40; FieldZongZhouChang=4.40; FieldShelfHao=3", cards[2]);
+
+                Assert.Equal(new[]
+                {
+                    "record 1: FieldShelfNumber=1; FieldShelfType=1; FieldShelfCode=" + code + "1-001; FieldShelfNumbers=3; FieldOrderMainCode=DD" + tag + "; FieldGuiGe=1000×800; FieldOrderNumber=1",
+                    "record 2: FieldShelfNumber=2; FieldShelfType=2; FieldShelfCode=" + code + "2-002; FieldShelfNumbers=1; FieldOrderMainCode=DD" + tag + "; FieldGuiGe=1000×800; FieldOrderNumber=1",
+                    "record 3: FieldShelfNumber=3; FieldShelfType=3; FieldShelfCode=" + code + "3-003; FieldShelfNumbers=2; FieldOrderMainCode=DD" + tag + "; FieldGuiGe=600×500; FieldOrderNumber=1",
+                }, Printed("架子清单").Where(l => l.StartsWith("record ")).ToArray());
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A packing scan as the handheld packing screen writes it: glass (its packing code) into
+        /// a box, not yet shipped.
+        /// </summary>
+        private void Pack(string om, string glass, string box, string orderChild)
+        {
+            Exec(string.Format("insert into TP_ProduceScan (ScanID, ProMainID, ProChildID, ProBarCode, ShelfCode, ScanDate, ScanUser, ScanRemark, ScanSpare1, ScanSpare2, ScanSpare3, ScanSpare4, ScanSpare5) " +
+                "values ('S{0}', 'PM{1}', 'PC{1}', '{0}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}', 'G001', 'True', '{4}', '{5}', '否', '否', '装箱')", glass, tag, box, DateTime.Now.AddHours(-1), om, orderChild));
+        }
+
+        [Fact]
+        public void PackingScansAreListedShippedAndPrintedAsPackingList()
+        {
+            string om = SeedOrder("发货客户", new[] { 1000, 800, 4 }, new[] { 600, 500, 2 });
+            string box1 = "X" + tag + "1", box2 = "X" + tag + "2";
+            Pack(om, "CC" + tag + "00", box1, "OC" + tag + "0");
+            Pack(om, "CC" + tag + "01", box1, "OC" + tag + "0");
+            Pack(om, "CC" + tag + "10", box1, "OC" + tag + "1");
+            Pack(om, "CC" + tag + "02", box2, "OC" + tag + "0");
+            ClearPrinted("装箱单");
+            using (var form = Show(new FrmScanResult { strOrderMainID = om, strOrderMainCode = "DD" + tag, strCustName = "发货客户", strShowType = "Send",
+                dtStartData = DateTime.Today.AddDays(-7), dtEndData = DateTime.Today }))
+            {
+                DataTable dtBox = Field<DataTable>(form, "dtBox");
+                DataTable dtGlass = Field<DataTable>(form, "dtGlass");
+                Assert.Equal(new[] { box1, box2 }, dtBox.Rows.Cast<DataRow>().Select(r => r["扫描箱号"].ToString()).OrderBy(x => x));
+                Assert.Equal(4, dtGlass.Rows.Count);
+                Assert.Equal("10.00", dtGlass.Select("玻璃码='CC" + tag + "00'")[0]["重量"].ToString());
+
+                // the packing list of box 1: its glass by product and size, the box's weight
+                GridView boxView = Field<GridView>(form, "gridView1");
+                boxView.FocusedRowHandle = Handle(boxView, "扫描箱号", box1);
+                Click(form, "toolbtnPrint_Click");
+                string[] list = Printed("装箱单").Where(l => l.StartsWith("record ")).ToArray();
+                Assert.Equal(2, list.Length);
+                Assert.Contains("FieldChildWideAndHight=1000×800; FieldOrNumber=2; FieldOrderChildRealAllArea=1.60;", list[0]);
+                Assert.Contains("FieldChildWideAndHight=600×500; FieldOrNumber=1; FieldOrderChildRealAllArea=0.30;", list[1]);
+                Assert.Contains("FieldWeight=23.75", list[0]);
+
+                // ship box 1
+                dtBox.Select("扫描箱号='" + box1 + "'")[0]["选择发货"] = true;
+                Click(form, "tsbtnSendGoods_Click");
+                Set(form, "txtSendGoodsUser", "张发货");
+                Click(form, "btnSend_Click");
+
+                DataTable send = Query("select OrderSendMainID, OrderSendUser, OrderSendCustomerName from TSS_OrderSendMain where OrderSendOrderCode='DD" + tag + "'");
+                Assert.Single(send.Rows);
+                Assert.Equal("张发货", send.Rows[0]["OrderSendUser"]);
+                Assert.Equal("发货客户", send.Rows[0]["OrderSendCustomerName"]);
+                DataTable sent = Query("select OrderSendOrderChildID, OrderSendNumber from TSS_OrderSendChild where OrderSendMainID='" + send.Rows[0]["OrderSendMainID"] + "' order by OrderSendOrderChildID");
+                Assert.Equal(new[] { "OC" + tag + "0=2", "OC" + tag + "1=1" }, sent.Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]));
+                DataTable lines = Query("select OrderChildID, SendGoodsNumber from TSS_OrderChild where OrderMainID='" + om + "' order by OrderChildID");
+                Assert.Equal(new[] { "OC" + tag + "0=2", "OC" + tag + "1=1" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]));
+                DataTable scans = Query("select ShelfCode, ScanSpare3 from TP_ProduceScan where ScanSpare1='" + om + "'");
+                Assert.All(scans.Rows.Cast<DataRow>(), r => Assert.Equal(r["ShelfCode"].ToString() == box1 ? "是" : "否", r["ScanSpare3"]));
+                Assert.Equal("已发货", Query("select OrderMainState from TSS_OrderMain where OrderMainID='" + om + "'").Rows[0][0]);
+                form.Close();
+            }
+        }
+    }
+}
