@@ -45,6 +45,7 @@ namespace SylaDex
             this.dgcProChildLayer = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgcProChildType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgcProChildDepth = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgcProChildSort = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgcProChildColor = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgcProChildStrengthen = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgcProChildTechnology = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -169,6 +170,7 @@ namespace SylaDex
             this.dgcProChildLayer,
             this.dgcProChildType,
             this.dgcProChildDepth,
+            this.dgcProChildSort,
             this.dgcProChildColor,
             this.dgcProChildStrengthen,
             this.dgcProChildTechnology,
@@ -201,6 +203,13 @@ namespace SylaDex
             this.dgcProChildDepth.HeaderText = "厚度";
             this.dgcProChildDepth.Name = "dgcProChildDepth";
             this.dgcProChildDepth.Width = 60;
+            // 
+            // dgcProChildSort
+            // 
+            this.dgcProChildSort.DataPropertyName = "ProChildSort";
+            this.dgcProChildSort.HeaderText = "类别";
+            this.dgcProChildSort.Name = "dgcProChildSort";
+            this.dgcProChildSort.Width = 60;
             // 
             // dgcProChildColor
             // 
@@ -332,6 +341,7 @@ namespace SylaDex
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildLayer;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildType;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildDepth;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildSort;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildColor;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildStrengthen;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcProChildTechnology;

@@ -68,7 +68,7 @@ namespace SylaDex
                 }
                 string strSafeID = strID.Replace("'", "''");
                 dsMain = sds.GetDataSet(string.Format("select * from TF_ProductsMain where ProMainID='{0}'", strSafeID), "TF_ProductsMain");
-                dsChild = sds.GetDataSet(string.Format("select * from TF_ProductsChild where ProMainID='{0}' order by ProChildSort", strSafeID), "TF_ProductsChild");
+                dsChild = sds.GetDataSet(string.Format("select * from TF_ProductsChild where ProMainID='{0}' order by ProChildLayer", strSafeID), "TF_ProductsChild");
                 txtProMainCode.Text = strID;
             }
 
@@ -118,7 +118,6 @@ namespace SylaDex
             dr["ProChildID"] = strChildID;
             dr["ProMainID"] = txtProMainCode.Text.Trim();
             dr["ProChildLayer"] = ((char)('A' + intCount)).ToString();
-            dr["ProChildSort"] = intCount + 1;
             dr["ProChildType"] = "玻璃";
             dsChild.Tables[0].Rows.Add(dr);
         }

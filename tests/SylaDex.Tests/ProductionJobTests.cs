@@ -255,5 +255,90 @@ namespace SylaDex.Tests
                 form.Close();
             }
         }
+    
+        /// <summary>Runs the action on the next dialog of that type to show (a modal one included).</summary>
+        private static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                act(f);
+            };
+            timer.Start();
+        }
+
+        [Fact]
+        public void ProductTypeAndLayeredProductAreAddedEditedAndPicked()
+        {
+            string typeId, name = "中空" + tag;
+            using (var form = Show(new FrmProducts()))
+            {
+                TreeView tree = Field<TreeView>(form, "tvProType");
+                tree.SelectedNode = tree.Nodes[0];
+                Click(form, "toolbtnAdd_Click");
+                typeId = Field<TextBox>(form, "txtProTypeCode").Text;
+                Set(form, "txtProTypeName", "中空玻璃" + tag);
+                Click(form, "toolbtnSave_Click");
+                DataTable type = Query("select ProTypeName, ProTypeParentID from TF_ProductType where ProTypeID='" + typeId + "'");
+                Assert.Equal("中空玻璃" + tag, type.Rows[0]["ProTypeName"]);
+                Assert.Equal("0", type.Rows[0]["ProTypeParentID"]);
+
+                // a product of two glass layers in the new (first-level) type, confirmed "Yes"
+                tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
+                OnDialog<FrmProEdit>(edit =>
+                {
+                    Set(edit, "txtProMainName", name);
+                    Click(edit, "btnAddLayer_Click");
+                    Click(edit, "btnAddLayer_Click");
+                    DataTable layers = Field<DataSet>(edit, "dsChild").Tables[0];
+                    layers.Rows[0]["ProChildDepth"] = "5mm";
+                    layers.Rows[0]["ProChildSort"] = "白玻";
+                    layers.Rows[1]["ProChildDepth"] = "6mm";
+                    layers.Rows[1]["ProChildSort"] = "Low-E";
+                    Click(edit, "btnSave_Click");
+                });
+                Click(form, "toolbtnAddDroduct_Click");
+                DataTable product = Query("select ProMainID, ProMainName, ProMainLayer from TF_ProductsMain where ProMainTypeID='" + typeId + "'");
+                Assert.Single(product.Rows);
+                Assert.Equal(2, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));
+                string id = product.Rows[0]["ProMainID"].ToString();
+                Assert.Equal(new[] { "A 5mm 白玻", "B 6mm Low-E" }, Query("select ProChildLayer, ProChildDepth, ProChildSort from TF_ProductsChild where ProMainID='" + id + "' order by ProChildLayer")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+
+                // edit it: rename and drop layer B
+                GridView grid = Field<GridView>(form, "gridView1");
+                Assert.Equal(1, grid.RowCount);
+                grid.FocusedRowHandle = 0;
+                OnDialog<FrmProEdit>(edit =>
+                {
+                    Set(edit, "txtProMainName", name + "改");
+                    DataGridView layers = Field<DataGridView>(edit, "dgvChild");
+                    layers.CurrentCell = layers.Rows[1].Cells[0];
+                    Click(edit, "btnDelLayer_Click");
+                    Click(edit, "btnSave_Click");
+                });
+                Click(form, "toolbtnUpdatePro_Click");
+                product = Query("select ProMainName, ProMainLayer from TF_ProductsMain where ProMainID='" + id + "'");
+                Assert.Equal(name + "改", product.Rows[0]["ProMainName"]);
+                Assert.Equal(1, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));
+                Assert.Equal(new object[] { "A" }, Query("select ProChildLayer from TF_ProductsChild where ProMainID='" + id + "'").Rows.Cast<DataRow>().Select(r => r[0]));
+                form.Close();
+
+                // pick mode, as the order lines open it
+                using (var pick = Show(new FrmProducts { IsChoose = true }))
+                {
+                    tree = Field<TreeView>(pick, "tvProType");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
+                    Field<GridView>(pick, "gridView1").FocusedRowHandle = 0;
+                    Click(pick, "toolbtnChoose_Click_1");
+                    Assert.Equal(id, pick.strProID);
+                    Assert.Equal(name + "改", pick.strProName);
+                }
+            }
+        }
     }
 }
