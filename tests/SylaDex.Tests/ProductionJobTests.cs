@@ -70,13 +70,19 @@ namespace SylaDex.Tests
         /// </summary>
         private string SeedOrder(string customer, params int[][] lines)
         {
-            string om = "OM" + tag, pm = "PM" + tag, pc = "PC" + tag;
-            Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
-            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
-            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainState, OrderMainAddDate) values ('{0}', 'DD{1}', '{2}', '已下达', '2024-03-05 10:00:00')", om, tag, customer));
+            return SeedOrder("", customer, lines);
+        }
+
+        /// <summary>Another order of the same product: ids and code end in <paramref name="no"/>.</summary>
+        private string SeedOrder(string no, string customer, params int[][] lines)
+        {
+            string om = "OM" + tag + no, pm = "PM" + tag, pc = "PC" + tag;
+            if (no == "") Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
+            if (no == "") Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
+            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainState, OrderMainAddDate) values ('{0}', 'DD{1}', '{2}', '已下达', '2024-03-05 10:00:00')", om, tag + no, customer));
             for (int l = 0; l < lines.Length; l++)
             {
-                string oc = "OC" + tag + l;
+                string oc = "OC" + tag + no + l;
                 Exec(string.Format("insert into TSS_OrderChild (OrderChildID, OrderChildCode, OrderMainID, ProMainCode, ProMainName, OrderChildWide, OrderChildHight, OrderChildNumber, OrderBuNumber, SendGoodsNumber, OrderChildPrice, OrderChildRealArea, OrderChildMoneyArea, OrderChildRealAllArea, OrderChildMoneyAllArea, OrderChildMoney) " +
                     "values ('{0}', '{0}', '{1}', '{2}', '5mm白玻{3}', {4}, {5}, {6}, {7}, 0, 50, {8}, {8}, {9}, {9}, {10})", oc, om, pm, tag, lines[l][0], lines[l][1], lines[l][2], l + 1,
                     lines[l][0] * lines[l][1] / 1000000m, lines[l][0] * lines[l][1] * lines[l][2] / 1000000m, lines[l][0] * lines[l][1] * lines[l][2] / 20000m));
@@ -84,7 +90,7 @@ namespace SylaDex.Tests
                 {
                     Exec(string.Format("insert into TSS_OrderChildBar (ProBarID, ProBarCode, ProMainID, ProChildID, OrderMainID, OrderChildID, ProMainName, ProChildLayer, OrderWide, OrderHight, OrderChildWide, OrderChildHight, OrderChildNumber, ProChildDepth, OrderChildBuildLayer, OrderChildWondowNo, ScanSpare1) " +
                         "values ('B{0}{1}{2}', 'BC{0}{1}{2}', '{3}', '{4}', '{5}', '{6}', '5mm白玻{0}', '1', {7}, {8}, {7}, {8}, {9}, '5mm', '1#', 'C1', 'CC{0}{1}{2}')",
-                        tag, l, p, pm, pc, om, oc, lines[l][0], lines[l][1], lines[l][2]));
+                        tag + no, l, p, pm, pc, om, oc, lines[l][0], lines[l][1], lines[l][2]));
                 }
             }
             return om;
@@ -338,6 +344,49 @@ namespace SylaDex.Tests
                     Assert.Equal(id, pick.strProID);
                     Assert.Equal(name + "改", pick.strProName);
                 }
+            }
+        }
+    
+        [Fact]
+        public void SalesReportSumsOrderLinesByProductAndByCustomerOverTheDates()
+        {
+            string o1 = SeedOrder("1", "B客户" + tag, new[] { 1000, 800, 4 }, new[] { 600, 500, 2 }, new[] { 500, 400, 3 });
+            string o2 = SeedOrder("2", "A客户" + tag, new[] { 1000, 800, 1 });
+            string o3 = SeedOrder("3", "A客户" + tag, new[] { 1000, 800, 9 });
+            Exec("update TSS_OrderMain set OrderMainAddDate='2021-06-10 09:00:00' where OrderMainID='" + o1 + "'");
+            Exec("update TSS_OrderMain set OrderMainAddDate='2021-06-30 18:00:00' where OrderMainID='" + o2 + "'");
+            Exec("update TSS_OrderMain set OrderMainAddDate='2021-07-01 08:00:00' where OrderMainID='" + o3 + "'");
+            Exec("update TSS_OrderChild set ProMainName='P-A" + tag + "' where OrderChildID in ('OC" + tag + "10', 'OC" + tag + "12', 'OC" + tag + "30')");
+            Exec("update TSS_OrderChild set ProMainName='P-B" + tag + "' where OrderChildID in ('OC" + tag + "11', 'OC" + tag + "20')");
+            ClearPrinted("销售报表");
+            using (var form = Show<FrmOrderReport>())
+            {
+                Field<DateTimePicker>(form, "dtpStart").Value = new DateTime(2021, 6, 1);
+                Field<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2021, 6, 30);
+                GridView grid = Field<GridView>(form, "gridView1");
+                Func<string[]> rows = () => Enumerable.Range(0, grid.RowCount).Select(h => string.Format("{0} {1} {2} {3:0.##} {4:0.##}", grid.GetRowCellValue(h, "产品名称"),
+                    grid.GetRowCellValue(h, "客户名称"), grid.GetRowCellValue(h, "数量"), grid.GetRowCellValue(h, "实际面积"), grid.GetRowCellValue(h, "玻璃金额"))).ToArray();
+                string a = "A客户" + tag, b = "B客户" + tag, pa = "P-A" + tag, pb = "P-B" + tag;
+
+                // by product: two lines of P-A in one order make one row
+                Field<RadioButton>(form, "rabtnProName").Checked = true;
+                Click(form, "btnSearch_Click_1");
+                Assert.Equal(new[] { pa + " " + b + " 7 3.8 190", pb + " " + a + " 1 0.8 40", pb + " " + b + " 2 0.6 30" }, rows());
+                Assert.Equal(10m, Convert.ToDecimal(grid.Columns["数量"].SummaryItem.SummaryValue));
+                Assert.Equal(260m, Convert.ToDecimal(grid.Columns["玻璃金额"].SummaryItem.SummaryValue));
+
+                // by customer
+                Field<RadioButton>(form, "rabtnCustName").Checked = true;
+                Click(form, "btnSearch_Click_1");
+                Assert.Equal(new[] { pb + " " + a + " 1 0.8 40", pa + " " + b + " 7 3.8 190", pb + " " + b + " 2 0.6 30" }, rows());
+                Assert.Equal(5.2m, Convert.ToDecimal(grid.Columns["实际面积"].SummaryItem.SummaryValue));
+
+                Click(form, "toolsbtnPrint_Click");
+                string[] report = Printed("销售报表").Where(l => l.StartsWith("record ")).ToArray();
+                Assert.Equal(3, report.Length);
+                Assert.Contains("Field客户名称=" + b + "; Field订单编号=DD" + tag + "1; Field数量=7; Field单价=50; Field实际面积=3.8;", report[1]);
+                Assert.Contains("Field产品名称=" + pa + "; Field报表名称=销售订单汇总报表", report[1]);
+                form.Close();
             }
         }
     }
