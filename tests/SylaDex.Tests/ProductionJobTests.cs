@@ -389,5 +389,66 @@ namespace SylaDex.Tests
                 form.Close();
             }
         }
+    
+        /// <summary>The main window as the user logs in: which nav items its rule enables.</summary>
+        private static Dictionary<string, bool> MainWindowRights(string userId)
+        {
+            string previous = ClsSys.strLoginUserID;
+            ClsSys.strLoginUserID = userId;
+            try
+            {
+                using (var main = Show(new FrmMain()))
+                {
+                    var bar = Field<DevExpress.XtraNavBar.NavBarControl>(main, "navBarControl1");
+                    var rights = Enumerable.Range(0, bar.Items.Count).GroupBy(i => bar.Items[i].Name).ToDictionary(g => g.Key, g => bar.Items[g.First()].Enabled);
+                    rights["ProductsIsShow"] = Field<bool>(main, "ProductsIsShow");
+                    main.Close();
+                    return rights;
+                }
+            }
+            finally
+            {
+                ClsSys.strLoginUserID = previous;
+            }
+        }
+
+        [Fact]
+        public void UserRightsGrantedAndRevokedReachTheMainWindow()
+        {
+            string user = "P" + tag;
+            Exec(string.Format("insert into TS_User (UserID, UserCode, DeptID, UserName, UserIsSysUser, UserLogName, UserLogPassword) values ('{0}', '{0}', 'DP01', '权限{0}', 1, 'p{0}', 'x')", user));
+            using (var form = Show<FrmUserPower>())
+            {
+                GridView users = Field<GridView>(form, "gridView1");
+                users.FocusedRowHandle = Handle(users, "UserID", user);
+                TreeView tree = Field<TreeView>(form, "tvUserPower");
+                Assert.False(tree.Nodes[0].Nodes["R01"].Checked);
+                tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked = true;
+                Assert.True(tree.Nodes[0].Nodes["R01"].Checked);
+                Click(form, "toolbtnSave_Click");
+            }
+            Assert.Equal(new[] { "R01", "R0108" }, Query("select RoleID from TS_UserRole where UserID='" + user + "' order by RoleID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            var rights = MainWindowRights(user);
+            Assert.True(rights["navBarProducts"]);
+            Assert.True(rights["ProductsIsShow"]);
+            Assert.False(rights["navBarOrder"]);
+            Assert.False(rights["navBarCusManage"]);
+
+            // revoke: the screen shows the saved right; clearing the last child clears the group
+            using (var form = Show<FrmUserPower>())
+            {
+                GridView users = Field<GridView>(form, "gridView1");
+                users.FocusedRowHandle = Handle(users, "UserID", user);
+                TreeView tree = Field<TreeView>(form, "tvUserPower");
+                Assert.True(tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked);
+                tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked = false;
+                Assert.False(tree.Nodes[0].Nodes["R01"].Checked);
+                Click(form, "toolbtnSave_Click");
+            }
+            Assert.Empty(Query("select RoleID from TS_UserRole where UserID='" + user + "'").Rows);
+            rights = MainWindowRights(user);
+            Assert.False(rights["navBarProducts"]);
+            Assert.False(rights["ProductsIsShow"]);
+        }
     }
 }
