@@ -1193,9 +1193,9 @@ namespace SylaDex
             }
             using (SylaDex.SysDataService.SysDataService myService = new SylaDex.SysDataService.SysDataService())
             { 
-                // The delete matches only the run name and count, not strOrderMainID, so a run
-                // spanning several orders loses its rows for all of them.
-                string strSql = string.Format(@"delete TSS_OrderFenResult where FenResultRemark1='{0}' and FenResultRemark3='{1}'", dr[0][1].ToString().Replace("'", "''"), dr[0][2].ToString().Replace("'", "''"));
+                // The delete matches the run name and count among this order's runs (as LoadData
+                // lists them), so a run spanning several orders loses its rows for all of them.
+                string strSql = string.Format(@"delete TSS_OrderFenResult where FenResultRemark1='{0}' and FenResultRemark3='{1}' and FenResultRemark6 like '%{2}%'", dr[0][1].ToString().Replace("'", "''"), dr[0][2].ToString().Replace("'", "''"), strOrderMainID.Replace("'", "''"));
                 myService.ExeSQL(strSql);
                 // Reloading ticks the first remaining run again.
                 LoadData();

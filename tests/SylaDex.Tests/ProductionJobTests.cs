@@ -73,12 +73,13 @@ namespace SylaDex.Tests
             return SeedOrder("", customer, lines);
         }
 
-        /// <summary>Another order of the same product: ids and code end in <paramref name="no"/>.</summary>
+        /// <summary>An order (of the same product): ids and code end in <paramref name="no"/>.</summary>
         private string SeedOrder(string no, string customer, params int[][] lines)
         {
             string om = "OM" + tag + no, pm = "PM" + tag, pc = "PC" + tag;
-            if (no == "") Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
-            if (no == "") Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
+            bool first = Query("select ProMainID from TF_ProductsMain where ProMainID='" + pm + "'").Rows.Count == 0;
+            if (first) Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
+            if (first) Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
             Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainState, OrderMainAddDate) values ('{0}', 'DD{1}', '{2}', '已下达', '2024-03-05 10:00:00')", om, tag + no, customer));
             for (int l = 0; l < lines.Length; l++)
             {
@@ -100,9 +101,9 @@ namespace SylaDex.Tests
         /// Opens the rack split on the order, loads its glass and splits it with at most 3 pieces
         /// and 20 mm of glass a rack, same sizes only, racks numbered (not lettered).
         /// </summary>
-        private FrmFenJiaXiang Split(string om)
+        private FrmFenJiaXiang Split(string om, string no = "")
         {
-            var form = Show(new FrmFenJiaXiang { strOrderID = "'" + om + "'", strOrderCode = "'DD" + tag + "'" });
+            var form = Show(new FrmFenJiaXiang { strOrderID = "'" + om + "'", strOrderCode = "'DD" + tag + no + "'" });
             Click(form, "btnGetData_Click");
             Click(form, "btnToFen_Click");
             Set(form, "txtNumber", "3");
@@ -449,6 +450,220 @@ namespace SylaDex.Tests
             rights = MainWindowRights(user);
             Assert.False(rights["navBarProducts"]);
             Assert.False(rights["ProductsIsShow"]);
+        }
+
+        // ---- rules and error paths the jobs rest on ----
+
+        /// <summary>The rack of every glass bar after a split, "ProBarID rack type".</summary>
+        private static string[] Racks(FrmFenJiaXiang form)
+        {
+            return Field<DataSet>(form, "dsOrderChildBar").Tables[0].Rows.Cast<DataRow>()
+                .Select(r => r["ProBarID"] + " " + r["ShelfCode"] + " " + r["ShelfType"]).OrderBy(x => x).ToArray();
+        }
+
+        [Fact]
+        public void RackSplitByOrderLineKeepsFloorsApartLettersTypesAndSavesARunOnce()
+        {
+            string om = SeedOrder("规则客户", new[] { 1000, 800, 2 }, new[] { 1005, 790, 2 }, new[] { 600, 500, 3 });
+            Exec("update TSS_OrderChildBar set OrderChildBuildLayer='2#' where ProBarID='B" + tag + "11'");
+            using (var form = Show(new FrmFenJiaXiang { strOrderID = "'" + om + "'", strOrderCode = "'DD" + tag + "'" }))
+            {
+                Click(form, "btnGetData_Click");
+                Click(form, "btnToFen_Click");
+                Field<RadioButton>(form, "rabtnFenFromGlass").Checked = true;
+                Field<RadioButton>(form, "rabtnBuildLayerFalse").Checked = true;
+                Set(form, "txtNumber", "3");
+                Set(form, "txtGlassThick", "20");
+                Click(form, "btnFen_Click_1");
+                string c = "DD" + tag + "-001-";
+                Assert.Equal(new[]
+                {
+                    "B" + tag + "00 " + c + "A-001 A", "B" + tag + "01 " + c + "A-001 A",
+                    "B" + tag + "10 " + c + "B-002 B", "B" + tag + "11 " + c + "B-003 B",
+                    "B" + tag + "20 " + c + "C-004 C", "B" + tag + "21 " + c + "C-004 C", "B" + tag + "22 " + c + "C-004 C",
+                }, Racks(form));
+
+                // a second split needs the glass loaded again; a second save adds nothing
+                Click(form, "btnFen_Click_1");
+                Assert.Contains(c + "B-003 B", Racks(form)[3]);
+                Click(form, "btnSaveFen_Click");
+                Click(form, "btnSaveFen_Click");
+                Assert.Equal(7L, Convert.ToInt64(Query("select count(*) from TSS_OrderFenResult where FenResultOrderMainID='" + om + "'").Rows[0][0]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RackSplitBySimilarSizeTakesSideToleranceAndSharesTypesAmongTheRacksOnSite()
+        {
+            string om = SeedOrder("规则客户", new[] { 1000, 800, 2 }, new[] { 1005, 790, 2 }, new[] { 600, 500, 3 });
+            using (var split = Split(om))
+            {
+                Click(split, "btnSaveFen_Click");
+                split.Close();
+            }
+            using (var form = Show(new FrmFenJiaXiang { strOrderID = "'" + om + "'", strOrderCode = "'DD" + tag + "'" }))
+            {
+                Click(form, "btnGetData_Click");
+                Click(form, "btnToFen_Click");
+                Field<RadioButton>(form, "rabtnFenFromLei").Checked = true;
+                Set(form, "txtNumber", "3");
+                Set(form, "txtGlassThick", "20");
+                Set(form, "txtLongSent", "10");
+                Set(form, "txtShortSent", "10");
+                Set(form, "txtMaxShelf", "2");
+                // sizes may mix, at most 2 a rack, within 10 mm on each side
+                Field<RadioButton>(form, "rabtnGuiGeTrue").Checked = true;
+                Set(form, "txtMaxGuiGe", "2");
+                Click(form, "btnFen_Click_1");
+                // run 2; 1005×790 goes with 1000×800 (within 10 mm) up to 3 pieces, 600×500 does not;
+                // 3 racks over the 2 rack types on site
+                string c = "DD" + tag + "-002-";
+                Assert.Equal(new[]
+                {
+                    "B" + tag + "00 " + c + "A-001 A", "B" + tag + "01 " + c + "A-001 A", "B" + tag + "10 " + c + "A-001 A",
+                    "B" + tag + "11 " + c + "A-002 A",
+                    "B" + tag + "20 " + c + "B-003 B", "B" + tag + "21 " + c + "B-003 B", "B" + tag + "22 " + c + "B-003 B",
+                }, Racks(form));
+                Assert.Equal("3 个架子,共 7 片玻璃", Field<Label>(form, "lblShelfNumber").Text);
+                form.Close();
+            }
+        }
+    
+        [Fact]
+        public void RackSplitSettingsAreSavedOnlyWhenCompleteAndComeBackOnTheNextSplit()
+        {
+            try
+            {
+                using (var form = Show(new FrmFenJiaXiang { strOrderID = "''", strOrderCode = "''" }))
+                {
+                    Assert.True(Field<CheckBox>(form, "chkWeight").Checked);
+                    Field<CheckBox>(form, "chkWeight").Checked = false;
+                    Assert.Equal("", Field<TextBox>(form, "txtWeight").Text);
+                    Field<RadioButton>(form, "rabtnBuildLayerFalse").Checked = true;
+                    Set(form, "txtNumber", "");
+                    Click(form, "btnSaveSet_Click_1");
+                    Assert.Equal("50", Query("select FenMaxNumber from TS_FenSet").Rows[0][0].ToString());
+
+                    Set(form, "txtNumber", "30");
+                    Click(form, "btnSaveSet_Click_1");
+                    form.Close();
+                }
+                DataRow set = Query("select * from TS_FenSet").Rows[0];
+                Assert.Equal("30 0 10 True False", string.Format("{0} {1:0} {2} {3} {4}", set["FenMaxNumber"], set["FenMaxWeight"], set["FenMaxShelf"], set["FenBuildLayerCheck"], set["FenWindowNoCheck"]));
+                using (var form = Show(new FrmFenJiaXiang { strOrderID = "''", strOrderCode = "''" }))
+                {
+                    Assert.Equal("30", Field<TextBox>(form, "txtNumber").Text);
+                    Assert.False(Field<CheckBox>(form, "chkWeight").Checked);
+                    Assert.False(Field<TextBox>(form, "txtWeight").Enabled);
+                    Assert.True(Field<RadioButton>(form, "rabtnBuildLayerFalse").Checked);
+                    Assert.True(Field<RadioButton>(form, "rabtnWindowNoTrue").Checked);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Exec("update TS_FenSet set FenMaxNumber=50, FenMaxShelf=10, FenMaxWeight=2000, FenGlassThick=6, FenLongSent=2400, FenShortSent=1800, FenBuildLayerCheck=0, FenWindowNoCheck=0, FenTypeCheck=0, FenGuiGeCheck=0");
+            }
+        }
+
+        [Fact]
+        public void RackResultsNeedARackForLabelsAndDeleteOnlyThisOrdersRun()
+        {
+            string o1 = SeedOrder("1", "删除客户", new[] { 1000, 800, 2 });
+            string o2 = SeedOrder("2", "删除客户", new[] { 1000, 800, 3 });
+            foreach (var o in new[] { Tuple.Create(o1, "1"), Tuple.Create(o2, "2") })
+                using (var split = Split(o.Item1, o.Item2))
+                {
+                    Click(split, "btnSaveFen_Click");
+                    split.Close();
+                }
+            ClearPrinted("成品标签4列10行");
+            using (var form = Show(new FrmPrintLabelFenResult { strOrderMainID = o1 }))
+            {
+                Assert.Equal(2, Field<DataSet>(form, "dsBingData").Tables[0].Rows.Count);
+                Click(form, "btnPrintLabel_Click");
+                Assert.DoesNotContain(Printed("成品标签4列10行"), l => l.StartsWith("record "));
+
+                Click(form, "btnDeleteFen_Click");
+                Assert.Equal(0, Field<DataSet>(form, "dsBingData").Tables[0].Rows.Count);
+                form.Close();
+            }
+            Assert.Empty(Query("select * from TSS_OrderFenResult where FenResultOrderMainID='" + o1 + "'").Rows);
+            Assert.Equal(3, Query("select * from TSS_OrderFenResult where FenResultOrderMainID='" + o2 + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void AShippedBoxIsListedAsShippedCannotShipAgainAndCountsInTheDeliveryReport()
+        {
+            string om = SeedOrder("复发客户", new[] { 1000, 800, 3 });
+            Exec("update TSS_OrderMain set OrderMainAddDate='2022-02-02 10:00:00' where OrderMainID='" + om + "'");
+            string box1 = "X" + tag + "1", box2 = "X" + tag + "2";
+            Pack(om, "CC" + tag + "00", box1, "OC" + tag + "0");
+            Pack(om, "CC" + tag + "01", box1, "OC" + tag + "0");
+            Pack(om, "CC" + tag + "02", box2, "OC" + tag + "0");
+            Func<string, FrmScanResult> open = type => Show(new FrmScanResult { strOrderMainID = om, strOrderMainCode = "DD" + tag, strCustName = "复发客户", strShowType = type });
+            using (var form = open("Send"))
+            {
+                Field<DataTable>(form, "dtBox").Select("扫描箱号='" + box1 + "'")[0]["选择发货"] = true;
+                Click(form, "tsbtnSendGoods_Click");
+                Set(form, "txtSendGoodsUser", "张发货");
+                Click(form, "btnSend_Click");
+                form.Close();
+            }
+            using (var form = open("ShowSendBox"))
+            {
+                Assert.Equal(new[] { box1 }, Field<DataTable>(form, "dtBox").Rows.Cast<DataRow>().Select(r => r["扫描箱号"].ToString()));
+                form.Close();
+            }
+            using (var form = open("ShowAllBox"))
+            {
+                DataTable dtBox = Field<DataTable>(form, "dtBox");
+                Assert.Equal("是", dtBox.Select("扫描箱号='" + box1 + "'")[0]["是否发货"]);
+                Assert.Equal("否", dtBox.Select("扫描箱号='" + box2 + "'")[0]["是否发货"]);
+                dtBox.Select("扫描箱号='" + box1 + "'")[0]["选择发货"] = true;
+                Click(form, "tsbtnSendGoods_Click");
+                Assert.False(Field<Panel>(form, "panelSend").Visible);
+                form.Close();
+            }
+            Assert.Single(Query("select * from TSS_OrderSendMain where OrderSendOrderCode='DD" + tag + "'").Rows);
+            Assert.Equal(2, Convert.ToInt32(Query("select SendGoodsNumber from TSS_OrderChild where OrderMainID='" + om + "'").Rows[0][0]));
+
+            // the delivery report of the order's dates: 2 of the 3 pieces sent
+            using (var report = Show<FrmOrderReport>())
+            {
+                Field<ComboBox>(report, "cmbReportType").SelectedIndex = 1;
+                Field<DateTimePicker>(report, "dtpStart").Value = new DateTime(2022, 2, 2);
+                Field<DateTimePicker>(report, "dtpEnd").Value = new DateTime(2022, 2, 2);
+                Click(report, "btnSearch_Click_1");
+                GridView grid = Field<GridView>(report, "gridView1");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("DD" + tag + " 2", string.Format("{0} {1}", grid.GetRowCellValue(0, "订单编号"), grid.GetRowCellValue(0, "发货数量")));
+                report.Close();
+            }
+        }
+
+        [Fact]
+        public void RightsTickedForOneUserAreKeptWhenMovingToAnotherAndBothAreSaved()
+        {
+            string u1 = "Q" + tag + "1", u2 = "Q" + tag + "2";
+            foreach (string u in new[] { u1, u2 })
+                Exec(string.Format("insert into TS_User (UserID, UserCode, DeptID, UserName, UserIsSysUser, UserLogName, UserLogPassword) values ('{0}', '{0}', 'DP01', '权限{0}', 1, 'q{0}', 'x')", u));
+            using (var form = Show<FrmUserPower>())
+            {
+                GridView users = Field<GridView>(form, "gridView1");
+                TreeView tree = Field<TreeView>(form, "tvUserPower");
+                users.FocusedRowHandle = Handle(users, "UserID", u1);
+                tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = true;
+                users.FocusedRowHandle = Handle(users, "UserID", u2);
+                Assert.False(tree.Nodes[0].Nodes["R02"].Checked);
+                tree.Nodes[0].Nodes["R03"].Nodes["R0301"].Checked = true;
+                Click(form, "toolbtnSave_Click");
+                form.Close();
+            }
+            Func<string, string> roles = u => string.Join(",", Query("select RoleID from TS_UserRole where UserID='" + u + "' order by RoleID").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal("R02,R0202", roles(u1));
+            Assert.Equal("R03,R0301", roles(u2));
         }
     }
 }
