@@ -258,7 +258,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             ScheduleRefresh();
         }
 
-        private void Cm_PositionChanged(object sender, EventArgs e) { CheckFocus(); SyncGridToModel(); }
+        private void Cm_PositionChanged(object sender, EventArgs e) { if (map != null && map.Length != list.Count) map = null; CheckFocus(); SyncGridToModel(); }
 
         private int[] Map
         {

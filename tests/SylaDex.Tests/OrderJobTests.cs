@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using SylaDex.Class;
+using Xunit;
+using static SylaDex.Tests.ScreenDriver;
+
+namespace SylaDex.Tests
+{
+    /// <summary>
+    /// The order screens' jobs, each as a user does it from the order list (FrmOrderMain): the
+    /// dialogs its buttons open are filled while they wait in ShowDialog, and what was saved is
+    /// read back through the data service. Message boxes are answered "Yes" and recorded.
+    /// </summary>
+    [Collection("SysDataService")]
+    public class OrderJobTests : IDisposable
+    {
+        private readonly DataServiceFixture fx;
+        private readonly MessageBoxes boxes = new MessageBoxes();
+        private readonly List<Exception> dialogErrors = new List<Exception>();
+        private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        public OrderJobTests(DataServiceFixture fx)
+        {
+            this.fx = fx;
+            ClsSys.strLoginUserID = "1001";
+            ClsSys.strLoginUserName = "admin";
+        }
+
+        public void Dispose()
+        {
+            boxes.Dispose();
+        }
+
+        private DataTable Query(string sql)
+        {
+            using (var sds = fx.Client()) return sds.ExeSelectSQL(sql).Tables[0];
+        }
+
+        private void Exec(string sql)
+        {
+            using (var sds = fx.Client()) sds.ExeSQL(sql);
+        }
+
+        /// <summary>Runs the action on the next form of type T shown, while its caller waits in ShowDialog.</summary>
+        private void OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                try { act(form); }
+                catch (Exception ex) { dialogErrors.Add(ex); }
+                if (form.Visible) form.Close();
+            };
+            timer.Start();
+        }
+
+        private void NoDialogErrors()
+        {
+            if (dialogErrors.Count > 0) throw new AggregateException(dialogErrors);
+        }
+
+        /// <summary>A customer and a two-layer glass product (layers A and B) of this test.</summary>
+        private void SeedCustomerAndProduct()
+        {
+            Exec(string.Format("insert into TF_Customer (CustID, CustCode, CustArea, CustName, CustPrincipal, CustTel, CustMobileTel, CustAddress, CustType) " +
+                "values ('KH{0}', 'KH{0}', 'A01', '客户{0}', '张三', '0571-1', '139', '河北路{0}号', '1')", tag));
+            Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('P{0}', 'P{0}', '5+9A+5中空{0}', 2)", tag));
+            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildType, ProChildDepth, ProChildSort, ProChildColor, ProChildTechnology) " +
+                "values ('PA{0}', 'P{0}', 'A', '玻璃', '5mm', '白玻', '', '切割→磨边')", tag));
+            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildType, ProChildDepth, ProChildSort, ProChildColor, ProChildTechnology) " +
+                "values ('PB{0}', 'P{0}', 'B', '玻璃', '5mm', '白玻', '', '切割')", tag));
+        }
+
+        /// <summary>Types one line into the order grid: product, size, quantity, price.</summary>
+        private static void AddLine(FrmOrderEdit edit, string product, string name, int wide, int hight, int number, decimal price)
+        {
+            GridView view = Field<GridView>(edit, "gridView1");
+            view.AddNewRow();
+            int h = view.FocusedRowHandle;
+            view.SetRowCellValue(h, "ProMainCode", product);
+            view.SetRowCellValue(h, "ProMainName", name);
+            view.SetRowCellValue(h, "OrderChildWide", wide);
+            view.SetRowCellValue(h, "OrderChildHight", hight);
+            view.SetRowCellValue(h, "OrderChildNumber", number);
+            view.SetRowCellValue(h, "OrderChildPrice", price);
+            view.UpdateCurrentRow();
+        }
+
+        /// <summary>The MAC the order screen logs: the last IP-enabled adapter's, as WMI writes it.</summary>
+        private static string ThisMac()
+        {
+            string mac = "";
+            foreach (NetworkInterface a in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                if (a.NetworkInterfaceType == NetworkInterfaceType.Loopback) continue;
+                if (a.OperationalStatus == OperationalStatus.Up && a.GetIPProperties().UnicastAddresses.Count > 0)
+                    mac = string.Join(":", a.GetPhysicalAddress().GetAddressBytes().Select(b => b.ToString("X2")));
+            }
+            return mac;
+        }
+
+        /// <summary>Adds an order of two lines through FrmOrderMain's New button; returns its OrderMainID.</summary>
+        private string AddOrder(FrmOrderMain main)
+        {
+            OnDialog<FrmOrderEdit>(edit =>
+            {
+                OnDialog<FrmCustomerManage>(cust =>
+                {
+                    GridView cv = Field<GridView>(cust, "gridView1");
+                    cv.FocusedRowHandle = Handle(cv, "CustID", "KH" + tag);
+                    Click(cust, "toolbtnChoose_Click");
+                });
+                Click(edit, "btnCustomer_Click");
+                Set(edit, "txtOrderRemark", "备注" + tag);
+                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 1000, 600, 2, 100m);
+                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 400, 500, 3, 80m);
+                Click(edit, "toolbtnSave_Click");
+            });
+            Click(main, "tsbtnNew_Click");
+            NoDialogErrors();
+            DataTable t = Query("select OrderMainID from TSS_OrderMain where OrderMainRemark='备注" + tag + "'");
+            Assert.Single(t.Rows);
+            return t.Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void AddingAnOrderSavesItsLinesAreasMoneyAndGlassPieces()
+        {
+            SeedCustomerAndProduct();
+            string mac = ThisMac();
+            Exec("delete from TS_UserUseLog where LogMac='" + mac + "'");
+            Exec("delete from TS_Client where ClientTag='" + mac + "'");
+            Exec("insert into TS_Client (ClientTag, ClientName) values ('" + mac + "', '开单电脑')");
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+
+                DataTable order = Query("select * from TSS_OrderMain where OrderMainID='" + id + "'");
+                Assert.Equal("客户" + tag, order.Rows[0]["OrderMainCustomerName"]);
+                Assert.Equal("0571-1/139", order.Rows[0]["OrderMainCustomerTel"]);
+                Assert.Equal("河北路" + tag + "号", order.Rows[0]["OrderMainSendAddress"]);
+                Assert.Equal("已下单", order.Rows[0]["OrderMainState"]);
+                Assert.Equal("admin", order.Rows[0]["OrderMainAddUser"]);
+                // 1000×600×2 = 1.2 m² at 100 = 120; 400×500×3 = 0.6 m² at 80 = 48.
+                Assert.Equal(168m, Convert.ToDecimal(order.Rows[0]["OrderMainAllMonty"]));
+
+                DataTable lines = Query("select * from TSS_OrderChild where OrderMainID='" + id + "' order by OrderBuNumber");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(0.6m, Convert.ToDecimal(lines.Rows[0]["OrderChildRealArea"]));
+                Assert.Equal(1.2m, Convert.ToDecimal(lines.Rows[0]["OrderChildMoneyAllArea"]));
+                Assert.Equal(6.4m, Convert.ToDecimal(lines.Rows[0]["OrderChildGirth"]));
+                Assert.Equal(120m, Convert.ToDecimal(lines.Rows[0]["OrderChildMoney"]));
+                Assert.Equal(0.6m, Convert.ToDecimal(lines.Rows[1]["OrderChildRealAllArea"]));
+                Assert.Equal(48m, Convert.ToDecimal(lines.Rows[1]["OrderChildMoney"]));
+                Assert.Equal(2, Convert.ToInt32(lines.Rows[1]["OrderBuNumber"]));
+
+                // One glass piece per layer and piece: (2 + 3) × layers A and B.
+                DataTable bars = Query("select * from TSS_OrderChildBar where OrderMainID='" + id + "'");
+                Assert.Equal(10, bars.Rows.Count);
+                Assert.Equal(10, bars.Rows.Cast<DataRow>().Select(r => r["ProBarCode"].ToString()).Distinct().Count());
+                Assert.Equal(5, bars.Rows.Cast<DataRow>().Count(r => r["ProChildLayer"].ToString() == "A" && r["ScanSpare1"].ToString().StartsWith("C")));
+
+                // The new order is listed, and the computer that placed it logged.
+                Assert.True(Handle(Field<GridView>(main, "gridView1"), "OrderMainID", id) >= 0);
+                Assert.Single(Query("select * from TS_UserUseLog where LogMac='" + mac + "' and LogType='下单' and LogUser='开单电脑'").Rows);
+                main.Close();
+            }
+        }
+    }
+}
