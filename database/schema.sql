@@ -797,3 +797,12 @@ CREATE TABLE TFF_AssistChild (
     AssistMainRemark4  nvarchar(200),
     AssistMainRemark5  nvarchar(200)
 );
+
+-- Deleting an order deletes its lines, glass pieces (with their process route) and extra charges,
+-- as the order list's delete tells the user.
+CREATE TRIGGER TSS_OrderMain_Delete AFTER DELETE ON TSS_OrderMain
+BEGIN
+    DELETE FROM TSS_OrderChild WHERE OrderMainID = old.OrderMainID;
+    DELETE FROM TSS_OrderChildBar WHERE OrderMainID = old.OrderMainID;
+    DELETE FROM TSS_OrderMoney WHERE OrderMainID = old.OrderMainID;
+END;

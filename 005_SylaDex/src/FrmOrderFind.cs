@@ -71,7 +71,6 @@ namespace SylaDex
                     dsOrder = sdsService.GetDataSet(strSql, "TSS_OrderMain");
 
                     dS_TSS_OrderMain1.TSS_OrderMain.Clear();
-                    gridMain.DataSource = dsOrder.Tables[0];
 
                     // When no orders match, the child query does not run and dsOrderChild keeps
                     // its earlier contents.
@@ -93,6 +92,8 @@ namespace SylaDex
                         dsOrderChild = sdsService.GetDataSet(strSql, "TSS_OrderChild");
 
                     }
+                    // Bound once the lines are fetched, so the first order focused shows its lines.
+                    gridMain.DataSource = dsOrder.Tables[0];
                 }
 
                 //GridView列设定

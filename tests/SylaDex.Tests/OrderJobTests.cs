@@ -176,5 +176,114 @@ namespace SylaDex.Tests
                 main.Close();
             }
         }
+
+        /// <summary>Focuses the order's row in the list, as a click on it does.</summary>
+        private static void FocusOrder(FrmOrderMain main, string id)
+        {
+            GridView view = Field<GridView>(main, "gridView1");
+            int h = Handle(view, "OrderMainID", id);
+            Assert.True(h >= 0, "order " + id + " is not listed");
+            view.FocusedRowHandle = h;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void EditingAnOrderLineSavesItsNewAreaMoneyAndPieces()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                FocusOrder(main, id);
+                Assert.Equal(2, Field<GridView>(main, "gridView2").RowCount);
+                OnDialog<FrmOrderEdit>(edit =>
+                {
+                    Assert.Equal("客户" + tag, Field<TextBox>(edit, "txtCostomerName").Text);
+                    GridView view = Field<GridView>(edit, "gridView1");
+                    Assert.Equal(2, view.RowCount);
+                    view.FocusedRowHandle = Handle(view, "OrderChildWide", "400");
+                    view.SetRowCellValue(view.FocusedRowHandle, "OrderChildNumber", 4);
+                    Click(edit, "toolbtnSave_Click");
+                });
+                Click(main, "tsbtnUpdate_Click");
+                NoDialogErrors();
+
+                DataTable lines = Query("select * from TSS_OrderChild where OrderMainID='" + id + "' order by OrderBuNumber");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(4, Convert.ToInt32(lines.Rows[1]["OrderChildNumber"]));
+                Assert.Equal(0.8m, Convert.ToDecimal(lines.Rows[1]["OrderChildMoneyAllArea"]));
+                Assert.Equal(64m, Convert.ToDecimal(lines.Rows[1]["OrderChildMoney"]));
+                Assert.Equal(184m, Convert.ToDecimal(Query("select OrderMainAllMonty from TSS_OrderMain where OrderMainID='" + id + "'").Rows[0][0]));
+                // The pieces are made anew for the new quantity: (2 + 4) × 2 layers.
+                Assert.Equal(12, Query("select * from TSS_OrderChildBar where OrderMainID='" + id + "'").Rows.Count);
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void DeletingAnOrderRemovesItFromTheListAfterConfirmation()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                FocusOrder(main, id);
+                boxes.Texts.Clear();
+                Click(main, "tsbtnDelete_Click");
+                // The state 已下单 asks first (a Yes/No box).
+                Assert.Equal(new[] { "Yes No" }, boxes.Texts);
+                Assert.Empty(Query("select * from TSS_OrderMain where OrderMainID='" + id + "'").Rows);
+                Assert.Empty(Query("select * from TSS_OrderChild where OrderMainID='" + id + "'").Rows);
+                Assert.Empty(Query("select * from TSS_OrderChildBar where OrderMainID='" + id + "'").Rows);
+                Assert.Equal(-1, Handle(Field<GridView>(main, "gridView1"), "OrderMainID", id));
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void OrdersAreFoundByDateAndCustomer()
+        {
+            SeedCustomerAndProduct();
+            string id;
+            using (var main = Show<FrmOrderMain>())
+            {
+                id = AddOrder(main);
+                GridView view = Field<GridView>(main, "gridView1");
+                // The list's own query: the customer's orders of today.
+                Set(main, "txtSelectCust", "客户" + tag);
+                Click(main, "btnSearch_Click");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(id, view.GetRowCellValue(0, "OrderMainID"));
+                // Another customer, or days without the order, find nothing.
+                Set(main, "txtSelectCust", "客户" + tag + "X");
+                Click(main, "btnSearch_Click");
+                Assert.Equal(0, view.RowCount);
+                Set(main, "txtSelectCust", "客户" + tag);
+                Field<DateTimePicker>(main, "dtpStart").Value = DateTime.Today.AddDays(-9);
+                Field<DateTimePicker>(main, "dtpEnd").Value = DateTime.Today.AddDays(-2);
+                Click(main, "btnSearch_Click");
+                Assert.Equal(0, view.RowCount);
+                main.Close();
+            }
+            // The order picker lists the orders of the chosen days and hands back the one picked.
+            using (var find = Show<FrmOrderFind>())
+            {
+                GridView view = Field<GridView>(find, "gridView1");
+                view.FocusedRowHandle = Handle(view, "OrderMainID", id);
+                Assert.Equal("客户" + tag, view.GetFocusedRowCellValue("OrderMainCustomerName"));
+                Assert.Equal(2, Field<GridView>(find, "gridView2").RowCount);
+                string code = Convert.ToString(view.GetFocusedRowCellValue("OrderMainCode"));
+                Click(find, "tsbtnChoose_Click");
+                Assert.Equal(id, find.strOrderID);
+                Assert.Equal(code, find.strOrderCoder);
+            }
+            using (var find = Show<FrmOrderFind>())
+            {
+                Field<DateTimePicker>(find, "dtpStart").Value = DateTime.Today.AddDays(-9);
+                Field<DateTimePicker>(find, "dtpEnd").Value = DateTime.Today.AddDays(-2);
+                Click(find, "btnSearch_Click");
+                Assert.Equal(-1, Handle(Field<GridView>(find, "gridView1"), "OrderMainID", id));
+            }
+        }
     }
 }
