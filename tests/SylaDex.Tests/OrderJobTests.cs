@@ -285,5 +285,80 @@ namespace SylaDex.Tests
                 Assert.Equal(-1, Handle(Field<GridView>(find, "gridView1"), "OrderMainID", id));
             }
         }
+
+        /// <summary>Opens the order's process route from the list, ticks the processes and saves them for every piece.</summary>
+        private void SetProcesses(FrmOrderMain main, string id, params string[] processes)
+        {
+            FocusOrder(main, id);
+            OnDialog<FrmSetTechnology>(set =>
+            {
+                CheckedListBox list = Field<CheckedListBox>(set, "clbTech");
+                for (int i = 0; i < list.Items.Count; i++)
+                    list.SetItemChecked(i, processes.Contains(list.Items[i].ToString()));
+                Click(set, "btnSetAll_Click");
+                Click(set, "btnSave_Click");
+            });
+            Click(main, "tsbtnTechnology_Click");
+            NoDialogErrors();
+        }
+
+        private string State(string id)
+        {
+            return Query("select OrderMainState from TSS_OrderMain where OrderMainID='" + id + "'").Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void SettingTheProcessRouteWritesItToEveryPieceAndShowsIt()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                SetProcesses(main, id, "切割", "钢化", "包装");
+
+                DataTable bars = Query("select ProChildTechnology from TSS_OrderChildBar where OrderMainID='" + id + "'");
+                Assert.Equal(10, bars.Rows.Count);
+                Assert.All(bars.Rows.Cast<DataRow>(), r => Assert.Equal("切割→钢化→包装", r[0]));
+                Assert.Equal("流程设置", State(id));
+                // The list shows the route of each piece and layer of the focused order.
+                FocusOrder(main, id);
+                GridView tech = Field<GridView>(main, "gridView5");
+                Assert.Equal(4, tech.RowCount);
+                Assert.Equal("切割→钢化→包装", tech.GetRowCellValue(0, "ProChildTechnology"));
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void SizeCheckApprovesTheOrderAndTheRouteMovesItOn()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                Assert.Equal("已下单", State(id));
+                // 尺寸校对: every line checked against the stored sizes, then saved.
+                FocusOrder(main, id);
+                OnDialog<FrmOrderEdit>(edit =>
+                {
+                    GridView view = Field<GridView>(edit, "gridView1");
+                    view.SelectRange(0, view.RowCount - 1);
+                    Click(edit, "toolbtnCheck_Click");
+                    Click(edit, "toolbtnSave_Click");
+                });
+                Click(main, "tsbtnUpdate_Click");
+                NoDialogErrors();
+                Assert.Equal("下单通过", State(id));
+                Assert.Equal(2, Query("select * from TSS_OrderChild where OrderMainID='" + id + "' and OrderChildIsChecked=1").Rows.Count);
+
+                SetProcesses(main, id, "切割");
+                Assert.Equal("流程设置", State(id));
+                // Changing the route of an order in 流程设置 keeps its state.
+                SetProcesses(main, id, "切割", "磨边");
+                Assert.Equal("流程设置", State(id));
+                Assert.Equal("切割→磨边", Query("select ProChildTechnology from TSS_OrderChildBar where OrderMainID='" + id + "'").Rows[0][0]);
+                main.Close();
+            }
+        }
     }
 }
