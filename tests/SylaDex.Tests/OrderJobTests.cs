@@ -360,5 +360,82 @@ namespace SylaDex.Tests
                 main.Close();
             }
         }
+
+        /// <summary>The lines of the one report of that name printed while the action ran.</summary>
+        private static string[] Printed(string report, Action print)
+        {
+            string folder = System.Configuration.ConfigurationManager.AppSettings["PrintPathString"];
+            if (string.IsNullOrEmpty(folder)) folder = Path.GetTempPath();
+            Directory.CreateDirectory(folder);
+            var before = new HashSet<string>(Directory.GetFiles(folder, report + "_*.txt"));
+            print();
+            string[] files = Directory.GetFiles(folder, report + "_*.txt").Where(f => !before.Contains(f)).ToArray();
+            Assert.Single(files);
+            string[] lines = File.ReadAllLines(files[0]);
+            File.Delete(files[0]);
+            return lines;
+        }
+
+        private static string[] Records(string[] lines)
+        {
+            return lines.Where(l => l.StartsWith("record ")).ToArray();
+        }
+
+        [Fact]
+        public void PrintingTheOrderWritesItsLinesAndEachPrintFetchesThemAnew()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                string code = Query("select OrderMainCode from TSS_OrderMain where OrderMainID='" + id + "'").Rows[0][0].ToString();
+                FocusOrder(main, id);
+                string[] lines = Printed("订单有金额", () => Click(main, "toolbtnPrintOrder_Click"));
+                Assert.Contains(lines, l => l.StartsWith("template: ") && l.EndsWith("订单有金额.grf (not found)"));
+                string[] records = Records(lines);
+                Assert.Equal(2, records.Length);
+                Assert.Contains("FieldOrderCode=" + code + ";", records[0]);
+                Assert.Contains("FieldCustomerName=客户" + tag + ";", records[0]);
+                Assert.Contains("FieldChildWideAndHight=1000×600;", records[0]);
+                Assert.Contains("FieldOrNumber=2;", records[0]);
+                Assert.Contains("FieldOrderChildMoney=120;", records[0]);
+                Assert.Contains("FieldRowsCount=1;", records[0]);
+                Assert.Contains("FieldChildWideAndHight=400×500;", records[1]);
+                Assert.Contains("FieldOrderChildMoney=48;", records[1]);
+                Assert.Contains("FieldOrderMainAllMonty=168;", records[1]);
+
+                // One line gone: the next print of the refreshed list holds only the other.
+                Exec("delete from TSS_OrderChild where OrderMainID='" + id + "' and OrderChildWide=1000");
+                Click(main, "btnSearch_Click");
+                FocusOrder(main, id);
+                records = Records(Printed("订单有金额", () => Click(main, "toolbtnPrintOrder_Click")));
+                Assert.Single(records);
+                Assert.Contains("FieldChildWideAndHight=400×500;", records[0]);
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void PrintingPieceLabelsWritesOneLabelPerPiece()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                FocusOrder(main, id);
+                Click(main, "toolbtnPrintLabel_Click");
+                Assert.True(Field<Panel>(main, "panelLabelType").Visible);
+                Click(main, "btnPrintLabelType_Click");
+                Assert.True(Field<Panel>(main, "panelLabel").Visible);
+                string[] records = Records(Printed("单片标签4列10行", () => Click(main, "btnPrintLabel_Click_1")));
+                Assert.Equal(10, records.Length);
+                DataTable bars = Query("select ProBarCode from TSS_OrderChildBar where OrderMainID='" + id + "'");
+                foreach (DataRow bar in bars.Rows)
+                    Assert.Single(records, r => r.Contains("Field条码=" + bar[0] + ";"));
+                Assert.Equal(4, records.Count(r => r.Contains("Field长=1000;") && r.Contains("Field宽=600;")));
+                Assert.All(records, r => Assert.Contains("Field客户名称=客户" + tag + ";", r));
+                main.Close();
+            }
+        }
     }
 }
