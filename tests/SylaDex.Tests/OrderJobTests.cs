@@ -437,5 +437,62 @@ namespace SylaDex.Tests
                 main.Close();
             }
         }
+
+        [Fact]
+        public void ProcessesAndMachinesAreAddedEditedAndDeleted()
+        {
+            string name = "夹胶" + tag;
+            using (var frm = Show<FrmTechnology>())
+            {
+                TreeView tree = Field<TreeView>(frm, "tvTechnology");
+                Click(frm, "toolbtnAddTec_Click");
+                string code = Field<TextBox>(frm, "txtTechCode").Text;
+                Set(frm, "txtTechName", name);
+                Set(frm, "txtTechNumber", "6");
+                Click(frm, "toolbtnSave_Click");
+                Assert.Equal(name, Query("select TechnologyName from TF_Technology where TechnologyID='" + code + "'").Rows[0][0]);
+                Assert.True(tree.Nodes[0].Nodes.ContainsKey(code));
+
+                tree.SelectedNode = tree.Nodes[0].Nodes[code];
+                Click(frm, "toolbtnUpdate_Click");
+                Set(frm, "txtTechName", name + "改");
+                Click(frm, "toolbtnSave_Click");
+                Assert.Equal(name + "改", Query("select TechnologyName from TF_Technology where TechnologyID='" + code + "'").Rows[0][0]);
+
+                // A machine of the new process, in state 正常.
+                Click(frm, "toolbtnMachine_Click");
+                string mach = Field<TextBox>(frm, "txtMachCode").Text;
+                Set(frm, "txtMachName", "夹胶机" + tag);
+                Field<ComboBox>(frm, "cmbTechnology").SelectedValue = code;
+                Field<ComboBox>(frm, "cmbMachState").SelectedValue = "1";
+                Click(frm, "toolbtnSave_Click");
+                DataTable m = Query("select * from TF_Machine where MachineID='" + mach + "'");
+                Assert.Equal("夹胶机" + tag, m.Rows[0]["MachineName"]);
+                Assert.Equal(code, m.Rows[0]["MachineTecID"]);
+                Assert.Equal("1", m.Rows[0]["MachineStateS"]);
+
+                // The process lists its machine; a double click opens it for editing.
+                tree.SelectedNode = tree.Nodes[0].Nodes[code];
+                GridView view = Field<GridView>(frm, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                Call(frm, "gridMain_DoubleClick", frm, EventArgs.Empty);
+                Assert.Equal(mach, Field<TextBox>(frm, "txtMachCode").Text);
+                Click(frm, "toolbtnUpdate_Click");
+                Set(frm, "txtMachNumber", "2");
+                Click(frm, "toolbtnSave_Click");
+                Assert.Equal("2", Query("select MachineNumber from TF_Machine where MachineID='" + mach + "'").Rows[0][0]);
+
+                Click(frm, "toolbtnDel_Click");
+                Assert.Empty(Query("select * from TF_Machine where MachineID='" + mach + "'").Rows);
+
+                // Back on the process tab (the process is still selected in the tree).
+                Field<TabControl>(frm, "tabControlTech").SelectedIndex = 0;
+                Click(frm, "toolbtnDel_Click");
+                Assert.Empty(Query("select * from TF_Technology where TechnologyID='" + code + "'").Rows);
+                Assert.False(tree.Nodes[0].Nodes.ContainsKey(code));
+                frm.Close();
+            }
+        }
     }
 }
