@@ -48,7 +48,7 @@ namespace SylaDex.Tests
         }
 
         /// <summary>Runs the action on the next form of type T shown, while its caller waits in ShowDialog.</summary>
-        private void OnDialog<T>(Action<T> act) where T : Form
+        private Timer OnDialog<T>(Action<T> act) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -62,6 +62,7 @@ namespace SylaDex.Tests
                 if (form.Visible) form.Close();
             };
             timer.Start();
+            return timer;
         }
 
         private void NoDialogErrors()
@@ -492,6 +493,123 @@ namespace SylaDex.Tests
                 Assert.Empty(Query("select * from TF_Technology where TechnologyID='" + code + "'").Rows);
                 Assert.False(tree.Nodes[0].Nodes.ContainsKey(code));
                 frm.Close();
+            }
+        }
+
+        /// <summary>
+        /// The Excel import past its OLE DB read (which Mono has not: its OleDbConnection throws
+        /// NotImplementedException): the sheet as read is chosen and its columns mapped in
+        /// FrmExcelChoose, and the order screen turns its rows into lines.
+        /// </summary>
+        [Fact]
+        public void ExcelSheetColumnsAreMappedAndBecomeOrderLines()
+        {
+            var names = new DataTable();
+            names.Columns.Add("TABLE_NAME");
+            names.Rows.Add("说明$");
+            names.Rows.Add("尺寸$");
+            var sheets = new DataSet();
+            sheets.Tables.Add(new DataTable());
+            sheets.Tables[0].Columns.Add("F1");
+            DataTable sheet = sheets.Tables.Add("sizes");
+            foreach (string c in new[] { "楼", "长度", "宽度", "块数" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("1#", "1000", "600", "2");
+            sheet.Rows.Add("合计", "", "", "");
+            sheet.Rows.Add("2#", "400", "500", "3");
+            using (var choose = new FrmExcelChoose { dtSheetName = names, dsDate = sheets, strFileParth = "/tmp/尺寸.xls" })
+            {
+                Show(choose);
+                Field<ListBox>(choose, "listBoxSheet").SelectedIndex = 1;
+                Application.DoEvents();
+                var combos = Field<GroupBox>(choose, "groupBoxMain").Controls.OfType<ComboBox>().OrderBy(c => Convert.ToInt32(c.Tag)).ToArray();
+                Assert.Equal(4, combos.Length);
+                combos[0].SelectedItem = "楼号";
+                combos[1].SelectedItem = ClsSys.strLongName;
+                combos[2].SelectedItem = ClsSys.strWithName;
+                combos[3].SelectedItem = "数量";
+                Click(choose, "btnOK_Click");
+                Assert.Equal(1, choose.intChooseSheet);
+            }
+            Assert.Equal(new[] { "OrderChildBuildLayer", "OrderChildWide", "OrderChildHight", "OrderChildNumber" },
+                sheet.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            using (var edit = new FrmOrderEdit { strFlag = "AddOrder" })
+            {
+                Show(edit);
+                Call(edit, "AddExcelLines", sheet);
+                GridView view = Field<GridView>(edit, "gridView1");
+                Assert.Equal(2, view.RowCount);
+                Assert.Equal("1#", view.GetRowCellValue(0, "OrderChildBuildLayer"));
+                Assert.Equal(1.2m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildRealAllArea")));
+                Assert.Equal(3, Convert.ToInt32(view.GetRowCellValue(1, "OrderChildNumber")));
+                Assert.Equal(0.6m, Convert.ToDecimal(view.GetRowCellValue(1, "OrderChildMoneyAllArea")));
+                edit.Close();
+            }
+        }
+
+        [Fact]
+        public void AnOrderWithAZeroSizeOrNoLinesIsNotSaved()
+        {
+            SeedCustomerAndProduct();
+            using (var edit = new FrmOrderEdit { strFlag = "AddOrder" })
+            {
+                Show(edit);
+                Set(edit, "txtCostomerName", "客户" + tag);
+                Set(edit, "txtOrderRemark", "零" + tag);
+                Click(edit, "toolbtnSave_Click");
+                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 1000, 0, 2, 100m);
+                Click(edit, "toolbtnSave_Click");
+                Assert.True(edit.Visible);
+                Assert.Empty(Query("select * from TSS_OrderMain where OrderMainRemark='零" + tag + "'").Rows);
+                edit.Close();
+            }
+        }
+
+        [Fact]
+        public void SmallPiecesAreChargedAtLeastThreeTenthsOfASquareMetre()
+        {
+            using (var edit = new FrmOrderEdit { strFlag = "AddOrder" })
+            {
+                Show(edit);
+                Field<CheckBox>(edit, "chkAreaCheck").Checked = true;
+                AddLine(edit, "P", "白玻", 400, 500, 3, 80m);
+                GridView view = Field<GridView>(edit, "gridView1");
+                Assert.Equal(0.2m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildRealArea")));
+                Assert.Equal(0.3m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildMoneyArea")));
+                Assert.Equal(0.9m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildMoneyAllArea")));
+                Assert.Equal(72m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildMoney")));
+                edit.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRouteWaitsForTheSizeCheckAndKeepsALaterState()
+        {
+            SeedCustomerAndProduct();
+            using (var main = Show<FrmOrderMain>())
+            {
+                string id = AddOrder(main);
+                bool check = ClsSys.blWithAndHightCheck;
+                try
+                {
+                    // With size checking on, an order still 已下单 gets no route: no dialog opens.
+                    ClsSys.blWithAndHightCheck = true;
+                    FocusOrder(main, id);
+                    bool opened = false;
+                    using (OnDialog<FrmSetTechnology>(f => opened = true))
+                        Click(main, "tsbtnTechnology_Click");
+                    Assert.False(opened);
+                    Assert.Equal("已下单", State(id));
+                }
+                finally
+                {
+                    ClsSys.blWithAndHightCheck = check;
+                }
+                // An order already in production keeps its state when its route changes.
+                Exec("update TSS_OrderMain set OrderMainState='已派工' where OrderMainID='" + id + "'");
+                Click(main, "btnSearch_Click");
+                SetProcesses(main, id, "切割");
+                Assert.Equal("已派工", State(id));
+                main.Close();
             }
         }
     }
