@@ -55,9 +55,9 @@ namespace SylaDex
             }
             else
             {
-                // Same query as above, but limited to orders whose OrderMainRemark5 is the text
-                // 'True'.
-                strSql = string.Format("select convert(bit,0) as Choose,TSS_OrderMain.* from TSS_OrderMain where OrderMainRemark5='True' and OrderMainAddDate between '{0}' and  '{1}'  order by OrderMainAddDate desc"
+                // Same query as above, but limited to orders whose OrderMainRemark5 is '1', as the
+                // order list does.
+                strSql = string.Format("select convert(bit,0) as Choose,TSS_OrderMain.* from TSS_OrderMain where OrderMainRemark5='1' and OrderMainAddDate between '{0}' and  '{1}'  order by OrderMainAddDate desc"
                                                                         , dtStart.ToShortDateString() + " 00:00:00"
                                                                         , dtEnd.ToShortDateString() + " 23:59:59");
             } 
