@@ -232,7 +232,7 @@ namespace SylaDex.Tests
                 boxes.Texts.Clear();
                 Click(main, "tsbtnDelete_Click");
                 // The state 已下单 asks first (a Yes/No box).
-                Assert.Equal(new[] { "Yes No" }, boxes.Texts);
+                Assert.Equal(new[] { "您确定要删除选中的订单吗？" }, boxes.Texts);
                 Assert.Empty(Query("select * from TSS_OrderMain where OrderMainID='" + id + "'").Rows);
                 Assert.Empty(Query("select * from TSS_OrderChild where OrderMainID='" + id + "'").Rows);
                 Assert.Empty(Query("select * from TSS_OrderChildBar where OrderMainID='" + id + "'").Rows);
