@@ -85,7 +85,9 @@ namespace SylaDex.Tests
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        Texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        // Mono's message box draws its text itself (field msgbox_text), not in a control.
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Texts.Add(string.Join(" ", new[] { text == null ? null : (string)text.GetValue(f) }.Concat(f.Controls.Cast<Control>().Select(c => c.Text))));
                         Captions.Add(f.Text);
                         f.DialogResult = answer;
                     }
