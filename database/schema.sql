@@ -733,7 +733,8 @@ CREATE TABLE TFF_FoundShelfYJ (
 
 ---------------------------------------------------------------------------------------------
 -- Auxiliary material stock: materials, stock notes (AssistMainType 1 in, 2 production use,
--- 3 return to supplier, 4 return from production, 5 surplus, 6 loss) and their lines
+-- 3 return to supplier, 4 return from production, 5 loss/breakage, 6 surplus, 7 sale; 1, 4 and 6
+-- add to the stock, the others take from it) and their lines
 ---------------------------------------------------------------------------------------------
 CREATE TABLE TF_Assist (
     AssistID           varchar(50) PRIMARY KEY,

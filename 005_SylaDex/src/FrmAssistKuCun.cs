@@ -439,11 +439,11 @@ namespace SylaDex
                 }
                 else if (rbtPy.Checked == true)
                 {
-                    strChuRuKu = "5";
+                    strChuRuKu = "6";
                 }
                 else if (rbtPk.Checked == true)
                 {
-                    strChuRuKu = "6";
+                    strChuRuKu = "5";
                 }
                 else
                 {
@@ -453,7 +453,7 @@ namespace SylaDex
                 strSql = "";
                 strSql += " select case when m.assistmaintype = '1' then '辅料入库' when m.assistmaintype = '2' then '辅料领用'";
                 strSql += " when m.assistmaintype = '3' then '辅料退货' when m.assistmaintype = '4' then '辅料退料'";
-                strSql += " when m.assistmaintype = '5' then '辅料盘盈' when m.assistmaintype = '6' then '辅料盘亏' else '未知' end as '出入库类型',";
+                strSql += " when m.assistmaintype = '6' then '辅料盘盈' when m.assistmaintype = '5' then '辅料盘亏' else '未知' end as '出入库类型',";
                 strSql += " m.assistmainywy as '经手人',";
                 strSql += " m.assistmainck as '库房',";
                 strSql += " m.assistmaingys as '供应商/客户',";

@@ -285,11 +285,11 @@ namespace SylaDex
                 string str2 = house;
                 decimal inDecimal = 0M;
                 string strSQL = "";
-                // Stock is a signed sum over the slips in this warehouse: main types '1' and '4'
-                // add their quantity and every other type subtracts it. For example, receipts of
-                // 100 (type 1) and 20 (type 4) and an issue of 30 (type 2) give 100 + 20 - 30 =
-                // 90.
-                strSQL = strSQL + " select sum(case when t.type = '1' or t.type = '4' then 1 else -1 end * t.number) as number from";
+                // Stock is a signed sum over the slips in this warehouse: main types '1', '4' and
+                // '6' (surplus) add their quantity and every other type subtracts it, as
+                // FrmAssistKuCun counts. For example, receipts of 100 (type 1) and 20 (type 4) and
+                // an issue of 30 (type 2) give 100 + 20 - 30 = 90.
+                strSQL = strSQL + " select sum(case when t.type = '1' or t.type = '4' or t.type = '6' then 1 else -1 end * t.number) as number from";
                 strSQL = strSQL + " (select t.assistmaintype as type,case when m.number is null then 0 else m.number end as number from tff_assistmain t right outer join";
                 strSQL = strSQL + " (select t.assistmainid,sum(t.assistchildnumber) as number from tff_assistchild t";
                 strSQL = strSQL + " where t.assistid = '" + (id ?? "").Replace("'", "''") + "'";
@@ -1456,8 +1456,8 @@ namespace SylaDex
                     DataRow row = this.DS_TFF_AssistMain.TFF_AssistMain.NewRow();
                     row["AssistMainID"] = this.AssistMainID;
                     row["AssistMainCode"] = this.AssistMainID;
-                    // Type "2" is neither '1' nor '4', so the stock query subtracts this slip's
-                    // quantities from the warehouse total.
+                    // Type "2" is none of '1', '4' and '6', so the stock query subtracts this
+                    // slip's quantities from the warehouse total.
                     row["AssistMainType"] = "2";
                     row["OrderMainCode"] = this.txtOrderMianCode.Text;
                     row["OrderMainId"] = this.txtOrderMianCode.Tag;
