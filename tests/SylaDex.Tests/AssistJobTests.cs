@@ -397,6 +397,41 @@ namespace SylaDex.Tests
     
         // The rules the jobs rest on.
 
+        // A saved receipt opened again: a line deleted and another's quantity changed are
+        // written back on modify, and the stock follows.
+        [Fact]
+        public void FrmAssistInEdit_modifies_a_saved_receipt()
+        {
+            string name = NewName("隔热条");
+            string id = Material(name);
+            string main = "M" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Exe(string.Format("insert into TFF_AssistMain (AssistMainID, AssistMainCode, AssistMainType, AssistMainKpDate, AssistMainCk, AssistMainGys, AssistMainYwy, CreateDate) " +
+                              "values ('{0}', '{0}', '1', '{1:yyyy-MM-dd}', '{2}', '华联供应', '张三', '{1:yyyy-MM-dd}')", main, DateTime.Today, Store));
+            Exe(string.Format("insert into TFF_AssistChild (AssistChildID, AssistMainID, AssistID, AssistChildName, AssistChildNumber, AssistChildPrice, AssistChildJe) " +
+                              "values ('{0}1', '{0}', '{1}', '{2}', 20, 2, 40), ('{0}2', '{0}', '{1}', '{2}', 10, 2, 20)", main, id, name));
+            Assert.Equal(30m, Closing(name));
+            using (var frm = new FrmAssistInEdit(main))
+            using (new MessageBoxes())
+            {
+                Show(frm);
+                Assert.Equal("华联供应", Field<TextBox>(frm, "txtAssistMainGys").Text);
+                Assert.Equal(Store, Field<ComboBox>(frm, "cmbAssistMainCk").Text);
+                GridView view = Field<GridView>(frm, "GridView");
+                view.FocusedRowHandle = Handle(view, "AssistChildID", main + "2");
+                Click(frm, "btnDelete_Click");
+                view.FocusedRowHandle = Handle(view, "AssistChildID", main + "1");
+                view.SetRowCellValue(view.FocusedRowHandle, "AssistChildNumber", 25);
+                Set(frm, "txtAssistMainRemark", "补录");
+                Click(frm, "ToolStripButtonModify_Click");
+            }
+            DataTable lines = Query("select * from TFF_AssistChild where AssistMainID='" + main + "'");
+            Assert.Single(lines.Rows);
+            Assert.Equal(25m, Convert.ToDecimal(lines.Rows[0]["AssistChildNumber"]));
+            Assert.Equal(50m, Convert.ToDecimal(lines.Rows[0]["AssistChildJe"]));
+            Assert.Equal("补录", Query("select AssistMainRemark from TFF_AssistMain where AssistMainID='" + main + "'").Rows[0][0]);
+            Assert.Equal(25m, Closing(name));
+        }
+
         // The issue screen's stock check counts the notes as the stock report does: a surplus
         // (type 6) adds, a breakage (type 5) takes away.
         [Fact]
