@@ -60,6 +60,12 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// The slip type this list shows and adds ('5' breakage) and the template it prints.
+        /// </summary>
+        protected string strType = "5";
+        protected string strTemplate = "辅料报损单";
+
+        /// <summary>
         /// 窗体加载事件
         /// </summary>
         /// <param name="sender"></param>
@@ -115,9 +121,9 @@ namespace SylaDex
                 string strStartDate = (startDate ?? "").Replace("'", "''");
                 string strEndDate = (endDate ?? "").Replace("'", "''");
 
-                // Only breakage slips (type '5') are listed. BETWEEN includes both the start and the
+                // Only slips of strType are listed. BETWEEN includes both the start and the
                 // end date.
-                string strSql = "select * from tff_assistmain t where t.assistmaintype = '5' and t.assistmainkpdate between '" + strStartDate + "' and '" + strEndDate + "'";
+                string strSql = "select * from tff_assistmain t where t.assistmaintype = '" + strType + "' and t.assistmainkpdate between '" + strStartDate + "' and '" + strEndDate + "'";
                 // The table name matches BindingSource.DataMember "TFF_AssistMain".
                 DataSet ds = SystemDataService.GetDataSet(strSql, "TFF_AssistMain");
 
@@ -149,7 +155,7 @@ namespace SylaDex
             {
                 // An empty id is passed for a new slip; the double-click handler passes the
                 // selected row's id instead.
-                FrmAssistChuKuEdit frm = new FrmAssistChuKuEdit("", "5");
+                FrmAssistChuKuEdit frm = new FrmAssistChuKuEdit("", strType);
                 // ShowDialog blocks until the edit form closes, so the refresh below picks up
                 // whatever it saved.
                 frm.ShowDialog();
@@ -272,7 +278,7 @@ namespace SylaDex
 
                     string strId = ((DevExpress.XtraGrid.Views.Grid.GridView)GridView).GetRowCellValue(intHandle, colAssistMainID).ToString().Trim();
 
-                    FrmAssistChuKuEdit frm = new FrmAssistChuKuEdit(strId, "5");
+                    FrmAssistChuKuEdit frm = new FrmAssistChuKuEdit(strId, strType);
                     frm.ShowDialog();
                     //显示窗体数据
                     BindData(DataStart.Value.ToShortDateString(), DataEnd.Value.ToShortDateString());
@@ -342,11 +348,11 @@ namespace SylaDex
 
         #region 报表相关方法
         /// <summary>
-        /// 打印辅料报损单：载入模板辅料报损单.grf并预览
+        /// 打印：载入模板strTemplate.grf并预览
         /// </summary>
         private void Print()
         {
-            ReportPrint.Preview(Report, "辅料报损单", ReportInitialize, ReportFetch);
+            ReportPrint.Preview(Report, strTemplate, ReportInitialize, ReportFetch);
         }
 
         /// <summary>
@@ -357,7 +363,7 @@ namespace SylaDex
         {
             try
             {
-                // ------------ 打印辅料报损单 -----------  
+                // ------------ 打印单据 -----------  
                 // 【3】、取报表中的Field对象  
                 Field公司名称 = Report.FieldByName("Field公司名称");
                 Field单据号 = Report.FieldByName("Field单据号");

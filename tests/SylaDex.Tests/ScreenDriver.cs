@@ -26,16 +26,27 @@ namespace SylaDex.Tests
             return form;
         }
 
+        /// <summary>A member of the object's class or of a class it derives from.</summary>
+        private static M Member<M>(object o, Func<Type, M> find) where M : MemberInfo
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                M m = find(t);
+                if (m != null) return m;
+            }
+            return null;
+        }
+
         public static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, Members).GetValue(o);
+            return (T)Member(o, t => t.GetField(name, Members)).GetValue(o);
         }
 
         public static object Call(object o, string name, params object[] args)
         {
             try
             {
-                return o.GetType().GetMethod(name, Members).Invoke(o, args);
+                return Member(o, t => t.GetMethod(name, Members)).Invoke(o, args);
             }
             catch (TargetInvocationException ex)
             {
