@@ -115,12 +115,20 @@ namespace SylaDex
                 MessageBox.Show(err.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
+        /// <summary>
+        /// The materials listed: all of them.
+        /// </summary>
+        protected virtual string AssistSql()
+        {
+            return "select * from TF_Assist";
+        }
+
         private void LoadData()
         {
             try
             {
                 //初始化数据
-                string sqlCus = "select * from TF_Assist";
+                string sqlCus = AssistSql();
                 this.DataSetList = SystemDataService.GetDataSet(sqlCus, "TF_Assist");
 
                 // The table is cleared first so that importing does not append to earlier rows.
