@@ -570,9 +570,9 @@ namespace SylaDex
 
         #endregion
 
-        private DevExpress.XtraGrid.GridControl gridMain; grproLib.GridppReport ReportOrderNoMoney;
+        private DevExpress.XtraGrid.GridControl gridMain; grproLib.GridppReport ReportOrderNoMoney = new grproLib.GridppReport();
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private grproLib.GridppReport ReportOrderMoney;
+        private grproLib.GridppReport ReportOrderMoney = new grproLib.GridppReport();
 
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;

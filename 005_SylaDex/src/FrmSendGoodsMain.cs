@@ -499,7 +499,7 @@ namespace SylaDex
                 // Only the first selected note is deleted.
                 string strOrderSendMainId = this.gridView1.GetRowCellValue(rowhandle[0], this.gridView1.Columns[0]).ToString().Trim();
 
-                string strOrderSendSql = string.Format("delete TSS_OrderSendMain where OrderSendMainID='{0}' ", EscapeQuotes(strOrderSendMainId));
+                string strOrderSendSql = string.Format("delete TSS_OrderSendMain where OrderSendMainID='{0}'  delete TSS_OrderSendChild where OrderSendMainID='{0}' ", EscapeQuotes(strOrderSendMainId));
                 string strOrderSql = string.Format(@"update TSS_OrderMain set OrderMainState='已完工' where OrderMainCode='{0}'", EscapeQuotes(strOrderCode));
 
                 using (SysDataService.SysDataService ssmPre = new SysDataService.SysDataService())
@@ -547,7 +547,7 @@ namespace SylaDex
 
                     }
 
-                    // The steps run in this order: delete the note's main row, then set the
+                    // The steps run in this order: delete the note's main row and its lines, then set the
                     // order's OrderMainState to 已完工, then send back the order lines changed in the
                     // loop above. They are three separate calls on the same service object.
                     ssmPre.ExeSQL(strOrderSendSql);
@@ -588,7 +588,7 @@ namespace SylaDex
             if (rowhandle != null && rowhandle.Length > 0 && rowhandle[0] >= 0)//选中状态下***
             {
                 strOrderSendCode = this.gridView1.GetRowCellValue(rowhandle[0], this.gridView1.Columns[1]).ToString().Trim();
-                ReportOrderNoMoney.PrintPreview(true);    
+                ReportPrint.Preview(ReportOrderNoMoney, "发货单无金额", ReportInitializeOrderNoMoney, ReportFetchOrderNoMoney);    
             }
             else
             {
@@ -752,7 +752,7 @@ namespace SylaDex
                 // The priced sheet also reads the order's extra charges, which are found through
                 // this order code.
                 strOrderCode = this.gridView1.GetRowCellValue(rowhandle[0], this.gridView1.Columns[2]).ToString().Trim();
-                ReportOrderMoney.PrintPreview(true);
+                ReportPrint.Preview(ReportOrderMoney, "发货单有金额", ReportInitializeOrderMoney, ReportFetchOrderMoney);
             }
             else
             {
