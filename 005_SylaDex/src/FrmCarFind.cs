@@ -434,7 +434,7 @@ namespace SylaDex
 
         private void btnReturn_Click(object sender, EventArgs e)
         {
-            DataChoose();
+            this.Close();
         }
 
         //向接口赋值

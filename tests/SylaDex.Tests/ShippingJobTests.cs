@@ -244,5 +244,70 @@ namespace SylaDex.Tests
             Assert.Equal(0, Sent(o.Line2));
             Assert.Equal("已完工", State(o));
         }
+        [Fact]
+        public void Receiving_a_delivery_note_records_received_pieces_and_the_damage_report()
+        {
+            Order o = NewOrder();
+            string id = Ship(o, 3);
+            using (var receive = new FrmSendGoodsReceive { strSendGoodsMainId = id })
+            {
+                Show(receive);
+                GridView view = Field<GridView>(receive, "gridView1");
+                int h = Handle(view, "OrderChildID", o.Line1);
+                Assert.Equal(3, Convert.ToInt32(view.GetRowCellValue(h, "OrderOKNumber")));
+                view.FocusedRowHandle = h;
+                view.SetRowCellValue(h, "OrderChildVacancyNumber", 2);
+                Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(h, "SendGoodsNumber")));   // damaged = sent − received
+                view.SetRowCellValue(h, "OrderChildRemark", "True");
+                Click(receive, "tsbtnSave_Click");
+                receive.Close();
+                Assert.False(receive.Visible);
+            }
+            DataTable line = Query("select * from TSS_OrderSendChild where OrderSendMainID='" + id + "'");
+            Assert.Equal(2, Convert.ToInt32(line.Rows[0]["OrderReceiveNumber"]));
+            Assert.Equal(3, Convert.ToInt32(line.Rows[0]["OrderSendNumber"]));
+            Assert.Equal(3, Sent(o.Line1));
+            Assert.Equal("已发货", State(o));
+
+            // Opened again, it shows what was received.
+            using (var receive = Show(new FrmSendGoodsReceive { strSendGoodsMainId = id }))
+            {
+                GridView view = Field<GridView>(receive, "gridView1");
+                int h = Handle(view, "OrderChildID", o.Line1);
+                Assert.Equal(2, Convert.ToInt32(view.GetRowCellValue(h, "OrderChildVacancyNumber")));
+                Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(h, "SendGoodsNumber")));
+            }
+        }
+
+        [Fact]
+        public void Picking_a_vehicle_of_a_carrier_hands_back_plate_and_driver()
+        {
+            string car = "CL" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Exe(string.Format("insert into TF_Car (CarID, CarCode, CarNumberPlate, CarDriver, CarTransID) values ('{0}', '{0}', '苏B·{0}', '赵师傅', 'T01')", car));
+            using (var find = Show(new FrmCarFind()))
+            {
+                TreeView tree = Field<TreeView>(find, "tvTransport");
+                tree.SelectedNode = tree.Nodes[0].Nodes["T01"];
+                Application.DoEvents();
+                GridView view = Field<GridView>(find, "gridView1");
+                for (int i = 0; i < view.RowCount; i++)
+                    Assert.Equal("T01", view.GetRowCellValue(i, "CarTransID"));
+                view.FocusedRowHandle = Handle(view, "CarID", car);
+                Click(find, "btnChoose_Click");
+                Assert.Equal(car, find.strCarID);
+                Assert.Equal("苏B·" + car, find.strCarCode);
+                Assert.Equal("赵师傅", find.strDriver);
+                Assert.False(find.Visible);
+            }
+            // 返回 leaves without a vehicle.
+            using (var find = Show(new FrmCarFind()))
+            {
+                GridView view = Field<GridView>(find, "gridView1");
+                view.FocusedRowHandle = Handle(view, "CarID", car);
+                Click(find, "btnReturn_Click");
+                Assert.False(find.Visible);
+                Assert.Equal("", find.strCarCode);
+            }
+        }
     }
 }
