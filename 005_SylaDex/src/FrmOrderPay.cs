@@ -62,7 +62,7 @@ namespace SylaDex
                             txtCustName.Text = dr["CustName"].ToString();
                             txtContractName.Tag = dr["ContractID"].ToString();
                             txtContractName.Text = dr["ContractName"].ToString();
-                            txtPayMoneyNumber.Text = dr["PayMoneyNumber"].ToString();
+                            txtPayMoneyNumber.Text = dr["PayMoneyNumber"].ToString().Replace("-", "");
                             txtCustTel.Text = dr["CustTel"].ToString();
                             txtCustPrincipal.Text = dr["CustPrincipal"].ToString();
                             txtBussinessUser.Text = dr["OrderBussinessUser"].ToString();
@@ -198,7 +198,8 @@ namespace SylaDex
                         dr["ContractID"] = txtContractName.Tag.ToString();
                     }
                     dr["ContractName"] = txtContractName.Text.Trim();
-                    dr["PayMoneyNumber"] = decMoney;
+                    // An expenditure is money going out: stored negative, as the pay list shades it and its voucher prints it.
+                    dr["PayMoneyNumber"] = strPayKind == "支出单" ? -decMoney : decMoney;
                     dr["CustTel"] = txtCustTel.Text.Trim();
                     dr["CustPrincipal"] = txtCustPrincipal.Text.Trim();
                     dr["OrderBussinessUser"] = txtBussinessUser.Text.Trim();

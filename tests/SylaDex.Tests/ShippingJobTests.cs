@@ -50,14 +50,27 @@ namespace SylaDex.Tests
                     if (Done || f == null || !f.Visible) return;
                     Done = true;
                     timer.Stop();
-                    act(f);
+                    try
+                    {
+                        act(f);
+                        if (!f.IsDisposed && f.Visible && f.DialogResult == DialogResult.None) throw new InvalidOperationException(f.Name + " stayed open");
+                    }
+                    catch (Exception ex)
+                    {
+                        // An assertion failing in the dialog closes it and fails the test once the handler returns.
+                        error = ex;
+                        f.Close();
+                    }
                 };
                 timer.Start();
             }
 
+            private Exception error;
+
             public void Dispose()
             {
                 timer.Stop();
+                if (error != null) throw new InvalidOperationException("in the dialog: " + error.Message, error);
             }
         }
 
@@ -307,6 +320,239 @@ namespace SylaDex.Tests
                 Click(find, "btnReturn_Click");
                 Assert.False(find.Visible);
                 Assert.Equal("", find.strCarCode);
+            }
+        }
+        /// <summary>Sets what a line of the return's grid takes back, as a user types it.</summary>
+        private static void ReturnOnLine(Form edit, string orderChildID, int number)
+        {
+            GridView view = Field<GridView>(edit, "gridView1");
+            int h = Handle(view, "OrderChildID", orderChildID);
+            view.FocusedRowHandle = h;
+            view.SetRowCellValue(h, "SendGoodsNumber", number);
+        }
+
+        [Fact]
+        public void Sales_return_new_edit_print_list_and_delete()
+        {
+            Order o = NewOrder();
+            Ship(o, 3);
+            string code;
+            using (var edit = new FrmTuiHuoEdit { strFlag = "AddTuiHuo", strOrderMainID = o.ID, strOrderMainCode = o.Code })
+            {
+                Show(edit);
+                code = Field<TextBox>(edit, "txtTuiHuoCode").Text;
+                GridView view = Field<GridView>(edit, "gridView1");
+                Assert.Equal(3, Convert.ToInt32(view.GetRowCellValue(Handle(view, "OrderChildID", o.Line1), "OrderChildVacancyNumber")));   // already sent
+                ReturnOnLine(edit, o.Line1, 2);
+                Click(edit, "tsbtnSave_Click");
+            }
+            DataTable main = Query("select * from TSS_OrderTuiHuoMain where TuiHuoOrderCode='" + o.Code + "'");
+            Assert.Single(main.Rows);
+            string id = main.Rows[0]["TuiHuoMainID"].ToString();
+            Assert.Equal(code, main.Rows[0]["TuiHuoCode"]);
+            Assert.Equal(o.Customer, main.Rows[0]["TuiHuoCustomerName"]);
+            Assert.Equal(400m, Convert.ToDecimal(main.Rows[0]["TuiHuoAllMoney"]));   // 2 × 2 m² × 100
+            DataTable line = Query("select * from TSS_OrderTuiHuoChild where TuiHuoMainID='" + id + "' and TuiHuoOrderChildID='" + o.Line1 + "'");
+            Assert.Equal(2, Convert.ToInt32(line.Rows[0]["TuiHuoNumber"]));
+            Assert.Equal(3, Convert.ToInt32(line.Rows[0]["OrderSendNumber"]));
+            Assert.Equal(4m, Convert.ToDecimal(line.Rows[0]["TuiHuoMoneyAllArea"]));
+
+            using (var list = Show(new FrmTuiHuoMain()))
+            {
+                GridView view = Field<GridView>(list, "gridView1");
+                int h = Handle(view, "TuiHuoCode", code);
+                Assert.True(h >= 0);
+                Assert.Equal(2, Convert.ToInt32(view.GetRowCellValue(h, "OrderSendNumber")));   // returned pieces
+                view.FocusedRowHandle = h;
+                using (var dialog = new OnDialog(f => f is FrmTuiHuoEdit, f =>
+                {
+                    ReturnOnLine(f, o.Line1, 1);
+                    ReturnOnLine(f, o.Line2, 1);
+                    Click(f, "tsbtnSave_Click");
+                }))
+                {
+                    Click(list, "toolbtnUpdate_Click");
+                    Assert.True(dialog.Done);
+                }
+                Assert.Equal(215m, Convert.ToDecimal(Query("select TuiHuoAllMoney from TSS_OrderTuiHuoMain where TuiHuoMainID='" + id + "'").Rows[0][0]));   // 200 + 0.3 × 50
+                Assert.Equal(2, Query("select * from TSS_OrderTuiHuoChild where TuiHuoMainID='" + id + "'").Rows.Count);
+
+                view.FocusedRowHandle = Handle(view, "TuiHuoCode", code);
+                string report = Printed("销售退货单", () => Click(list, "tsbtnPrintTuiHuo_Click"));
+                Assert.Contains("Field退货单号=" + code, report);
+                Assert.Contains("Field明细金额=200", report);
+                Assert.Contains("Field金额=215", report);
+
+                // The order keeps what was sent and its state: a return does not change the order.
+                Assert.Equal(3, Sent(o.Line1));
+                Assert.Equal("已发货", State(o));
+
+                using (var reback = Show(new FrmRebackGoods()))
+                {
+                    GridView returns = Field<GridView>(reback, "gridView1");
+                    int r = Handle(returns, "TuiHuoCode", code);
+                    Assert.True(r >= 0);
+                    returns.FocusedRowHandle = r;
+                    Application.DoEvents();
+                    GridView lines = Field<GridView>(reback, "gridView2");
+                    Assert.Equal(2, lines.RowCount);
+                    Assert.Equal(1, Convert.ToInt32(lines.GetRowCellValue(Handle(lines, "TuiHuoMainID", id), "退货数量")));
+                }
+
+                view.FocusedRowHandle = Handle(view, "TuiHuoCode", code);
+                Click(list, "toolbtnDelete_Click");
+                Assert.Equal(-1, Handle(view, "TuiHuoCode", code));
+            }
+            Assert.Empty(Query("select * from TSS_OrderTuiHuoMain where TuiHuoMainID='" + id + "'").Rows);
+            Assert.Empty(Query("select * from TSS_OrderTuiHuoChild where TuiHuoMainID='" + id + "'").Rows);
+        }
+        /// <summary>
+        /// A member of the receipt form: FrmeExpend is a FrmOrderPay, whose private members the
+        /// driver's lookup on the derived type does not see.
+        /// </summary>
+        private static T PayField<T>(Form pay, string name)
+        {
+            return (T)typeof(FrmOrderPay).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(pay);
+        }
+
+        private static void PaySave(Form pay)
+        {
+            try
+            {
+                typeof(FrmOrderPay).GetMethod("tsbtnSave_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(pay, new object[] { pay, EventArgs.Empty });
+            }
+            catch (System.Reflection.TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Fills the receipt or expenditure dialog for the customer and saves it.</summary>
+        private static void FillPay(Form pay, Order o, string money, string remark)
+        {
+            TextBox cust = PayField<TextBox>(pay, "txtCustName");
+            cust.Tag = "C" + o.ID;
+            cust.Text = o.Customer;
+            PayField<TextBox>(pay, "txtPayMoneyNumber").Text = money;
+            PayField<TextBox>(pay, "txtRemark").Text = remark;
+            PaySave(pay);
+        }
+
+        private static int Focus(GridView view, string field, string value)
+        {
+            Application.DoEvents();
+            int h = Handle(view, field, value);
+            Assert.True(h >= 0, value + " is not listed");
+            view.FocusedRowHandle = h;
+            return h;
+        }
+
+        [Fact]
+        public void Receipt_and_expenditure_new_edit_print_delete_and_the_allocation_proposal()
+        {
+            Order o = NewOrder();
+            Ship(o, 3);   // 600 of glass sent
+            using (var list = Show(new FrmOrderPayManage()))
+            {
+                GridView view = Field<GridView>(list, "gridView1");
+                using (var dialog = new OnDialog(f => f is FrmOrderPay && !(f is FrmeExpend), f => FillPay(f, o, "1000", "首付")))
+                    Click(list, "toolbtnAdd_Click");
+                using (var dialog = new OnDialog(f => f is FrmeExpend, f => FillPay(f, o, "120", "退运费")))
+                    Click(list, "toolbtnAddZhi_Click");
+            }
+            using (var list = Show(new FrmOrderPayManage()))
+            {
+                GridView view = Field<GridView>(list, "gridView1");
+                DataTable pays = Query("select * from TX_PayMoneyMain where CustName='" + o.Customer + "' order by PayMoneyRemark2 desc");
+                Assert.Equal(2, pays.Rows.Count);
+                DataRow receipt = pays.Rows[0], expend = pays.Rows[1];
+                Assert.Equal("收款单", receipt["PayMoneyRemark2"]);
+                Assert.StartsWith("SK", receipt["PayMoneyID"].ToString());
+                Assert.Equal(1000m, Convert.ToDecimal(receipt["PayMoneyNumber"]));
+                Assert.Equal("支出单", expend["PayMoneyRemark2"]);
+                Assert.Equal(-120m, Convert.ToDecimal(expend["PayMoneyNumber"]));
+                Assert.StartsWith("ZC", expend["PayMoneyID"].ToString());
+                string receiptID = receipt["PayMoneyID"].ToString(), expendID = expend["PayMoneyID"].ToString();
+
+                // Allocation: the receipt pays for what was sent of the order.
+                Focus(view, "PayMoneyID", receiptID);
+                using (var dialog = new OnDialog(f => f is FrmOrderFenTan, f =>
+                {
+                    Assert.Equal("1000.000", Field<TextBox>(f, "txtShareMoney").Text);
+                    GridView orders = Field<GridView>(f, "GridView");
+                    int h = Handle(orders, "订单编号", o.Code);
+                    Assert.Equal(600m, Convert.ToDecimal(orders.GetRowCellValue(h, "已发货金额")));
+                    orders.SelectRow(h);
+                    Click(f, "btnShare_Click");
+                    Assert.Equal(600m, Convert.ToDecimal(orders.GetRowCellValue(h, "本次收款")));
+                    // Saving the allocation (btnSure_Click) fails on the stand-in: see the report.
+                    Click(f, "btnExit_Click");
+                }))
+                {
+                    Click(list, "tsbtnOrderFen_Click");
+                    Assert.True(dialog.Done);
+                }
+
+                // Edit: the receipt becomes 900, the expenditure 150.
+                Focus(view, "PayMoneyID", receiptID);
+                using (var dialog = new OnDialog(f => f is FrmOrderPay && !(f is FrmeExpend), f =>
+                {
+                    Assert.Equal(1000m, decimal.Parse(PayField<TextBox>(f, "txtPayMoneyNumber").Text));
+                    PayField<TextBox>(f, "txtPayMoneyNumber").Text = "900";
+                    PaySave(f);
+                }))
+                    Click(list, "toolbtnUpdate_Click");
+                Click(list, "btnSearch_Click");
+                Focus(view, "PayMoneyID", expendID);
+                using (var dialog = new OnDialog(f => f is FrmeExpend, f =>
+                {
+                    PayField<TextBox>(f, "txtPayMoneyNumber").Text = "150";
+                    PaySave(f);
+                }))
+                    Click(list, "toolbtnUpdate_Click");
+                Assert.Equal(900m, Convert.ToDecimal(Query("select PayMoneyNumber from TX_PayMoneyMain where PayMoneyID='" + receiptID + "'").Rows[0][0]));
+                Assert.Equal(-150m, Convert.ToDecimal(Query("select PayMoneyNumber from TX_PayMoneyMain where PayMoneyID='" + expendID + "'").Rows[0][0]));
+                Click(list, "btnSearch_Click");
+
+                Focus(view, "PayMoneyID", receiptID);
+                string printed = Printed("收据", () => Click(list, "打印收据ToolStripMenuItem_Click"));
+                Assert.Contains("Field客户名称=" + o.Customer, printed);
+                Assert.Contains("Field金额=900", printed);
+                Focus(view, "PayMoneyID", expendID);
+                printed = Printed("付款凭证", () => Click(list, "打印付款凭证ToolStripMenuItem_Click"));
+                Assert.Contains("Field合计金额=150;", printed);
+                Assert.Contains("Field摘要=退运费", printed);
+
+                Focus(view, "PayMoneyID", receiptID);
+                Click(list, "toolbtnDel_Click");
+                Click(list, "btnSearch_Click");
+                Focus(view, "PayMoneyID", expendID);
+                Click(list, "toolbtnDel_Click");
+                Assert.Equal(-1, Handle(view, "PayMoneyID", receiptID));
+            }
+            Assert.Empty(Query("select * from TX_PayMoneyMain where CustName='" + o.Customer + "'").Rows);
+        }
+        [Fact]
+        public void Customer_account_runs_orders_less_receipts_plus_expenditures()
+        {
+            Order old = NewOrder(DateTime.Now.AddMonths(-2));
+            Order o = NewOrder();
+            Exe("update TSS_OrderMain set OrderMainCustomerName='" + o.Customer + "' where OrderMainID='" + old.ID + "'");
+            using (var receipt = Show(new FrmOrderPay { strShowType = "Add" }))
+                FillPay(receipt, o, "1000", "货款");
+            using (var expend = Show(new FrmeExpend { strShowType = "Add" }))
+                FillPay(expend, o, "150", "退款");
+            using (var account = Show(new FrmCustGOTO()))
+            {
+                Set(account, "txtCustomer", o.Customer);
+                Click(account, "btnSearch_Click");
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(account, "gridMain").DataSource;
+                Assert.Equal(new[] { "期初余额", "订单", "收款单", "支出单" }, rows.Rows.Cast<DataRow>().Select(r => r["RecordType"].ToString()).ToArray());
+                Assert.Equal(1060m, rows.Rows[0]["Balance"]);               // the order of two months ago
+                Assert.Equal(2120m, rows.Rows[1]["Balance"]);
+                Assert.Equal(1120m, rows.Rows[2]["Balance"]);
+                Assert.Equal(1270m, rows.Rows[3]["Balance"]);               // money paid out raises what the customer owes
+                Assert.Equal("期末余额：1270.000", Field<Label>(account, "lblBalance").Text);
             }
         }
     }
