@@ -491,7 +491,7 @@ namespace SylaDex.Class
                         strRet = "";
                     }
 
-                    if (WLAMT.Substring(WLLOC, 1) == ".")
+                    if (WLLOC == 8 && WLAMT.Substring(0, 8).Trim() != "")
                     {
                         strRet = strUnit.Substring(WLLOC, 1);
                     }

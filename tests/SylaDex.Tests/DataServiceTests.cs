@@ -255,6 +255,7 @@ namespace SylaDex.Tests
         [InlineData(10005.07, "壹万零伍元柒分")]
         [InlineData(101, "壹佰零壹元")]
         [InlineData(0.5, "伍角")]
+        [InlineData(830, "捌佰叁拾元")]
         public void GetDollorStr_writes_the_amount_in_capitals(double money, string expected)
         {
             Assert.Equal(expected, ClsSys.GetDollorStr(money));

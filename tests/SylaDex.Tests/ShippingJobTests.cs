@@ -485,13 +485,16 @@ namespace SylaDex.Tests
                     orders.SelectRow(h);
                     Click(f, "btnShare_Click");
                     Assert.Equal(600m, Convert.ToDecimal(orders.GetRowCellValue(h, "本次收款")));
-                    // Saving the allocation (btnSure_Click) fails on the stand-in: see the report.
-                    Click(f, "btnExit_Click");
+                    Click(f, "btnSure_Click");
                 }))
                 {
                     Click(list, "tsbtnOrderFen_Click");
                     Assert.True(dialog.Done);
                 }
+                DataRow share = Query("select * from TX_PayMoneyChild where PayMoneyMainID='" + receiptID + "'").Rows.Cast<DataRow>().Single();
+                Assert.Equal(o.ID, share["OrderMainID"]);
+                Assert.Equal(600m, Convert.ToDecimal(share["PayMoneyChildMoney"]));
+                Assert.Equal(600m, Convert.ToDecimal(Query("select OrderMainDepositReceivedMoney from TSS_OrderMain where OrderMainID='" + o.ID + "'").Rows[0][0]));
 
                 // Edit: the receipt becomes 900, the expenditure 150.
                 Focus(view, "PayMoneyID", receiptID);
