@@ -264,9 +264,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
-                if (map == null)
+                int n = list == null ? 0 : list.Count;
+                if (map == null || map.Length != n)
                 {
-                    int n = list == null ? 0 : list.Count;
                     map = Enumerable.Range(0, n).ToArray();
                     if (sortColumn != null && n > 1)
                     {
