@@ -90,7 +90,7 @@ namespace SylaDex.Tests
             GridView view = Field<GridView>(edit, "GridView");
             view.FocusedRowHandle = 0;
             view.FocusedColumn = Field<GridColumn>(edit, "colAssistChildName");
-            using (var picker = new Dialog<T>(d =>
+            using (var picker = new OnDialog<T>(d =>
             {
                 GridView list = Field<GridView>(d, "GridView");
                 list.FocusedRowHandle = Handle(list, "AssistName", name);
@@ -102,12 +102,21 @@ namespace SylaDex.Tests
             }
         }
 
-        /// <summary>Number and price of the first line, as typed into the grid.</summary>
-        private static void Line(Form edit, decimal number, decimal price)
+        /// <summary>Shows an edit screen, fills its head in (pairs of control and text) and picks the material into the first line through T.</summary>
+        private static void Enter<T>(Form edit, string name, params string[] head) where T : Form
+        {
+            Show(edit);
+            for (int i = 0; i < head.Length; i += 2) Set(edit, head[i], head[i + 1]);
+            Pick<T>(edit, name);
+        }
+
+        /// <summary>Number and price of the first line, as typed into the grid, then saved.</summary>
+        private static void Save(Form edit, decimal number, decimal price)
         {
             GridView view = Field<GridView>(edit, "GridView");
             view.SetRowCellValue(0, "AssistChildNumber", number);
             view.SetRowCellValue(0, "AssistChildPrice", price);
+            using (new MessageBoxes()) Click(edit, "ToolStripButtonSave_Click");
         }
 
         private DataTable Notes(string name)
@@ -180,14 +189,8 @@ namespace SylaDex.Tests
             string id = Material(name);
             using (var frm = new FrmAssistInEdit(""))
             {
-                Show(frm);
-                Set(frm, "txtAssistMainYwy", "张三");
-                Set(frm, "txtAssistMainGys", "华联供应");
-                Set(frm, "cmbAssistMainCk", Store);
-                Set(frm, "cmbAssistMainFplx", "普通发票");
-                Pick<FrmAssistFind>(frm, name);
-                Line(frm, 100, 2.5m);
-                using (new MessageBoxes()) Click(frm, "ToolStripButtonSave_Click");
+                Enter<FrmAssistFind>(frm, name, "txtAssistMainYwy", "张三", "txtAssistMainGys", "华联供应", "cmbAssistMainCk", Store, "cmbAssistMainFplx", "普通发票");
+                Save(frm, 100, 2.5m);
             }
             DataTable t = Notes(name);
             Assert.Single(t.Rows);
@@ -213,15 +216,9 @@ namespace SylaDex.Tests
             Note("1", id, name, 100, 2.5m, DateTime.Today);
             using (var frm = new FrmAssistLingYongEdit(""))
             {
-                Show(frm);
-                Set(frm, "txtAssistMainYwy", "王五");
-                Set(frm, "txtAssistMainGys", "滨江建设");
-                Set(frm, "cmbAssistMainCk", Store);
-                Set(frm, "cmbAssistMainLlgx", "中空");
-                Pick<FrmAssistKuCunList>(frm, name);
+                Enter<FrmAssistKuCunList>(frm, name, "txtAssistMainYwy", "王五", "txtAssistMainGys", "滨江建设", "cmbAssistMainCk", Store, "cmbAssistMainLlgx", "中空");
                 Assert.Equal(100m, Convert.ToDecimal(Field<GridView>(frm, "GridView").GetRowCellValue(0, "colAssistChildKuCun")));
-                Line(frm, 30, 2.5m);
-                using (new MessageBoxes()) Click(frm, "ToolStripButtonSave_Click");
+                Save(frm, 30, 2.5m);
             }
             DataRow issue = Notes(name).Rows.Cast<DataRow>().Single(r => r["AssistMainType"].ToString() == "2");
             Assert.Equal(30m, Convert.ToDecimal(issue["AssistChildNumber"]));
@@ -242,14 +239,8 @@ namespace SylaDex.Tests
             Note("1", id, name, 100, 2.5m, DateTime.Today);
             using (var frm = new FrmAssistTuiHuoEdit(""))
             {
-                Show(frm);
-                Set(frm, "txtAssistMainYwy", "张三");
-                Set(frm, "txtAssistMainGys", "华联供应");
-                Set(frm, "cmbAssistMainCk", Store);
-                Set(frm, "cmbAssistMainTkfs", "转账");
-                Pick<FrmAssistKuCunList>(frm, name);
-                Line(frm, 10, 2.5m);
-                using (new MessageBoxes()) Click(frm, "ToolStripButtonSave_Click");
+                Enter<FrmAssistKuCunList>(frm, name, "txtAssistMainYwy", "张三", "txtAssistMainGys", "华联供应", "cmbAssistMainCk", Store, "cmbAssistMainTkfs", "转账");
+                Save(frm, 10, 2.5m);
             }
             DataRow back = Notes(name).Rows.Cast<DataRow>().Single(r => r["AssistMainType"].ToString() == "3");
             Assert.Equal("华联供应", back["AssistMainGys"]);
@@ -271,12 +262,8 @@ namespace SylaDex.Tests
             Note("2", id, name, 30, 2.5m, DateTime.Today);
             using (var frm = new FrmAssistTuiLiaoEdit(""))
             {
-                Show(frm);
-                Set(frm, "txtAssistMainYwy", "王五");
-                Set(frm, "cmbAssistMainCk", Store);
-                Pick<FrmAssistKuCunList>(frm, name);
-                Line(frm, 8, 2.5m);
-                using (new MessageBoxes()) Click(frm, "ToolStripButtonSave_Click");
+                Enter<FrmAssistKuCunList>(frm, name, "txtAssistMainYwy", "王五", "cmbAssistMainCk", Store);
+                Save(frm, 8, 2.5m);
             }
             DataRow back = Notes(name).Rows.Cast<DataRow>().Single(r => r["AssistMainType"].ToString() == "4");
             Assert.Equal(Store, back["AssistMainCk"]);
@@ -294,14 +281,13 @@ namespace SylaDex.Tests
         private void OutSlip(Form list, string name, decimal number, string customer)
         {
             using (new MessageBoxes())
-            using (var edit = new Dialog<FrmAssistChuKuEdit>(d =>
+            using (var edit = new OnDialog<FrmAssistChuKuEdit>(d =>
             {
                 Set(d, "txtAssistMainYwy", "赵六");
                 if (customer != null) Set(d, "txtAssistMainGys", customer);
                 Set(d, "cmbAssistMainCk", Store);
                 Pick<FrmAssistKuCunList>(d, name);
-                Line(d, number, 4m);
-                Click(d, "ToolStripButtonSave_Click");
+                Save(d, number, 4m);
             }))
             {
                 Click(list, "ToolStripButtonAdd_Click");
@@ -445,14 +431,9 @@ namespace SylaDex.Tests
             Assert.Equal(103m, Closing(name));
             using (var frm = new FrmAssistLingYongEdit(""))
             {
-                Show(frm);
-                Set(frm, "txtAssistMainYwy", "王五");
-                Set(frm, "txtAssistMainGys", "滨江建设");
-                Set(frm, "cmbAssistMainCk", Store);
-                Pick<FrmAssistKuCunList>(frm, name);
+                Enter<FrmAssistKuCunList>(frm, name, "txtAssistMainYwy", "王五", "txtAssistMainGys", "滨江建设", "cmbAssistMainCk", Store);
                 Assert.Equal(103m, Convert.ToDecimal(Field<GridView>(frm, "GridView").GetRowCellValue(0, "colAssistChildKuCun")));
-                Line(frm, 103, 2.5m);
-                using (new MessageBoxes()) Click(frm, "ToolStripButtonSave_Click");
+                Save(frm, 103, 2.5m);
             }
             Assert.Single(Notes(name).Rows.Cast<DataRow>(), r => r["AssistMainType"].ToString() == "2");
             Assert.Equal(0m, Closing(name));
@@ -535,40 +516,6 @@ namespace SylaDex.Tests
                 Assert.Equal(3m, Convert.ToDecimal(loss["数量"]));
                 frm.Close();
             }
-        }
-    }
-
-    /// <summary>
-    /// While it lives, runs an action on each form of type T that opens (a dialog the screen
-    /// shows modally), once per form; an action that fails closes the form and is rethrown at
-    /// Dispose.
-    /// </summary>
-    internal sealed class Dialog<T> : IDisposable where T : Form
-    {
-        public int Count;
-        private readonly Timer timer = new Timer { Interval = 50 };
-        private readonly HashSet<Form> seen = new HashSet<Form>();
-        private Exception error;
-
-        public Dialog(Action<T> act)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (T f in Application.OpenForms.OfType<T>().ToArray())
-                {
-                    if (!f.Visible || !seen.Add(f)) continue;
-                    Count++;
-                    try { act(f); }
-                    catch (Exception ex) { error = ex; f.Close(); }
-                }
-            };
-            timer.Start();
-        }
-
-        public void Dispose()
-        {
-            timer.Stop();
-            if (error != null) throw error;
         }
     }
 }

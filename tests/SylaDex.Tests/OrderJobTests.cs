@@ -22,7 +22,6 @@ namespace SylaDex.Tests
     {
         private readonly DataServiceFixture fx;
         private readonly MessageBoxes boxes = new MessageBoxes();
-        private readonly List<Exception> dialogErrors = new List<Exception>();
         private readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
 
         public OrderJobTests(DataServiceFixture fx)
@@ -45,29 +44,6 @@ namespace SylaDex.Tests
         private void Exec(string sql)
         {
             using (var sds = fx.Client()) sds.ExeSQL(sql);
-        }
-
-        /// <summary>Runs the action on the next form of type T shown, while its caller waits in ShowDialog.</summary>
-        private Timer OnDialog<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
-                if (form == null) return;
-                timer.Stop();
-                timer.Dispose();
-                try { act(form); }
-                catch (Exception ex) { dialogErrors.Add(ex); }
-                if (form.Visible) form.Close();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private void NoDialogErrors()
-        {
-            if (dialogErrors.Count > 0) throw new AggregateException(dialogErrors);
         }
 
         /// <summary>A customer and a two-layer glass product (layers A and B) of this test.</summary>
@@ -113,22 +89,21 @@ namespace SylaDex.Tests
         /// <summary>Adds an order of two lines through FrmOrderMain's New button; returns its OrderMainID.</summary>
         private string AddOrder(FrmOrderMain main)
         {
-            OnDialog<FrmOrderEdit>(edit =>
+            using (new OnDialog<FrmOrderEdit>(edit =>
             {
-                OnDialog<FrmCustomerManage>(cust =>
+                using (new OnDialog<FrmCustomerManage>(cust =>
                 {
                     GridView cv = Field<GridView>(cust, "gridView1");
                     cv.FocusedRowHandle = Handle(cv, "CustID", "KH" + tag);
                     Click(cust, "toolbtnChoose_Click");
-                });
-                Click(edit, "btnCustomer_Click");
+                }))
+                    Click(edit, "btnCustomer_Click");
                 Set(edit, "txtOrderRemark", "备注" + tag);
                 AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 1000, 600, 2, 100m);
                 AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 400, 500, 3, 80m);
                 Click(edit, "toolbtnSave_Click");
-            });
-            Click(main, "tsbtnNew_Click");
-            NoDialogErrors();
+            }))
+                Click(main, "tsbtnNew_Click");
             DataTable t = Query("select OrderMainID from TSS_OrderMain where OrderMainRemark='备注" + tag + "'");
             Assert.Single(t.Rows);
             return t.Rows[0][0].ToString();
@@ -197,7 +172,7 @@ namespace SylaDex.Tests
                 string id = AddOrder(main);
                 FocusOrder(main, id);
                 Assert.Equal(2, Field<GridView>(main, "gridView2").RowCount);
-                OnDialog<FrmOrderEdit>(edit =>
+                using (new OnDialog<FrmOrderEdit>(edit =>
                 {
                     Assert.Equal("客户" + tag, Field<TextBox>(edit, "txtCostomerName").Text);
                     GridView view = Field<GridView>(edit, "gridView1");
@@ -205,9 +180,8 @@ namespace SylaDex.Tests
                     view.FocusedRowHandle = Handle(view, "OrderChildWide", "400");
                     view.SetRowCellValue(view.FocusedRowHandle, "OrderChildNumber", 4);
                     Click(edit, "toolbtnSave_Click");
-                });
-                Click(main, "tsbtnUpdate_Click");
-                NoDialogErrors();
+                }))
+                    Click(main, "tsbtnUpdate_Click");
 
                 DataTable lines = Query("select * from TSS_OrderChild where OrderMainID='" + id + "' order by OrderBuNumber");
                 Assert.Equal(2, lines.Rows.Count);
@@ -291,16 +265,15 @@ namespace SylaDex.Tests
         private void SetProcesses(FrmOrderMain main, string id, params string[] processes)
         {
             FocusOrder(main, id);
-            OnDialog<FrmSetTechnology>(set =>
+            using (new OnDialog<FrmSetTechnology>(set =>
             {
                 CheckedListBox list = Field<CheckedListBox>(set, "clbTech");
                 for (int i = 0; i < list.Items.Count; i++)
                     list.SetItemChecked(i, processes.Contains(list.Items[i].ToString()));
                 Click(set, "btnSetAll_Click");
                 Click(set, "btnSave_Click");
-            });
-            Click(main, "tsbtnTechnology_Click");
-            NoDialogErrors();
+            }))
+                Click(main, "tsbtnTechnology_Click");
         }
 
         private string State(string id)
@@ -340,15 +313,14 @@ namespace SylaDex.Tests
                 Assert.Equal("已下单", State(id));
                 // 尺寸校对: every line checked against the stored sizes, then saved.
                 FocusOrder(main, id);
-                OnDialog<FrmOrderEdit>(edit =>
+                using (new OnDialog<FrmOrderEdit>(edit =>
                 {
                     GridView view = Field<GridView>(edit, "gridView1");
                     view.SelectRange(0, view.RowCount - 1);
                     Click(edit, "toolbtnCheck_Click");
                     Click(edit, "toolbtnSave_Click");
-                });
-                Click(main, "tsbtnUpdate_Click");
-                NoDialogErrors();
+                }))
+                    Click(main, "tsbtnUpdate_Click");
                 Assert.Equal("下单通过", State(id));
                 Assert.Equal(2, Query("select * from TSS_OrderChild where OrderMainID='" + id + "' and OrderChildIsChecked=1").Rows.Count);
 
@@ -595,7 +567,7 @@ namespace SylaDex.Tests
                     ClsSys.blWithAndHightCheck = true;
                     FocusOrder(main, id);
                     bool opened = false;
-                    using (OnDialog<FrmSetTechnology>(f => opened = true))
+                    using (new OnDialog<FrmSetTechnology>(f => { opened = true; f.Close(); }))
                         Click(main, "tsbtnTechnology_Click");
                     Assert.False(opened);
                     Assert.Equal("已下单", State(id));

@@ -263,21 +263,6 @@ namespace SylaDex.Tests
             }
         }
     
-        /// <summary>Runs the action on the next dialog of that type to show (a modal one included).</summary>
-        private static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                timer.Dispose();
-                act(f);
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void ProductTypeAndLayeredProductAreAddedEditedAndPicked()
         {
@@ -296,7 +281,7 @@ namespace SylaDex.Tests
 
                 // a product of two glass layers in the new (first-level) type, confirmed "Yes"
                 tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
-                OnDialog<FrmProEdit>(edit =>
+                using (new OnDialog<FrmProEdit>(edit =>
                 {
                     Set(edit, "txtProMainName", name);
                     Click(edit, "btnAddLayer_Click");
@@ -307,8 +292,8 @@ namespace SylaDex.Tests
                     layers.Rows[1]["ProChildDepth"] = "6mm";
                     layers.Rows[1]["ProChildSort"] = "Low-E";
                     Click(edit, "btnSave_Click");
-                });
-                Click(form, "toolbtnAddDroduct_Click");
+                }))
+                    Click(form, "toolbtnAddDroduct_Click");
                 DataTable product = Query("select ProMainID, ProMainName, ProMainLayer from TF_ProductsMain where ProMainTypeID='" + typeId + "'");
                 Assert.Single(product.Rows);
                 Assert.Equal(2, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));
@@ -320,15 +305,15 @@ namespace SylaDex.Tests
                 GridView grid = Field<GridView>(form, "gridView1");
                 Assert.Equal(1, grid.RowCount);
                 grid.FocusedRowHandle = 0;
-                OnDialog<FrmProEdit>(edit =>
+                using (new OnDialog<FrmProEdit>(edit =>
                 {
                     Set(edit, "txtProMainName", name + "改");
                     DataGridView layers = Field<DataGridView>(edit, "dgvChild");
                     layers.CurrentCell = layers.Rows[1].Cells[0];
                     Click(edit, "btnDelLayer_Click");
                     Click(edit, "btnSave_Click");
-                });
-                Click(form, "toolbtnUpdatePro_Click");
+                }))
+                    Click(form, "toolbtnUpdatePro_Click");
                 product = Query("select ProMainName, ProMainLayer from TF_ProductsMain where ProMainID='" + id + "'");
                 Assert.Equal(name + "改", product.Rows[0]["ProMainName"]);
                 Assert.Equal(1, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));

@@ -50,9 +50,10 @@ namespace SylaDex.Tests
             return id;
         }
 
-        /// <summary>Goods in of 10 sheets (20 ㎡) of the glass, as a stock row and a type 1 note, which the stock pickers read.</summary>
-        private void Receive(string founID, string name)
+        /// <summary>A new glass (<see cref="NewGlass"/>) and a goods in of 10 sheets (20 ㎡) of it, as a stock row and a type 1 note, which the stock pickers read.</summary>
+        private string NewGlassInStock(out string name)
         {
+            string founID = NewGlass(out name);
             string note = "RKT" + Guid.NewGuid().ToString("N").Substring(0, 10);
             using (var sds = fx.Client())
             {
@@ -60,6 +61,7 @@ namespace SylaDex.Tests
                 sds.ExeSQL(string.Format("insert into TFF_FoundationStoreChild (FounInChildID, FounInChildCode, FounInMainID, FounInChildFounID, FounInChildFounName, FounInChildUnit, FounInChildNumber, FounInChildRice) values ('{0}', '{0}', '{0}', '{1}', '{2} 2000*1000*5', '片', 10, 20)", note, founID, name));
                 sds.ExeSQL(string.Format("insert into TFF_FounStore (FounStoreID, FounStoreCode, FounID, FounName, FounStoreHourse, FounStoreRice, FounStoreWeightBox) values ('{0}', '{0}', '{1}', '{2} 2000*1000*5', '{3}', 20, 0)", note, founID, name, Store));
             }
+            return founID;
         }
 
         /// <summary>
@@ -101,6 +103,27 @@ namespace SylaDex.Tests
             view.SetFocusedRowCellValue(colPrice, price.Value);
             view.FocusedColumn = colNumber;
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A slip of one line, entered as a user does on an edit screen opened to add: its head
+        /// filled in (pairs of control and value: a list takes the value, a box the text), the
+        /// line entered (<see cref="EnterLine"/>), then saved. Returns the code the screen showed.
+        /// </summary>
+        private static string Slip(Form edit, string codeBox, string save, string founID, int number, decimal? price, bool pickFromStock, params string[] head)
+        {
+            edit.Show();
+            Application.DoEvents();
+            string code = Field<TextBox>(edit, codeBox).Text;
+            for (int i = 0; i < head.Length; i += 2)
+            {
+                var list = Field<Control>(edit, head[i]) as ComboBox;
+                if (list != null) list.SelectedValue = head[i + 1];
+                else Set(edit, head[i], head[i + 1]);
+            }
+            EnterLine(edit, 0, founID, number, price, pickFromStock);
+            Click(edit, save);
+            return code;
         }
 
         [Fact]
@@ -153,14 +176,8 @@ namespace SylaDex.Tests
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationInEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtFounInCode").Text;
-                Set(edit, "txtBusinessUser", "张三");
-                Set(edit, "txtSupperName", "耀华玻璃");
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                EnterLine(edit, 0, founID, 10, 30m, false);
-                Click(edit, "toolbtnSave_Click");
+                code = Slip(edit, "txtFounInCode", "toolbtnSave_Click", founID, 10, 30m, false,
+                    "txtBusinessUser", "张三", "txtSupperName", "耀华玻璃", "cmbStore", Store);
                 Assert.Contains(boxes.Texts, t => t.Contains("保存成功"));
             }
             DataTable m = Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'");
@@ -203,8 +220,7 @@ namespace SylaDex.Tests
         public void Job3_issue_to_production_picks_from_stock_saves_the_slip_and_lowers_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             {
@@ -242,21 +258,13 @@ namespace SylaDex.Tests
         public void Job4_return_to_supplier_saves_the_note_and_lowers_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationTuiHuoEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtTuiHuoCode").Text;
-                Set(edit, "txtBusinessUser", "张三");
-                Set(edit, "txtSupperName", "耀华玻璃");
-                Field<ComboBox>(edit, "cmbTuiKuanType").SelectedValue = "D5_22_02";
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                EnterLine(edit, 0, founID, 3, 30m, false);
-                Click(edit, "toolStripButton4_Click");
+                code = Slip(edit, "txtTuiHuoCode", "toolStripButton4_Click", founID, 3, 30m, false,
+                    "txtBusinessUser", "张三", "txtSupperName", "耀华玻璃", "cmbTuiKuanType", "D5_22_02", "cmbStore", Store);
                 Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
             }
             DataRow line;
@@ -274,20 +282,13 @@ namespace SylaDex.Tests
         public void Job5_return_from_production_saves_the_slip_and_raises_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationTuiLiaoEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtFounTuiCode").Text;
-                Field<ComboBox>(edit, "cmbTuiStore").SelectedValue = Store;
-                Set(edit, "txtBusinessUser", "王五");
-                Set(edit, "txtOrderCode", "DD0002");
-                EnterLine(edit, 0, founID, 2, null, false);
-                Click(edit, "tlsbtnSave_Click");
+                code = Slip(edit, "txtFounTuiCode", "tlsbtnSave_Click", founID, 2, null, false,
+                    "cmbTuiStore", Store, "txtBusinessUser", "王五", "txtOrderCode", "DD0002");
                 Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
             }
             DataRow line;
@@ -305,20 +306,13 @@ namespace SylaDex.Tests
         public void Job6_breakage_saves_the_slip_lowers_the_stock_and_opens_again_in_its_own_editor()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationBaoSunEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtPoCode").Text;
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                Set(edit, "txtBusinessUser", "赵六");
-                Set(edit, "txtPoRemark", "搬运破损");
-                EnterLine(edit, 0, founID, 1, null, false);
-                Click(edit, "tlsbtnSave_Click");
+                code = Slip(edit, "txtPoCode", "tlsbtnSave_Click", founID, 1, null, false,
+                    "cmbStore", Store, "txtBusinessUser", "赵六", "txtPoRemark", "搬运破损");
                 Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
             }
             DataRow line;
@@ -337,9 +331,8 @@ namespace SylaDex.Tests
                 view.FocusedRowHandle = Handle(view, "FounInMainID", code);
                 Form opened = null;
                 string shown = null;
-                using (new OnDialog<Form>(f =>
+                using (new OnDialog<Form>(f => f != list, f =>
                 {
-                    if (f == list) return;
                     opened = f;
                     if (f is FrmFoundationBaoSunEdit) shown = Field<TextBox>(f, "txtPoCode").Text;
                     f.Close();
@@ -355,21 +348,13 @@ namespace SylaDex.Tests
         public void Job7_sale_picks_from_stock_saves_the_note_and_lowers_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationXiaoShouEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtPoCode").Text;
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                Set(edit, "txtBusinessUser", "张三");
-                Set(edit, "txtCustomerName", "滨江建设");
-                Set(edit, "txtSendAddress", "滨江路1号");
-                EnterLine(edit, 0, founID, 5, 35m, true);
-                Click(edit, "tlsbtnSave_Click");
+                code = Slip(edit, "txtPoCode", "tlsbtnSave_Click", founID, 5, 35m, true,
+                    "cmbStore", Store, "txtBusinessUser", "张三", "txtCustomerName", "滨江建设", "txtSendAddress", "滨江路1号");
                 Assert.Equal(new[] { "保存成功！" }, boxes.Texts);
             }
             DataRow line;
@@ -387,8 +372,7 @@ namespace SylaDex.Tests
         public void Job8_stock_on_hand_the_issue_report_and_the_sheet_finder_show_the_issued_sheet()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             using (new MessageBoxes()) Issue(founID, 4);
 
             using (var frm = new FrmFoundationKuCunInformation())
@@ -447,8 +431,7 @@ namespace SylaDex.Tests
         public void Job9_goods_in_list_prints_the_note_with_its_lines()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string note = Query("select FounInMainID from TFF_FoundationStoreChild where FounInChildFounID='" + founID + "'").Rows[0][0].ToString();
             string folder = ConfigurationManager.AppSettings["PrintPathString"];
             if (string.IsNullOrEmpty(folder)) folder = Path.GetTempPath();
@@ -481,8 +464,7 @@ namespace SylaDex.Tests
         public void Issue_of_more_sheets_than_in_stock_is_refused_and_nothing_is_written()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             {
@@ -498,19 +480,13 @@ namespace SylaDex.Tests
         public void Breakage_of_more_area_than_in_stock_is_refused_and_nothing_is_written()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (var boxes = new MessageBoxes())
             using (var edit = new FrmFoundationBaoSunEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                code = Field<TextBox>(edit, "txtPoCode").Text;
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                Set(edit, "txtBusinessUser", "赵六");
-                EnterLine(edit, 0, founID, 11, null, false);
-                Click(edit, "tlsbtnSave_Click");
+                code = Slip(edit, "txtPoCode", "tlsbtnSave_Click", founID, 11, null, false,
+                    "cmbStore", Store, "txtBusinessUser", "赵六");
                 Assert.Contains("中数量小于", Assert.Single(boxes.Texts));
             }
             Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
@@ -521,8 +497,7 @@ namespace SylaDex.Tests
         public void A_line_added_to_a_saved_issue_slip_takes_only_its_own_area_off_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (new MessageBoxes()) code = Issue(founID, 4);
             Assert.Equal(12m, Stock(founID));
@@ -548,8 +523,7 @@ namespace SylaDex.Tests
         public void Deleting_an_issue_slip_gives_its_area_back_to_the_stock()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code;
             using (new MessageBoxes()) code = Issue(founID, 4);
             Assert.Equal(12m, Stock(founID));
@@ -572,15 +546,8 @@ namespace SylaDex.Tests
             using (new MessageBoxes())
             using (var edit = new FrmFoundationInEdit { strFlag = "Add" })
             {
-                edit.Show();
-                Application.DoEvents();
-                string code = Field<TextBox>(edit, "txtFounInCode").Text;
-                Set(edit, "txtBusinessUser", "张三");
-                Set(edit, "txtSupperName", "耀华玻璃");
-                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
-                EnterLine(edit, 0, founID, number, 30m, false);
-                Click(edit, "toolbtnSave_Click");
-                return code;
+                return Slip(edit, "txtFounInCode", "toolbtnSave_Click", founID, number, 30m, false,
+                    "txtBusinessUser", "张三", "txtSupperName", "耀华玻璃", "cmbStore", Store);
             }
         }
 
@@ -602,8 +569,7 @@ namespace SylaDex.Tests
         public void A_second_goods_in_adds_to_the_stock_row_and_deleting_it_takes_the_area_back_out()
         {
             string name;
-            string founID = NewGlass(out name);
-            Receive(founID, name);
+            string founID = NewGlassInStock(out name);
             string code = GoodsIn(founID, 5);
             Assert.Single(Query("select * from TFF_FounStore where FounID='" + founID + "'").Rows);
             Assert.Equal(30m, Stock(founID));
@@ -623,33 +589,6 @@ namespace SylaDex.Tests
 
             DeleteGoodsIn(code);
             Assert.Empty(Query("select * from TFF_FounStore where FounID='" + founID + "' and FounStoreRice > 0").Rows);
-        }
-    }
-
-    /// <summary>
-    /// While it lives, works each dialog of type T once, as soon as it shows (picking a row and
-    /// pressing its button); a dialog it opens from there is worked by its own OnDialog.
-    /// </summary>
-    internal sealed class OnDialog<T> : IDisposable where T : Form
-    {
-        private readonly Timer timer = new Timer { Interval = 50 };
-        private readonly HashSet<Form> seen = new HashSet<Form>();
-
-        public OnDialog(Action<T> act)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (T f in Application.OpenForms.OfType<T>().ToArray())
-                    if (f.Visible && seen.Add(f)) act(f);
-            };
-            timer.Start();
-        }
-
-        public int Count { get { return seen.Count; } }
-
-        public void Dispose()
-        {
-            timer.Stop();
         }
     }
 }

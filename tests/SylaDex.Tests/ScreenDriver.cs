@@ -112,4 +112,54 @@ namespace SylaDex.Tests
             closer.Stop();
         }
     }
+
+    /// <summary>
+    /// While it lives, works each form of type T (that matches) once, as soon as it shows: a
+    /// dialog a handler shows modally, its caller waiting in ShowDialog. The action fills the
+    /// form in and closes it; one that fails, or leaves the form open, closes it, and the error
+    /// is thrown at Dispose, on the test's thread.
+    /// </summary>
+    internal sealed class OnDialog<T> : IDisposable where T : Form
+    {
+        private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private Exception error;
+
+        public OnDialog(Action<T> act) : this(f => true, act)
+        {
+        }
+
+        public OnDialog(Func<T, bool> match, Action<T> act)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (T f in Application.OpenForms.OfType<T>().ToArray())
+                {
+                    if (!f.Visible || !match(f) || !seen.Add(f)) continue;
+                    try
+                    {
+                        act(f);
+                        if (!f.IsDisposed && f.Visible && f.DialogResult == DialogResult.None) throw new InvalidOperationException(f.Name + " stayed open");
+                    }
+                    catch (Exception ex)
+                    {
+                        error = error ?? ex;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>How many forms it has worked.</summary>
+        public int Count { get { return seen.Count; } }
+
+        public bool Done { get { return Count > 0; } }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            if (error != null) throw new InvalidOperationException("in the dialog: " + error.Message, error);
+        }
+    }
 }

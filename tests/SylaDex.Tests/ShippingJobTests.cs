@@ -15,7 +15,7 @@ namespace SylaDex.Tests
     /// <summary>
     /// Shipping, returns and payments, each job run through its screens' own handlers against the
     /// SysDataService stand-in and read back through the service. Message boxes are answered "Yes";
-    /// the dialogs a handler opens modally are worked by <see cref="OnDialog"/>. Run under Xvfb.
+    /// the dialogs a handler opens modally are worked by <see cref="OnDialog{T}"/>. Run under Xvfb.
     /// </summary>
     [Collection("SysDataService")]
     public class ShippingJobTests : IDisposable
@@ -33,51 +33,10 @@ namespace SylaDex.Tests
             boxes.Dispose();
         }
 
-        /// <summary>
-        /// While it lives, works the first open form that matches once (a dialog a handler shows
-        /// modally): the action fills it in and closes it.
-        /// </summary>
-        private sealed class OnDialog : IDisposable
-        {
-            private readonly Timer timer = new Timer { Interval = 50 };
-            public bool Done;
-
-            public OnDialog(Func<Form, bool> match, Action<Form> act)
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(match);
-                    if (Done || f == null || !f.Visible) return;
-                    Done = true;
-                    timer.Stop();
-                    try
-                    {
-                        act(f);
-                        if (!f.IsDisposed && f.Visible && f.DialogResult == DialogResult.None) throw new InvalidOperationException(f.Name + " stayed open");
-                    }
-                    catch (Exception ex)
-                    {
-                        // An assertion failing in the dialog closes it and fails the test once the handler returns.
-                        error = ex;
-                        f.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            private Exception error;
-
-            public void Dispose()
-            {
-                timer.Stop();
-                if (error != null) throw new InvalidOperationException("in the dialog: " + error.Message, error);
-            }
-        }
-
         /// <summary>Answers the save-file dialog titled title with the file path.</summary>
-        private static OnDialog SaveAs(string title, string path)
+        private static OnDialog<Form> SaveAs(string title, string path)
         {
-            return new OnDialog(f => f.Text == title && f.GetType().Name == "DialogForm", f =>
+            return new OnDialog<Form>(f => f.Text == title && f.GetType().Name == "DialogForm", f =>
             {
                 f.Controls.OfType<ComboBox>().Single(c => c.Text == "" || c.Text == Path.GetFileName(path)).Text = path;
                 f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
@@ -208,7 +167,7 @@ namespace SylaDex.Tests
                 view.FocusedRowHandle = h;
 
                 // Edit: 4 of line 1 and 2 of line 2.
-                using (var dialog = new OnDialog(f => f is FrmSendGoodsEdit, f =>
+                using (var dialog = new OnDialog<FrmSendGoodsEdit>(f =>
                 {
                     Assert.Equal("苏A12345", Field<TextBox>(f, "txtCarCode").Text);
                     SendOnLine(f, o.Line1, 4);
@@ -364,7 +323,7 @@ namespace SylaDex.Tests
                 Assert.True(h >= 0);
                 Assert.Equal(2, Convert.ToInt32(view.GetRowCellValue(h, "OrderSendNumber")));   // returned pieces
                 view.FocusedRowHandle = h;
-                using (var dialog = new OnDialog(f => f is FrmTuiHuoEdit, f =>
+                using (var dialog = new OnDialog<FrmTuiHuoEdit>(f =>
                 {
                     ReturnOnLine(f, o.Line1, 1);
                     ReturnOnLine(f, o.Line2, 1);
@@ -455,9 +414,9 @@ namespace SylaDex.Tests
             using (var list = Show(new FrmOrderPayManage()))
             {
                 GridView view = Field<GridView>(list, "gridView1");
-                using (var dialog = new OnDialog(f => f is FrmOrderPay && !(f is FrmeExpend), f => FillPay(f, o, "1000", "首付")))
+                using (var dialog = new OnDialog<FrmOrderPay>(f => !(f is FrmeExpend), f => FillPay(f, o, "1000", "首付")))
                     Click(list, "toolbtnAdd_Click");
-                using (var dialog = new OnDialog(f => f is FrmeExpend, f => FillPay(f, o, "120", "退运费")))
+                using (var dialog = new OnDialog<FrmeExpend>(f => FillPay(f, o, "120", "退运费")))
                     Click(list, "toolbtnAddZhi_Click");
             }
             using (var list = Show(new FrmOrderPayManage()))
@@ -476,7 +435,7 @@ namespace SylaDex.Tests
 
                 // Allocation: the receipt pays for what was sent of the order.
                 Focus(view, "PayMoneyID", receiptID);
-                using (var dialog = new OnDialog(f => f is FrmOrderFenTan, f =>
+                using (var dialog = new OnDialog<FrmOrderFenTan>(f =>
                 {
                     Assert.Equal("1000.000", Field<TextBox>(f, "txtShareMoney").Text);
                     GridView orders = Field<GridView>(f, "GridView");
@@ -498,7 +457,7 @@ namespace SylaDex.Tests
 
                 // Edit: the receipt becomes 900, the expenditure 150.
                 Focus(view, "PayMoneyID", receiptID);
-                using (var dialog = new OnDialog(f => f is FrmOrderPay && !(f is FrmeExpend), f =>
+                using (var dialog = new OnDialog<FrmOrderPay>(f => !(f is FrmeExpend), f =>
                 {
                     Assert.Equal(1000m, decimal.Parse(PayField<TextBox>(f, "txtPayMoneyNumber").Text));
                     PayField<TextBox>(f, "txtPayMoneyNumber").Text = "900";
@@ -507,7 +466,7 @@ namespace SylaDex.Tests
                     Click(list, "toolbtnUpdate_Click");
                 Click(list, "btnSearch_Click");
                 Focus(view, "PayMoneyID", expendID);
-                using (var dialog = new OnDialog(f => f is FrmeExpend, f =>
+                using (var dialog = new OnDialog<FrmeExpend>(f =>
                 {
                     PayField<TextBox>(f, "txtPayMoneyNumber").Text = "150";
                     PaySave(f);
