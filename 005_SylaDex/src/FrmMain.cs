@@ -3139,9 +3139,7 @@ namespace SylaDex
         private void navBarItemFoundationLingYongBaoBiao_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             FrmFoundationLingYongBaoBiao frm = new FrmFoundationLingYongBaoBiao();
-            // This looks for "FrmFoundationBaoBiao" while the form created here is
-            // FrmFoundationLingYongBaoBiao.
-            if (ISFormShow("FrmFoundationBaoBiao"))
+            if (ISFormShow("FrmFoundationLingYongBaoBiao"))
             {
                 frm.WindowState = FormWindowState.Maximized;
             }
