@@ -470,8 +470,8 @@ namespace SylaDex
         #endregion
 
         private System.Windows.Forms.ToolStrip ToolStrip;
-        private System.Windows.Forms.ToolStripButton ToolStripButtonAdd;
-        private System.Windows.Forms.ToolStripButton ToolStripButtonDelete;
+        protected System.Windows.Forms.ToolStripButton ToolStripButtonAdd;
+        protected System.Windows.Forms.ToolStripButton ToolStripButtonDelete;
         private System.Windows.Forms.ToolStripSeparator ToolStripSeparator1;
         private System.Windows.Forms.ToolStripButton toolStripButtonExit;
         private System.Windows.Forms.GroupBox GroupBoxQuery;
@@ -481,7 +481,7 @@ namespace SylaDex
         private System.Windows.Forms.Label lblData1;
         private System.Windows.Forms.DateTimePicker DataEnd;
         private System.Windows.Forms.DateTimePicker DataStart;
-        private System.Windows.Forms.Label lblDate;
+        protected System.Windows.Forms.Label lblDate;
         private DevExpress.XtraGrid.GridControl GridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView GridView;
         private System.Windows.Forms.BindingSource BindingSource;
@@ -492,13 +492,13 @@ namespace SylaDex
         private DevExpress.XtraGrid.Columns.GridColumn colOrderMainCode;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainType;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainKpDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssistMainGys;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssistMainYwy;
+        protected DevExpress.XtraGrid.Columns.GridColumn colAssistMainGys;
+        protected DevExpress.XtraGrid.Columns.GridColumn colAssistMainYwy;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainFplx;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainCk;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainLlgx;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainBpll;
-        private DevExpress.XtraGrid.Columns.GridColumn colAssistMainTkfs;
+        protected DevExpress.XtraGrid.Columns.GridColumn colAssistMainTkfs;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainRemark;
         private DevExpress.XtraGrid.Columns.GridColumn colCreateDate;
         private DevExpress.XtraGrid.Columns.GridColumn colCreateUserCode;
@@ -508,6 +508,6 @@ namespace SylaDex
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainRemark3;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainRemark4;
         private DevExpress.XtraGrid.Columns.GridColumn colAssistMainRemark5;
-        private System.Windows.Forms.ToolStripButton toolStripButtonPrint;
+        protected System.Windows.Forms.ToolStripButton toolStripButtonPrint;
     }
 }

@@ -60,6 +60,17 @@ namespace SylaDex
         }
 
         /// <summary>
+        /// The slip type this list shows ('3' returns to the supplier), the template it prints and
+        /// the form that edits a slip.
+        /// </summary>
+        protected string strType = "3";
+        protected string strTemplate = "辅料退货单";
+        protected virtual Form EditForm(string id)
+        {
+            return new FrmAssistTuiHuoEdit(id);
+        }
+
+        /// <summary>
         /// 窗体加载事件
         /// </summary>
         /// <param name="sender"></param>
@@ -115,9 +126,9 @@ namespace SylaDex
                 string strStartDate = (startDate ?? "").Replace("'", "''");
                 string strEndDate = (endDate ?? "").Replace("'", "''");
 
-                // Only slips of type '3' are listed; other slip types in the same table stay
+                // Only slips of strType are listed; other slip types in the same table stay
                 // hidden. BETWEEN includes both the start and the end date.
-                string strSql = "select * from tff_assistmain t where t.assistmaintype = '3' and t.assistmainkpdate between '" + strStartDate + "' and '" + strEndDate + "'";
+                string strSql = "select * from tff_assistmain t where t.assistmaintype = '" + strType + "' and t.assistmainkpdate between '" + strStartDate + "' and '" + strEndDate + "'";
                 // The table name matches BindingSource.DataMember "TFF_AssistMain".
                 DataSet ds = SystemDataService.GetDataSet(strSql, "TFF_AssistMain");
 
@@ -149,7 +160,7 @@ namespace SylaDex
             {
                 // An empty id is passed for a new slip; the double-click handler passes the
                 // selected row's id instead.
-                FrmAssistTuiHuoEdit frm = new FrmAssistTuiHuoEdit("");
+                Form frm = EditForm("");
                 // ShowDialog blocks until the edit form closes, so the refresh below picks up
                 // whatever it saved.
                 frm.ShowDialog();
@@ -272,7 +283,7 @@ namespace SylaDex
 
                     string strId = ((DevExpress.XtraGrid.Views.Grid.GridView)GridView).GetRowCellValue(intHandle, colAssistMainID).ToString().Trim();
 
-                    FrmAssistTuiHuoEdit frm = new FrmAssistTuiHuoEdit(strId);
+                    Form frm = EditForm(strId);
                     frm.ShowDialog();
                     //显示窗体数据
                     BindData(DataStart.Value.ToShortDateString(), DataEnd.Value.ToShortDateString());
@@ -342,11 +353,11 @@ namespace SylaDex
 
         #region 报表相关方法
         /// <summary>
-        /// 打印辅料退货单：载入模板辅料退货单.grf并预览
+        /// 打印：载入模板strTemplate.grf并预览
         /// </summary>
         private void Print()
         {
-            ReportPrint.Preview(Report, "辅料退货单", ReportInitialize, ReportFetch);
+            ReportPrint.Preview(Report, strTemplate, ReportInitialize, ReportFetch);
         }
 
         /// <summary>
