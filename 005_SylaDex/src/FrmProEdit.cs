@@ -148,10 +148,20 @@ namespace SylaDex
                     MessageBox.Show("请选择产品类别！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
+                // An empty colour is saved as empty text (the order's pieces join type and colour);
+                // each layer carries the product's weight per m², the sum of its layers' weights.
                 int intLayer = 0;
+                decimal decAllWeight = 0;
                 foreach (DataRow drChild in dsChild.Tables[0].Rows)
                 {
-                    if (drChild.RowState != DataRowState.Deleted) intLayer++;
+                    if (drChild.RowState == DataRowState.Deleted) continue;
+                    intLayer++;
+                    if (drChild["ProChildColor"] == DBNull.Value) drChild["ProChildColor"] = "";
+                    if (drChild["ProChildWeight"] != DBNull.Value) decAllWeight += Convert.ToDecimal(drChild["ProChildWeight"]);
+                }
+                foreach (DataRow drChild in dsChild.Tables[0].Rows)
+                {
+                    if (drChild.RowState != DataRowState.Deleted) drChild["ProAllWeight"] = decAllWeight;
                 }
 
                 DataRow dr;

@@ -155,6 +155,8 @@ namespace SylaDex
             }
 
             tvProType.Nodes[0].ExpandAll();
+            // The handlers read SelectedNode: once built, the tree has its first node selected.
+            tvProType.SelectedNode = tvProType.Nodes[0];
 
             DataRow[] dr11 = this.dS_TF_ProductType1.TF_ProductType.Select("ProTypeParentID = '0'");
             DataTable dt = new DataTable();
@@ -181,8 +183,7 @@ namespace SylaDex
 
         private void toolbtnAddDroduct_Click(object sender, EventArgs e)
         {
-            // SelectedNode is dereferenced without a null check; this relies on the tree always
-            // having a selected node once the form is loaded.
+            // SelectedNode is dereferenced without a null check: LoadTree always selects a node.
             if (tvProType.SelectedNode.Name == "NodeRoot")
             {
                 MessageBox.Show("不能在“产品类别”的根节点下添加产品，请选择详细的产品类别添加新的产品！", Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);

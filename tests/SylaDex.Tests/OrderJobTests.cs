@@ -46,16 +46,20 @@ namespace SylaDex.Tests
             using (var sds = fx.Client()) sds.ExeSQL(sql);
         }
 
-        /// <summary>A customer and a two-layer glass product (layers A and B) of this test.</summary>
+        /// <summary>The product of this test's orders.</summary>
+        private string product;
+
+        /// <summary>
+        /// A customer and a two-layer glass product (layers A and B, their colours left empty) of
+        /// this test, the product made in FrmProEdit.
+        /// </summary>
         private void SeedCustomerAndProduct()
         {
             Exec(string.Format("insert into TF_Customer (CustID, CustCode, CustArea, CustName, CustPrincipal, CustTel, CustMobileTel, CustAddress, CustType) " +
                 "values ('KH{0}', 'KH{0}', 'A01', '客户{0}', '张三', '0571-1', '139', '河北路{0}号', '1')", tag));
-            Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('P{0}', 'P{0}', '5+9A+5中空{0}', 2)", tag));
-            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildType, ProChildDepth, ProChildSort, ProChildColor, ProChildTechnology) " +
-                "values ('PA{0}', 'P{0}', 'A', '玻璃', '5mm', '白玻', '', '切割→磨边')", tag));
-            Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildType, ProChildDepth, ProChildSort, ProChildColor, ProChildTechnology) " +
-                "values ('PB{0}', 'P{0}', 'B', '玻璃', '5mm', '白玻', '', '切割')", tag));
+            product = NewProduct("5+9A+5中空" + tag,
+                new object[] { "ProChildDepth", "5mm", "ProChildSort", "白玻", "ProChildTechnology", "切割→磨边" },
+                new object[] { "ProChildDepth", "5mm", "ProChildSort", "白玻", "ProChildTechnology", "切割" }).Rows[0]["ProMainID"].ToString();
         }
 
         /// <summary>Types one line into the order grid: product, size, quantity, price.</summary>
@@ -99,8 +103,8 @@ namespace SylaDex.Tests
                 }))
                     Click(edit, "btnCustomer_Click");
                 Set(edit, "txtOrderRemark", "备注" + tag);
-                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 1000, 600, 2, 100m);
-                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 400, 500, 3, 80m);
+                AddLine(edit, product, "5+9A+5中空" + tag, 1000, 600, 2, 100m);
+                AddLine(edit, product, "5+9A+5中空" + tag, 400, 500, 3, 80m);
                 Click(edit, "toolbtnSave_Click");
             }))
                 Click(main, "tsbtnNew_Click");
@@ -528,7 +532,7 @@ namespace SylaDex.Tests
                 Set(edit, "txtCostomerName", "客户" + tag);
                 Set(edit, "txtOrderRemark", "零" + tag);
                 Click(edit, "toolbtnSave_Click");
-                AddLine(edit, "P" + tag, "5+9A+5中空" + tag, 1000, 0, 2, 100m);
+                AddLine(edit, product, "5+9A+5中空" + tag, 1000, 0, 2, 100m);
                 Click(edit, "toolbtnSave_Click");
                 Assert.True(edit.Visible);
                 Assert.Empty(Query("select * from TSS_OrderMain where OrderMainRemark='零" + tag + "'").Rows);

@@ -64,9 +64,13 @@ namespace SylaDex.Tests
             foreach (string f in Directory.GetFiles(folder, template + "_*.txt")) File.Delete(f);
         }
 
+        /// <summary>The product of this test's orders and its one layer.</summary>
+        private string pm, pc;
+
         /// <summary>
-        /// A one-layer product (5mm 白玻) and an order of it with the given lines (width, height,
-        /// pieces); every piece gets its glass bar. Returns the order id; the code is "DD" + tag.
+        /// A one-layer product (5mm 白玻, 12.5 a m², made in FrmProEdit) and an order of it with
+        /// the given lines (width, height, pieces); every piece gets its glass bar. Returns the
+        /// order id; the code is "DD" + tag.
         /// </summary>
         private string SeedOrder(string customer, params int[][] lines)
         {
@@ -76,10 +80,13 @@ namespace SylaDex.Tests
         /// <summary>An order (of the same product): ids and code end in <paramref name="no"/>.</summary>
         private string SeedOrder(string no, string customer, params int[][] lines)
         {
-            string om = "OM" + tag + no, pm = "PM" + tag, pc = "PC" + tag;
-            bool first = Query("select ProMainID from TF_ProductsMain where ProMainID='" + pm + "'").Rows.Count == 0;
-            if (first) Exec(string.Format("insert into TF_ProductsMain (ProMainID, ProMainCode, ProMainName, ProMainLayer) values ('{0}', '{0}', '5mm白玻{1}', 1)", pm, tag));
-            if (first) Exec(string.Format("insert into TF_ProductsChild (ProChildID, ProMainID, ProChildLayer, ProChildDepth, ProChildSort, ProAllWeight) values ('{0}', '{1}', '1', '5mm', '白玻', 12.5)", pc, pm));
+            string om = "OM" + tag + no;
+            if (pm == null)
+            {
+                DataRow layer = NewProduct("5mm白玻" + tag, new object[] { "ProChildDepth", "5mm", "ProChildSort", "白玻", "ProChildWeight", 12.5m }).Rows[0];
+                pm = layer["ProMainID"].ToString();
+                pc = layer["ProChildID"].ToString();
+            }
             Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainState, OrderMainAddDate) values ('{0}', 'DD{1}', '{2}', '已下达', '2024-03-05 10:00:00')", om, tag + no, customer));
             for (int l = 0; l < lines.Length; l++)
             {
@@ -210,7 +217,7 @@ namespace SylaDex.Tests
         private void Pack(string om, string glass, string box, string orderChild)
         {
             Exec(string.Format("insert into TP_ProduceScan (ScanID, ProMainID, ProChildID, ProBarCode, ShelfCode, ScanDate, ScanUser, ScanRemark, ScanSpare1, ScanSpare2, ScanSpare3, ScanSpare4, ScanSpare5) " +
-                "values ('S{0}', 'PM{1}', 'PC{1}', '{0}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}', 'G001', 'True', '{4}', '{5}', '否', '否', '装箱')", glass, tag, box, DateTime.Now.AddHours(-1), om, orderChild));
+                "values ('S{0}', '{1}', '{6}', '{0}', '{2}', '{3:yyyy-MM-dd HH:mm:ss}', 'G001', 'True', '{4}', '{5}', '否', '否', '装箱')", glass, pm, box, DateTime.Now.AddHours(-1), om, orderChild, pc));
         }
 
         [Fact]
@@ -266,11 +273,11 @@ namespace SylaDex.Tests
         [Fact]
         public void ProductTypeAndLayeredProductAreAddedEditedAndPicked()
         {
-            string typeId, name = "中空" + tag;
+            string typeId, id, name = "中空" + tag;
             using (var form = Show(new FrmProducts()))
             {
+                // a new category at once, before any node is clicked
                 TreeView tree = Field<TreeView>(form, "tvProType");
-                tree.SelectedNode = tree.Nodes[0];
                 Click(form, "toolbtnAdd_Click");
                 typeId = Field<TextBox>(form, "txtProTypeCode").Text;
                 Set(form, "txtProTypeName", "中空玻璃" + tag);
@@ -279,7 +286,8 @@ namespace SylaDex.Tests
                 Assert.Equal("中空玻璃" + tag, type.Rows[0]["ProTypeName"]);
                 Assert.Equal("0", type.Rows[0]["ProTypeParentID"]);
 
-                // a product of two glass layers in the new (first-level) type, confirmed "Yes"
+                // a product of two glass layers in the new (first-level) type, confirmed "Yes";
+                // the colours are left empty, layer B's weight too
                 tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
                 using (new OnDialog<FrmProEdit>(edit =>
                 {
@@ -289,6 +297,7 @@ namespace SylaDex.Tests
                     DataTable layers = Field<DataSet>(edit, "dsChild").Tables[0];
                     layers.Rows[0]["ProChildDepth"] = "5mm";
                     layers.Rows[0]["ProChildSort"] = "白玻";
+                    layers.Rows[0]["ProChildWeight"] = 12.5m;
                     layers.Rows[1]["ProChildDepth"] = "6mm";
                     layers.Rows[1]["ProChildSort"] = "Low-E";
                     Click(edit, "btnSave_Click");
@@ -297,14 +306,29 @@ namespace SylaDex.Tests
                 DataTable product = Query("select ProMainID, ProMainName, ProMainLayer from TF_ProductsMain where ProMainTypeID='" + typeId + "'");
                 Assert.Single(product.Rows);
                 Assert.Equal(2, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));
-                string id = product.Rows[0]["ProMainID"].ToString();
-                Assert.Equal(new[] { "A 5mm 白玻", "B 6mm Low-E" }, Query("select ProChildLayer, ProChildDepth, ProChildSort from TF_ProductsChild where ProMainID='" + id + "' order by ProChildLayer")
-                    .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
+                id = product.Rows[0]["ProMainID"].ToString();
+                // each layer: its colour as empty text, the product's weight a m² (12.5 + none)
+                Assert.Equal(new[] { "A 5mm 白玻 [] 12.5", "B 6mm Low-E [] 12.5" }, Query("select ProChildLayer, ProChildDepth, ProChildSort, ProChildColor, ProAllWeight from TF_ProductsChild where ProMainID='" + id + "' order by ProChildLayer")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2] + " [" + r[3] + "] " + Convert.ToDecimal(r[4])));
 
-                // edit it: rename and drop layer B
+                // a sub-category of it, then another new category in the rebuilt tree
+                Click(form, "toolbtnAdd_Click");
+                Set(form, "txtProTypeName", "钢化中空" + tag);
+                Click(form, "toolbtnSave_Click");
+                Assert.Equal(typeId, Query("select ProTypeParentID from TF_ProductType where ProTypeName='钢化中空" + tag + "'").Rows[0][0]);
+                Click(form, "toolbtnAdd_Click");
+                Assert.NotEqual("", Field<TextBox>(form, "txtProTypeCode").Text);
+                form.Close();
+            }
+
+            // in a new screen: a product at once goes to no category; edit it by a double click:
+            // rename and drop layer B
+            using (var form = Show(new FrmProducts()))
+            {
+                Click(form, "toolbtnAddDroduct_Click");
+                Assert.StartsWith("不能在“产品类别”的根节点下添加产品", boxes.Texts.Last());
                 GridView grid = Field<GridView>(form, "gridView1");
-                Assert.Equal(1, grid.RowCount);
-                grid.FocusedRowHandle = 0;
+                grid.FocusedRowHandle = Handle(grid, "ProMainID", id);
                 using (new OnDialog<FrmProEdit>(edit =>
                 {
                     Set(edit, "txtProMainName", name + "改");
@@ -313,23 +337,23 @@ namespace SylaDex.Tests
                     Click(edit, "btnDelLayer_Click");
                     Click(edit, "btnSave_Click");
                 }))
-                    Click(form, "toolbtnUpdatePro_Click");
-                product = Query("select ProMainName, ProMainLayer from TF_ProductsMain where ProMainID='" + id + "'");
+                    Click(form, "gridMain_DoubleClick");
+                DataTable product = Query("select ProMainName, ProMainLayer from TF_ProductsMain where ProMainID='" + id + "'");
                 Assert.Equal(name + "改", product.Rows[0]["ProMainName"]);
                 Assert.Equal(1, Convert.ToInt32(product.Rows[0]["ProMainLayer"]));
                 Assert.Equal(new object[] { "A" }, Query("select ProChildLayer from TF_ProductsChild where ProMainID='" + id + "'").Rows.Cast<DataRow>().Select(r => r[0]));
                 form.Close();
+            }
 
-                // pick mode, as the order lines open it
-                using (var pick = Show(new FrmProducts { IsChoose = true }))
-                {
-                    tree = Field<TreeView>(pick, "tvProType");
-                    tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
-                    Field<GridView>(pick, "gridView1").FocusedRowHandle = 0;
-                    Click(pick, "toolbtnChoose_Click_1");
-                    Assert.Equal(id, pick.strProID);
-                    Assert.Equal(name + "改", pick.strProName);
-                }
+            // pick mode, as the order lines open it
+            using (var pick = Show(new FrmProducts { IsChoose = true }))
+            {
+                TreeView tree = Field<TreeView>(pick, "tvProType");
+                tree.SelectedNode = tree.Nodes[0].Nodes[typeId];
+                Field<GridView>(pick, "gridView1").FocusedRowHandle = 0;
+                Click(pick, "toolbtnChoose_Click_1");
+                Assert.Equal(id, pick.strProID);
+                Assert.Equal(name + "改", pick.strProName);
             }
         }
     

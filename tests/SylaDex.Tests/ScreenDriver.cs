@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -66,6 +67,30 @@ namespace SylaDex.Tests
         public static void Set(object o, string control, string text)
         {
             Field<Control>(o, control).Text = text;
+        }
+
+        /// <summary>
+        /// A product made in FrmProEdit as 产品管理 opens it, in a new category: its name, and a
+        /// layer for each list of column/value pairs (what is not given, such as the colour, is
+        /// left empty). Returns the layers as saved, each with its ProMainID and ProChildID.
+        /// </summary>
+        public static DataTable NewProduct(string name, params object[][] layers)
+        {
+            string type = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var sds = new SysDataService.SysDataService())
+                sds.ExeSQL(string.Format("insert into TF_ProductType (ProTypeID, ProTypeCode, ProTypeName, ProTypeParentID) values ('{0}', '{0}', '{0}', '0')", type));
+            using (var edit = Show(new FrmProEdit { strFlag = "AddPro", strProType = type }))
+            {
+                Set(edit, "txtProMainName", name);
+                DataTable saved = Field<DataSet>(edit, "dsChild").Tables[0];
+                foreach (object[] layer in layers)
+                {
+                    Click(edit, "btnAddLayer_Click");
+                    for (int i = 0; i < layer.Length; i += 2) saved.Rows[saved.Rows.Count - 1][(string)layer[i]] = layer[i + 1];
+                }
+                Click(edit, "btnSave_Click");
+                return saved;
+            }
         }
 
         /// <summary>The handle of the first row whose field shows the value, or -1.</summary>
