@@ -807,3 +807,10 @@ BEGIN
     DELETE FROM TSS_OrderChildBar WHERE OrderMainID = old.OrderMainID;
     DELETE FROM TSS_OrderMoney WHERE OrderMainID = old.OrderMainID;
 END;
+
+-- Deleting a receipt or expenditure deletes its allocations to orders (the pay list lowers each
+-- order's received money by them first).
+CREATE TRIGGER TX_PayMoneyMain_Delete AFTER DELETE ON TX_PayMoneyMain
+BEGIN
+    DELETE FROM TX_PayMoneyChild WHERE PayMoneyMainID = old.PayMoneyID;
+END;

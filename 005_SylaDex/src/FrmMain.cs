@@ -193,6 +193,9 @@ namespace SylaDex
         {
             if (disposing )
             {
+                // A main window disposed at the next log-in closes its terminal listener (its
+                // thread ends), so that the new main window can listen on the same port.
+                if (ServerSocket != null) ServerSocket.Close();
                 if (components != null) 
                 {
                     components.Dispose();
@@ -1951,12 +1954,19 @@ namespace SylaDex
             navBarItemRepory.Visible = false;
             navBarReceiveGoods.Visible = false;
             GetSysSet();
-            if (!ClsSys.blIsOrder) { ServerThread = new Thread(RecieveAccept); ServerThread.IsBackground = true; ServerThread.Start(); }
             ClsSys.strPrintModePath = System.Configuration.ConfigurationManager.AppSettings["PrintPathString"];
 
             baritemRight.Caption = "星河科技    授权给：" + ClsSys.strCompanyName;
             baritemDept.Caption = "部门：" + ClsSys.strLoginUserDeptName;
             baritemUser.Caption = "员工：" + ClsSys.strLoginUserName;
+            // Outside the order edition the terminal server runs; it adds its address to
+            // baritemRight, so it starts once that caption is set.
+            if (!ClsSys.blIsOrder)
+            {
+                ServerThread = new Thread(RecieveAccept);
+                ServerThread.IsBackground = true;
+                ServerThread.Start();
+            }
             if (ClsSys.blIsOrder)
             {
                 this.Text = "星河订单管理系统试用版" + ClsSys.strVersion + "---" + ClsSys.strLoginUserName;

@@ -608,7 +608,7 @@ namespace SylaDex
                 txtMachName.Text = this.gridView1.GetRowCellValue(intRowLength[0], colMachineName1).ToString().Trim();
                 txtMachNumber.Text = this.gridView1.GetRowCellValue(intRowLength[0], colMachineNumber1).ToString().Trim();
                 txtMachRemark.Text = this.gridView1.GetRowCellValue(intRowLength[0], colMachineRemark1).ToString().Trim();
-                cmbMachState.SelectedText = this.gridView1.GetRowCellValue(intRowLength[0], colMachineStateS).ToString().Trim();
+                cmbMachState.SelectedValue = this.gridView1.GetRowCellValue(intRowLength[0], colMachineStateS).ToString().Trim();
                 // Setting SelectedValue picks the combo item by TechnologyID. The grid cell holds
                 // that same ID.
                 cmbTechnology.SelectedValue = this.gridView1.GetRowCellValue(intRowLength[0], colMachineTecID1).ToString().Trim();

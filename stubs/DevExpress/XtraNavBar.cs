@@ -100,17 +100,17 @@ namespace DevExpress.XtraNavBar
                 var header = new Button { Text = group.Caption, Width = width, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft };
                 if (group.Appearance.Font != null) header.Font = group.Appearance.Font;
                 flow.Controls.Add(header);
-                var links = new List<LinkLabel>();
+                var links = new List<Tuple<LinkLabel, NavBarItem>>();
                 foreach (NavBarItemLink link in group.ItemLinks)
                 {
                     NavBarItem item = link.Item;
                     var label = new LinkLabel { Text = item.Caption, Width = width, Enabled = item.Enabled, Visible = item.Visible && group.Expanded, Margin = new Padding(16, 2, 2, 2) };
                     label.LinkClicked += (s, e) => item.RaiseLinkClicked(link);
                     item.Views.Add(label);
-                    links.Add(label);
+                    links.Add(Tuple.Create(label, item));
                     flow.Controls.Add(label);
                 }
-                group.Changed = () => { foreach (LinkLabel l in links) l.Visible = group.Expanded; };
+                group.Changed = () => { foreach (var l in links) l.Item1.Visible = l.Item2.Visible && group.Expanded; };
                 header.Click += (s, e) => { group.Expanded = !group.Expanded; activeGroup = group; };
             }
         }

@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraNavBar;
 using SylaDex.Class;
 using Xunit;
 using static SylaDex.Tests.ScreenDriver;
+using Terminal = IW620.Terminal.Program;
+using Timer = System.Windows.Forms.Timer;
 
 namespace SylaDex.Tests
 {
@@ -243,6 +248,15 @@ namespace SylaDex.Tests
                 Assert.False(Field<BarItem>(main, "barLargeBtnSendGoods").Enabled);
                 Assert.False(Field<NavBarItem>(main, "navBarItemReport").Visible);
 
+                // 销售管理 collapsed and opened again (its header clicked twice): 销售退货, hidden by Load, stays hidden.
+                Control flow = Field<NavBarControl>(main, "navBarControl1").Controls[0];
+                Button sales = flow.Controls.OfType<Button>().Single(b => b.Text == "销售管理");
+                sales.PerformClick();
+                sales.PerformClick();
+                List<string> shown = flow.Controls.OfType<LinkLabel>().Where(l => l.Visible).Select(l => l.Text).ToList();
+                Assert.Contains("合同管理", shown);
+                Assert.DoesNotContain("销售退货", shown);
+
                 // A click on a disabled link opens nothing; an enabled one opens its screen.
                 ClickLink(Field<NavBarItem>(main, "navBarCar"));
                 Assert.DoesNotContain(main.MdiChildren, f => f is FrmCar);
@@ -282,41 +296,71 @@ namespace SylaDex.Tests
             Assert.Equal(adminRoles, Convert.ToInt64(Scalar("select count(*) from TS_UserRole where UserID='1001'")));
         }
 
+        /// <summary>Whether the main window's status bar shows its terminal server's address within 10 s.</summary>
+        private static bool Listening(FrmMain main, int port)
+        {
+            return SpinWait.SpinUntil(() => Field<BarStaticItem>(main, "baritemRight").Caption.EndsWith("(127.0.0.1:" + port + ")"), 10000);
+        }
+
         [Fact]
         public void Log_out_returns_to_the_login_and_the_next_user_gets_their_own_main_window()
         {
             string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string id = NewUser(name, "pw2", "R0202");
-            using (var boxes = new MessageBoxes())
+            // In the packing edition (setting 20 False) each main window runs the terminal server.
+            bool wasOrder = ClsSys.blIsOrder;
+            using (var sds = fx.Client()) sds.ExeSQL("update TS_SysSet set SysSetValue='False' where SysSetTag='20'");
+            int port = TerminalPort();
+            try
             {
-                FrmLogion first = Show<FrmLogion>();
-                Set(first, "txtUserName", "admin");
-                Set(first, "txtPassword", "admin");
-                Click(first, "btnLogin_Click");
-                FrmMain main = Application.OpenForms.OfType<FrmMain>().Single(f => f.Visible);
-                Assert.False(first.Visible);
-                Assert.Equal("True", Scalar("select ApplicationName from TS_User where UserID='1001'"));
-                Assert.Equal("员工：admin", Field<BarStaticItem>(main, "baritemUser").Caption);
+                using (var boxes = new MessageBoxes())
+                {
+                    FrmLogion first = Show<FrmLogion>();
+                    Set(first, "txtUserName", "admin");
+                    Set(first, "txtPassword", "admin");
+                    Click(first, "btnLogin_Click");
+                    FrmMain main = Application.OpenForms.OfType<FrmMain>().Single(f => f.Visible);
+                    Assert.False(first.Visible);
+                    Assert.Equal("True", Scalar("select ApplicationName from TS_User where UserID='1001'"));
+                    Assert.Equal("员工：admin", Field<BarStaticItem>(main, "baritemUser").Caption);
+                    Assert.True(Listening(main, port));
 
-                // 系统 > 注销, answered Yes: the main window hides and a login form shows.
-                Field<BarItem>(main, "barButtonItem7").PerformClick();
-                Assert.False(main.Visible);
-                Assert.Equal("False", Scalar("select ApplicationName from TS_User where UserID='1001'"));
-                FrmLogion second = Application.OpenForms.OfType<FrmLogion>().Single(f => f.Visible);
+                    // 系统 > 注销, answered Yes: the main window hides and a login form shows.
+                    Field<BarItem>(main, "barButtonItem7").PerformClick();
+                    Assert.False(main.Visible);
+                    Assert.Equal("False", Scalar("select ApplicationName from TS_User where UserID='1001'"));
+                    FrmLogion second = Application.OpenForms.OfType<FrmLogion>().Single(f => f.Visible);
 
-                Set(second, "txtUserName", name);
-                Set(second, "txtPassword", "pw2");
-                Click(second, "btnLogin_Click");
-                Assert.False(second.Visible);
-                Assert.Equal(id, ClsSys.strLoginUserID);
-                Assert.Equal("True", Scalar("select ApplicationName from TS_User where UserID='" + id + "'"));
-                FrmMain again = Application.OpenForms.OfType<FrmMain>().Single(f => f.Visible);
-                Assert.Equal("员工：职员" + name, Field<BarStaticItem>(again, "baritemUser").Caption);
-                Assert.Contains("---职员" + name, again.Text);
-                Assert.True(Field<NavBarItem>(again, "navBarOrder").Enabled);
-                Assert.False(Field<NavBarItem>(again, "navBarItemSys").Enabled);
-                Assert.Contains(again.MdiChildren, f => f is FrmOrderMain);
-                Assert.Equal(new[] { ClsSys.strMessage }, boxes.Captions);
+                    Set(second, "txtUserName", name);
+                    Set(second, "txtPassword", "pw2");
+                    Click(second, "btnLogin_Click");
+                    Assert.False(second.Visible);
+                    Assert.Equal(id, ClsSys.strLoginUserID);
+                    Assert.Equal("True", Scalar("select ApplicationName from TS_User where UserID='" + id + "'"));
+                    FrmMain again = Application.OpenForms.OfType<FrmMain>().Single(f => f.Visible);
+                    Assert.Equal("员工：职员" + name, Field<BarStaticItem>(again, "baritemUser").Caption);
+                    Assert.Contains("---职员" + name, again.Text);
+                    Assert.True(Field<NavBarItem>(again, "navBarOrder").Enabled);
+                    Assert.False(Field<NavBarItem>(again, "navBarItemSys").Enabled);
+                    Assert.Contains(again.MdiChildren, f => f is FrmOrderMain);
+                    Assert.Equal(new[] { ClsSys.strMessage }, boxes.Captions);
+
+                    // The old window's listener has ended; the new window listens, and a terminal reaches it.
+                    Assert.True(Field<Thread>(main, "ServerThread").Join(5000));
+                    Assert.True(Listening(again, port));
+                    using (var terminal = new TcpClient("127.0.0.1", port))
+                    {
+                        terminal.Client.Send(Terminal.Frame(new byte[] { 10, 0, 0, 26 }, 1, new byte[0]));
+                        Assert.Equal("screen 0x6A input at (35,137): ", Terminal.Show(Terminal.ReadFrame(terminal.Client, 10000)));
+                    }
+                }
+            }
+            finally
+            {
+                using (var sds = fx.Client()) sds.ExeSQL("update TS_SysSet set SysSetValue='True' where SysSetTag='20'");
+                ClsSys.blIsOrder = wasOrder;
+                ConfigurationManager.AppSettings.Remove("ServerIP");
+                ConfigurationManager.AppSettings.Remove("ServerPort");
             }
         }
     }

@@ -418,12 +418,12 @@ namespace SylaDex.Tests
         [Fact]
         public void ProcessesAndMachinesAreAddedEditedAndDeleted()
         {
-            string name = "夹胶" + tag;
+            string name = "夹胶" + tag, code, mach;
             using (var frm = Show<FrmTechnology>())
             {
                 TreeView tree = Field<TreeView>(frm, "tvTechnology");
                 Click(frm, "toolbtnAddTec_Click");
-                string code = Field<TextBox>(frm, "txtTechCode").Text;
+                code = Field<TextBox>(frm, "txtTechCode").Text;
                 Set(frm, "txtTechName", name);
                 Set(frm, "txtTechNumber", "6");
                 Click(frm, "toolbtnSave_Click");
@@ -436,19 +436,25 @@ namespace SylaDex.Tests
                 Click(frm, "toolbtnSave_Click");
                 Assert.Equal(name + "改", Query("select TechnologyName from TF_Technology where TechnologyID='" + code + "'").Rows[0][0]);
 
-                // A machine of the new process, in state 正常.
+                // A machine of the new process, in state 维修.
                 Click(frm, "toolbtnMachine_Click");
-                string mach = Field<TextBox>(frm, "txtMachCode").Text;
+                mach = Field<TextBox>(frm, "txtMachCode").Text;
                 Set(frm, "txtMachName", "夹胶机" + tag);
                 Field<ComboBox>(frm, "cmbTechnology").SelectedValue = code;
-                Field<ComboBox>(frm, "cmbMachState").SelectedValue = "1";
+                Field<ComboBox>(frm, "cmbMachState").SelectedValue = "2";
                 Click(frm, "toolbtnSave_Click");
                 DataTable m = Query("select * from TF_Machine where MachineID='" + mach + "'");
                 Assert.Equal("夹胶机" + tag, m.Rows[0]["MachineName"]);
                 Assert.Equal(code, m.Rows[0]["MachineTecID"]);
-                Assert.Equal("1", m.Rows[0]["MachineStateS"]);
+                Assert.Equal("2", m.Rows[0]["MachineStateS"]);
+                frm.Close();
+            }
 
-                // The process lists its machine; a double click opens it for editing.
+            // Opened again, the process lists its machine; a double click opens it for editing in
+            // its state, which a save keeps.
+            using (var frm = Show<FrmTechnology>())
+            {
+                TreeView tree = Field<TreeView>(frm, "tvTechnology");
                 tree.SelectedNode = tree.Nodes[0].Nodes[code];
                 GridView view = Field<GridView>(frm, "gridView1");
                 Assert.Equal(1, view.RowCount);
@@ -458,7 +464,9 @@ namespace SylaDex.Tests
                 Click(frm, "toolbtnUpdate_Click");
                 Set(frm, "txtMachNumber", "2");
                 Click(frm, "toolbtnSave_Click");
-                Assert.Equal("2", Query("select MachineNumber from TF_Machine where MachineID='" + mach + "'").Rows[0][0]);
+                DataRow saved = Query("select MachineNumber, MachineStateS from TF_Machine where MachineID='" + mach + "'").Rows[0];
+                Assert.Equal("2", saved["MachineNumber"]);
+                Assert.Equal("2", saved["MachineStateS"]);
 
                 Click(frm, "toolbtnDel_Click");
                 Assert.Empty(Query("select * from TF_Machine where MachineID='" + mach + "'").Rows);
@@ -538,6 +546,26 @@ namespace SylaDex.Tests
                 Assert.Empty(Query("select * from TSS_OrderMain where OrderMainRemark='零" + tag + "'").Rows);
                 edit.Close();
             }
+        }
+
+        [Fact]
+        public void ALayerWithNoTypeGetsNoPiecesAndTheGlassLayerAfterItDoes()
+        {
+            // The piece query's first row then has no layer type (NULL).
+            SeedCustomerAndProduct();
+            string film = NewProduct("夹胶" + tag,
+                new object[] { "ProChildType", DBNull.Value, "ProChildDepth", "0.76mm" },
+                new object[] { "ProChildDepth", "5mm", "ProChildSort", "白玻" }).Rows[0]["ProMainID"].ToString();
+            using (var edit = new FrmOrderEdit { strFlag = "AddOrder" })
+            {
+                Show(edit);
+                Set(edit, "txtCostomerName", "客户" + tag);
+                Set(edit, "txtOrderRemark", "夹胶" + tag);
+                AddLine(edit, film, "夹胶" + tag, 1000, 600, 2, 100m);
+                Click(edit, "toolbtnSave_Click");
+            }
+            string id = Query("select OrderMainID from TSS_OrderMain where OrderMainRemark='夹胶" + tag + "'").Rows[0][0].ToString();
+            Assert.Equal(new object[] { "B", "B" }, Query("select ProChildLayer from TSS_OrderChildBar where OrderMainID='" + id + "'").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]

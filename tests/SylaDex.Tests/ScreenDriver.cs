@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
@@ -91,6 +95,24 @@ namespace SylaDex.Tests
                 Click(edit, "btnSave_Click");
                 return saved;
             }
+        }
+
+        /// <summary>
+        /// Points the main window's terminal server (ServerIP/ServerPort) at a free port of this
+        /// machine and returns it. Call after a service call: Mono replaces the appSettings
+        /// collection when the client first reads its configuration.
+        /// </summary>
+        public static int TerminalPort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            NameValueCollection settings = ConfigurationManager.AppSettings;
+            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
+            settings["ServerIP"] = "127.0.0.1";
+            settings["ServerPort"] = port.ToString();
+            return port;
         }
 
         /// <summary>The handle of the first row whose field shows the value, or -1.</summary>

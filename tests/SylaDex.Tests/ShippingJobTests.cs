@@ -487,6 +487,9 @@ namespace SylaDex.Tests
 
                 Focus(view, "PayMoneyID", receiptID);
                 Click(list, "toolbtnDel_Click");
+                // its allocation goes with it, and what the order received with that
+                Assert.Empty(Query("select * from TX_PayMoneyChild where PayMoneyMainID='" + receiptID + "'").Rows);
+                Assert.Equal(0m, Convert.ToDecimal(Query("select OrderMainDepositReceivedMoney from TSS_OrderMain where OrderMainID='" + o.ID + "'").Rows[0][0]));
                 Click(list, "btnSearch_Click");
                 Focus(view, "PayMoneyID", expendID);
                 Click(list, "toolbtnDel_Click");

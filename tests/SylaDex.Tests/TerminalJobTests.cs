@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using SylaDex.Class;
@@ -26,7 +24,6 @@ namespace SylaDex.Tests
         private static readonly byte[] Id = { 10, 0, 0, 26 };
         private readonly DataServiceFixture fx;
         private readonly bool wasOrder = ClsSys.blIsOrder;
-        private readonly NameValueCollection settings;
         private Socket terminal;
         private readonly FrmMain main;
         private readonly string code = "C" + Guid.NewGuid().ToString("N").Substring(0, 10);
@@ -34,17 +31,8 @@ namespace SylaDex.Tests
         public TerminalJobTests(DataServiceFixture fx)
         {
             this.fx = fx;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             Sql("update TS_SysSet set SysSetValue='False' where SysSetTag='20'");
-            // Taken after the first service call: Mono replaces the appSettings collection when the client
-            // first reads its configuration.
-            settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
-            settings["ServerIP"] = "127.0.0.1";
-            settings["ServerPort"] = port.ToString();
+            int port = TerminalPort();
             try
             {
                 main = Show(new FrmMain());
@@ -75,13 +63,9 @@ namespace SylaDex.Tests
         {
             terminal.Send(Terminal.Frame(Id, 2, new byte[0]));
             terminal.Close();
-            // What FrmMain_FormClosed does to the listener, without its Application.Exit.
-            typeof(FrmMain).GetField("flag", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, false);
-            Field<Thread>(main, "ServerThread").Join(5000);
-            Field<Socket>(main, "ServerSocket").Close();
             main.Dispose();
-            settings.Remove("ServerIP");
-            settings.Remove("ServerPort");
+            ConfigurationManager.AppSettings.Remove("ServerIP");
+            ConfigurationManager.AppSettings.Remove("ServerPort");
             ClsSys.blIsOrder = wasOrder;
         }
 
