@@ -814,3 +814,10 @@ CREATE TRIGGER TX_PayMoneyMain_Delete AFTER DELETE ON TX_PayMoneyMain
 BEGIN
     DELETE FROM TX_PayMoneyChild WHERE PayMoneyMainID = old.PayMoneyID;
 END;
+
+-- Deleting a raw-glass slip (goods in, issue, return, breakage, sale) deletes its lines: the slip
+-- lists give the lines' area back to the stock, then delete the slip alone.
+CREATE TRIGGER TFF_FoundationStoreMain_Delete AFTER DELETE ON TFF_FoundationStoreMain
+BEGIN
+    DELETE FROM TFF_FoundationStoreChild WHERE FounInMainID = old.FounInMainID;
+END;

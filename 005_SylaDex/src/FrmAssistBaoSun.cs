@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace SylaDex
 {
     /// <summary>
-    /// 辅料报损：the return list's screen on breakage slips (type '5'), edited in FrmAssistChuKuEdit.
+    /// 辅料报损：辅料退货列表的界面，列出报损单（类型 '5'），在 FrmAssistChuKuEdit 中编辑。
     /// </summary>
     public class FrmAssistBaoSun : FrmAssistTuiHuo
     {

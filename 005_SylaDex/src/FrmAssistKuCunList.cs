@@ -1,7 +1,7 @@
 namespace SylaDex
 {
     /// <summary>
-    /// 选择辅料库存：the material picker on the materials in stock at one warehouse.
+    /// 选择辅料库存：辅料选择界面，只列出某一仓库中有库存的辅料。
     /// </summary>
     public class FrmAssistKuCunList : FrmAssistFind
     {

@@ -1,7 +1,7 @@
 namespace SylaDex
 {
     /// <summary>
-    /// 辅料销售：the breakage list's screen on sale slips (type '7').
+    /// 辅料销售：辅料报损列表的界面，列出销售单（类型 '7'）。
     /// </summary>
     public class FrmAssistXiaoShou : FrmAssistBaoSun
     {

@@ -195,7 +195,8 @@ namespace SylaDex
                             #endregion
                             #region 删除破损
 
-                            // Only the main record is deleted by this statement.
+                            // Only the main record is deleted by this statement; the database
+                            // deletes its lines with it.
                             string strDeleteTiao = string.Format(@"delete TFF_FoundationStoreMain where FounInMainID='{0}' ", strFounInMainID);
                             sys.ExeSQL(strDeleteTiao);
                             #endregion

@@ -734,8 +734,8 @@ namespace SylaDex
                             // Stock is saved before the main row is deleted. If the save throws,
                             // the slip stays and the catch reports it.
                             service.SaveDataSet(set2);
-                            // Only the main row is deleted here. The detail rows were read above
-                            // but are not deleted by this code.
+                            // Only the main row is deleted here; the database deletes its detail
+                            // rows with it.
                             string cmdTextUpdMain = string.Format("delete TFF_FoundationStoreMain where FounInMainID='{0}' ", selectStr.Replace("'", "''"));
                             service.ExeSQL(cmdTextUpdMain);
                             this.LoadData(this.dtpStart.Value.ToShortDateString(), this.dtpEnd.Value.ToShortDateString());

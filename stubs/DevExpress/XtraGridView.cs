@@ -485,8 +485,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g != null && g.IsCurrentCellInEditMode) { PostEditor(); g.EndEdit(); }
         }
 
-        public void RefreshData() { DataChanged(); }
-
         public void BestFitColumns()
         {
             DataGridView g = Grid;
@@ -779,7 +777,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRow { get { return RowHandle >= 0; } }
-        public bool InRowCell { get { return InRow && Column != null; } }
     }
 
     public class BaseViewInfo { }

@@ -135,7 +135,7 @@ namespace SylaDex.Tests
 
         // Job 1: define a material in FrmAssist, then find it in the picker FrmAssistFind.
         [Fact]
-        public void FrmAssist_defines_a_material_that_FrmAssistFind_finds_under_its_category()
+        public void FrmAssistDefinesAMaterialThatFrmAssistFindFindsUnderItsCategory()
         {
             string name = NewName("中空胶");
             string code;
@@ -183,7 +183,7 @@ namespace SylaDex.Tests
 
         // Job 2: a receipt (type 1) entered in FrmAssistInEdit.
         [Fact]
-        public void FrmAssistInEdit_takes_material_in_and_the_stock_report_shows_it()
+        public void FrmAssistInEditTakesMaterialInAndTheStockReportShowsIt()
         {
             string name = NewName("丁基胶");
             string id = Material(name);
@@ -209,7 +209,7 @@ namespace SylaDex.Tests
         // Job 3: an issue to production (type 2) in FrmAssistLingYongEdit, picked from the stock
         // list of the warehouse.
         [Fact]
-        public void FrmAssistLingYongEdit_issues_material_from_stock()
+        public void FrmAssistLingYongEditIssuesMaterialFromStock()
         {
             string name = NewName("间隔条");
             string id = Material(name);
@@ -232,7 +232,7 @@ namespace SylaDex.Tests
 
         // Job 4: a return to the supplier (type 3) in FrmAssistTuiHuoEdit.
         [Fact]
-        public void FrmAssistTuiHuoEdit_returns_material_to_the_supplier()
+        public void FrmAssistTuiHuoEditReturnsMaterialToTheSupplier()
         {
             string name = NewName("干燥剂");
             string id = Material(name);
@@ -254,7 +254,7 @@ namespace SylaDex.Tests
 
         // Job 5: a return from production (type 4) in FrmAssistTuiLiaoEdit.
         [Fact]
-        public void FrmAssistTuiLiaoEdit_takes_material_back_from_production()
+        public void FrmAssistTuiLiaoEditTakesMaterialBackFromProduction()
         {
             string name = NewName("分子筛");
             string id = Material(name);
@@ -297,7 +297,7 @@ namespace SylaDex.Tests
 
         // Job 6: a breakage slip (type 5) from FrmAssistBaoSun.
         [Fact]
-        public void FrmAssistBaoSun_writes_off_broken_material()
+        public void FrmAssistBaoSunWritesOffBrokenMaterial()
         {
             string name = NewName("玻璃胶");
             string id = Material(name);
@@ -324,7 +324,7 @@ namespace SylaDex.Tests
 
         // Job 7: a sale slip (type 7) from FrmAssistXiaoShou.
         [Fact]
-        public void FrmAssistXiaoShou_sells_material_to_a_customer()
+        public void FrmAssistXiaoShouSellsMaterialToACustomer()
         {
             string name = NewName("泡沫垫");
             string id = Material(name);
@@ -345,7 +345,7 @@ namespace SylaDex.Tests
 
         // Job 8: the receipt list prints the chosen receipt through the report stand-in.
         [Fact]
-        public void FrmAssistIn_prints_the_chosen_receipt_with_one_record_per_line()
+        public void FrmAssistInPrintsTheChosenReceiptWithOneRecordPerLine()
         {
             string name = NewName("铝条");
             string id = Material(name);
@@ -386,7 +386,7 @@ namespace SylaDex.Tests
         // A saved receipt opened again: a line deleted and another's quantity changed are
         // written back on modify, and the stock follows.
         [Fact]
-        public void FrmAssistInEdit_modifies_a_saved_receipt()
+        public void FrmAssistInEditModifiesASavedReceipt()
         {
             string name = NewName("隔热条");
             string id = Material(name);
@@ -421,7 +421,7 @@ namespace SylaDex.Tests
         // The issue screen's stock check counts the notes as the stock report does: a surplus
         // (type 6) adds, a breakage (type 5) takes away.
         [Fact]
-        public void FrmAssistLingYongEdit_counts_surplus_and_breakage_as_the_stock_report_does()
+        public void FrmAssistLingYongEditCountsSurplusAndBreakageAsTheStockReportDoes()
         {
             string name = NewName("密封条");
             string id = Material(name);
@@ -442,7 +442,7 @@ namespace SylaDex.Tests
         // A breakage or sale slip is refused when the lines of one material together take more
         // than the warehouse holds; nothing is written.
         [Fact]
-        public void FrmAssistChuKuEdit_refuses_lines_of_one_material_beyond_its_stock()
+        public void FrmAssistChuKuEditRefusesLinesOfOneMaterialBeyondItsStock()
         {
             string name = NewName("护角");
             string id = Material(name);
@@ -471,7 +471,7 @@ namespace SylaDex.Tests
         // The stock report splits by date: notes before the period make the opening stock, the
         // period's notes their columns, and the closing stock sums them all with their signs.
         [Fact]
-        public void FrmAssistKuCun_splits_opening_period_and_closing_stock()
+        public void FrmAssistKuCunSplitsOpeningPeriodAndClosingStock()
         {
             string name = NewName("包装箱");
             string id = Material(name);
@@ -499,7 +499,7 @@ namespace SylaDex.Tests
         // The movements tab names a breakage (type 5) a loss, as the stock tab counts it, and its
         // loss choice lists it.
         [Fact]
-        public void FrmAssistKuCun_lists_a_breakage_among_the_losses()
+        public void FrmAssistKuCunListsABreakageAmongTheLosses()
         {
             string name = NewName("木托");
             string id = Material(name);

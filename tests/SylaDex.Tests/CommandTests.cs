@@ -50,14 +50,14 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Crc_is_ccitt_with_ffff_seed_and_zero_for_empty_input()
+        public void CrcIsCcittWithFfffSeedAndZeroForEmptyInput()
         {
             Assert.Equal(0x29B1, Command.glbVariable_CalculateCRC(Encoding.ASCII.GetBytes("123456789"), 9));
             Assert.Equal(0, Command.glbVariable_CalculateCRC(new byte[4], 0));
         }
 
         [Fact]
-        public void SendPartF_frame_has_header_length_location_and_crcs()
+        public void SendPartFFrameHasHeaderLengthLocationAndCrcs()
         {
             byte[] header = { 1, 2, 3, 4, 0, 0, 0, 0, 0, 0 };
             byte[] frame = SendAndRead(s => Command.SendPartF(s, header, new byte[] { 9, 8, 7, 6 }));
@@ -68,7 +68,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void SendInfo_frame_carries_positions_and_zero_ended_gbk_texts()
+        public void SendInfoFrameCarriesPositionsAndZeroEndedGbkTexts()
         {
             byte[] header = { 1, 2, 3, 4, 0, 0x6D, 1, 7, 8, 9 };
             var lines = new ArrayList { new object[] { new byte[] { 1, 2 }, "用户" }, new object[] { new byte[] { 3, 4 }, "" } };
@@ -89,7 +89,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void SendInfo56_frame_has_two_byte_length_and_text_at_518()
+        public void SendInfo56FrameHasTwoByteLengthAndTextAt518()
         {
             byte[] header = { 1, 2, 3, 4, 0, 5, 0, 0, 0, 0 };
             byte[] frame = SendAndRead(s => Command.SendInfo56(s, header, new ArrayList { new object[] { "AB" } }, 3, 4, 1, 0));

@@ -19,8 +19,10 @@ namespace SylaDex.Tests
 {
     /// <summary>
     /// The main window: every menu entry, toolbar button and nav-bar item raised through its item
-    /// (so the Designer's joining is tested with the handler), the rights rule of its Load, and the
-    /// log-out / log-in cycle through the login form. Against the data-service stand-in, under Xvfb.
+    /// (so the Designer's joining is tested with the handler), the rights rule of its Load and the
+    /// rights assignment (FrmUserPower) it reads, and the log-out / log-in cycle through the login
+    /// form (in the packing edition, with its terminal server). Against the data-service stand-in,
+    /// under Xvfb.
     /// </summary>
     [Collection("SysDataService")]
     public class MainWindowTests : IDisposable
@@ -170,7 +172,7 @@ namespace SylaDex.Tests
         };
 
         [Fact]
-        public void Every_menu_toolbar_and_nav_entry_opens_its_screen()
+        public void EveryMenuToolbarAndNavEntryOpensItsScreen()
         {
             using (var boxes = new MessageBoxes())
             {
@@ -233,7 +235,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Rights_enable_only_the_entries_of_the_users_roles()
+        public void RightsEnableOnlyTheEntriesOfTheUsersRoles()
         {
             string name = "r" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string id = NewUser(name, "pw", "R0202", "R0102");
@@ -266,34 +268,60 @@ namespace SylaDex.Tests
             }
         }
 
-        [Fact]
-        public void Rights_assignment_shows_the_focused_users_roles_and_saves_the_checked_ones()
+        private string Roles(string userId)
         {
-            string name = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string id = NewUser(name, "pw");
-            long adminRoles = Convert.ToInt64(Scalar("select count(*) from TS_UserRole where UserID='1001'"));
-            using (var boxes = new MessageBoxes())
-            using (var form = Show<FrmUserPower>())
-            {
-                TreeView tree = Field<TreeView>(form, "tvUserPower");
-                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
-                Assert.Equal("1001", Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "UserID")));
-                Assert.True(tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked);
-                Assert.True(tree.Nodes[0].Nodes["R01"].Nodes["R0101"].Checked);
-
-                view.FocusedRowHandle = Handle(view, "UserID", id);
-                Application.DoEvents();
-                Assert.DoesNotContain(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()), n => n.Checked);
-                tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = true;
-                Click(form, "toolbtnSave_Click");
-                Assert.Single(boxes.Captions);
-            }
             using (var sds = fx.Client())
+                return string.Join(",", sds.GetDataSet("select RoleID from TS_UserRole where UserID='" + userId + "' order by RoleID", "T").Tables[0].Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void RightsAssignmentShowsEachUsersRolesAndSavesTheTickedOnesOfEveryUser()
+        {
+            string first = NewUser("p" + Guid.NewGuid().ToString("N").Substring(0, 8), "pw");
+            string second = NewUser("q" + Guid.NewGuid().ToString("N").Substring(0, 8), "pw");
+            string adminRoles = Roles("1001");
+            using (var boxes = new MessageBoxes())
             {
-                DataTable roles = sds.GetDataSet("select RoleID from TS_UserRole where UserID='" + id + "' order by RoleID", "T").Tables[0];
-                Assert.Equal(new[] { "R02", "R0202" }, roles.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                using (var form = Show<FrmUserPower>())
+                {
+                    // it opens on the first user, admin, with its roles
+                    TreeView tree = Field<TreeView>(form, "tvUserPower");
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                    Assert.Equal("1001", Convert.ToString(view.GetRowCellValue(view.FocusedRowHandle, "UserID")));
+                    Assert.True(tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked);
+                    Assert.True(tree.Nodes[0].Nodes["R01"].Nodes["R0101"].Checked);
+
+                    // a right ticked for one user ticks its group and is kept when moving to another
+                    view.FocusedRowHandle = Handle(view, "UserID", first);
+                    Application.DoEvents();
+                    Assert.DoesNotContain(tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()), n => n.Checked);
+                    tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = true;
+                    Assert.True(tree.Nodes[0].Nodes["R02"].Checked);
+                    view.FocusedRowHandle = Handle(view, "UserID", second);
+                    Application.DoEvents();
+                    Assert.False(tree.Nodes[0].Nodes["R02"].Checked);
+                    tree.Nodes[0].Nodes["R03"].Nodes["R0301"].Checked = true;
+                    Click(form, "toolbtnSave_Click");
+                    Assert.Single(boxes.Captions);
+                }
+                Assert.Equal("R02,R0202", Roles(first));
+                Assert.Equal("R03,R0301", Roles(second));
+                Assert.Equal(adminRoles, Roles("1001"));
+
+                // revoked: opened again it shows the saved right; clearing the last one clears its group
+                using (var form = Show<FrmUserPower>())
+                {
+                    TreeView tree = Field<TreeView>(form, "tvUserPower");
+                    var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                    view.FocusedRowHandle = Handle(view, "UserID", first);
+                    Application.DoEvents();
+                    Assert.True(tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked);
+                    tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = false;
+                    Assert.False(tree.Nodes[0].Nodes["R02"].Checked);
+                    Click(form, "toolbtnSave_Click");
+                }
+                Assert.Equal("", Roles(first));
             }
-            Assert.Equal(adminRoles, Convert.ToInt64(Scalar("select count(*) from TS_UserRole where UserID='1001'")));
         }
 
         /// <summary>Whether the main window's status bar shows its terminal server's address within 10 s.</summary>
@@ -303,7 +331,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Log_out_returns_to_the_login_and_the_next_user_gets_their_own_main_window()
+        public void LogOutReturnsToTheLoginAndTheNextUserGetsTheirOwnMainWindow()
         {
             string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string id = NewUser(name, "pw2", "R0202");

@@ -14,9 +14,9 @@ namespace SylaDex.Tests
     /// <summary>
     /// Production jobs run from their screens as a user would, against the data-service stand-in:
     /// rack split (FrmFenJiaXiang), rack results and labels (FrmPrintLabelFenResult), packing scans
-    /// and shipping (FrmScanResult), products (FrmProducts/FrmProEdit), the sales report
-    /// (FrmOrderReport) and user rights (FrmUserPower). Orders and scans are seeded through the
-    /// service for setup; message boxes are answered "Yes" and recorded.
+    /// and shipping (FrmScanResult), products (FrmProducts/FrmProEdit) and the sales report
+    /// (FrmOrderReport). Orders and scans are seeded through the service for setup; message boxes
+    /// are answered "Yes" and recorded.
     /// </summary>
     [Collection("SysDataService")]
     public class ProductionJobTests : IDisposable
@@ -400,67 +400,6 @@ namespace SylaDex.Tests
             }
         }
     
-        /// <summary>The main window as the user logs in: which nav items its rule enables.</summary>
-        private static Dictionary<string, bool> MainWindowRights(string userId)
-        {
-            string previous = ClsSys.strLoginUserID;
-            ClsSys.strLoginUserID = userId;
-            try
-            {
-                using (var main = Show(new FrmMain()))
-                {
-                    var bar = Field<DevExpress.XtraNavBar.NavBarControl>(main, "navBarControl1");
-                    var rights = Enumerable.Range(0, bar.Items.Count).GroupBy(i => bar.Items[i].Name).ToDictionary(g => g.Key, g => bar.Items[g.First()].Enabled);
-                    rights["ProductsIsShow"] = Field<bool>(main, "ProductsIsShow");
-                    main.Close();
-                    return rights;
-                }
-            }
-            finally
-            {
-                ClsSys.strLoginUserID = previous;
-            }
-        }
-
-        [Fact]
-        public void UserRightsGrantedAndRevokedReachTheMainWindow()
-        {
-            string user = "P" + tag;
-            Exec(string.Format("insert into TS_User (UserID, UserCode, DeptID, UserName, UserIsSysUser, UserLogName, UserLogPassword) values ('{0}', '{0}', 'DP01', '权限{0}', 1, 'p{0}', 'x')", user));
-            using (var form = Show<FrmUserPower>())
-            {
-                GridView users = Field<GridView>(form, "gridView1");
-                users.FocusedRowHandle = Handle(users, "UserID", user);
-                TreeView tree = Field<TreeView>(form, "tvUserPower");
-                Assert.False(tree.Nodes[0].Nodes["R01"].Checked);
-                tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked = true;
-                Assert.True(tree.Nodes[0].Nodes["R01"].Checked);
-                Click(form, "toolbtnSave_Click");
-            }
-            Assert.Equal(new[] { "R01", "R0108" }, Query("select RoleID from TS_UserRole where UserID='" + user + "' order by RoleID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            var rights = MainWindowRights(user);
-            Assert.True(rights["navBarProducts"]);
-            Assert.True(rights["ProductsIsShow"]);
-            Assert.False(rights["navBarOrder"]);
-            Assert.False(rights["navBarCusManage"]);
-
-            // revoke: the screen shows the saved right; clearing the last child clears the group
-            using (var form = Show<FrmUserPower>())
-            {
-                GridView users = Field<GridView>(form, "gridView1");
-                users.FocusedRowHandle = Handle(users, "UserID", user);
-                TreeView tree = Field<TreeView>(form, "tvUserPower");
-                Assert.True(tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked);
-                tree.Nodes[0].Nodes["R01"].Nodes["R0108"].Checked = false;
-                Assert.False(tree.Nodes[0].Nodes["R01"].Checked);
-                Click(form, "toolbtnSave_Click");
-            }
-            Assert.Empty(Query("select RoleID from TS_UserRole where UserID='" + user + "'").Rows);
-            rights = MainWindowRights(user);
-            Assert.False(rights["navBarProducts"]);
-            Assert.False(rights["ProductsIsShow"]);
-        }
-
         // ---- rules and error paths the jobs rest on ----
 
         /// <summary>The rack of every glass bar after a split, "ProBarID rack type".</summary>
@@ -650,29 +589,6 @@ namespace SylaDex.Tests
                 Assert.Equal("DD" + tag + " 2", string.Format("{0} {1}", grid.GetRowCellValue(0, "订单编号"), grid.GetRowCellValue(0, "发货数量")));
                 report.Close();
             }
-        }
-
-        [Fact]
-        public void RightsTickedForOneUserAreKeptWhenMovingToAnotherAndBothAreSaved()
-        {
-            string u1 = "Q" + tag + "1", u2 = "Q" + tag + "2";
-            foreach (string u in new[] { u1, u2 })
-                Exec(string.Format("insert into TS_User (UserID, UserCode, DeptID, UserName, UserIsSysUser, UserLogName, UserLogPassword) values ('{0}', '{0}', 'DP01', '权限{0}', 1, 'q{0}', 'x')", u));
-            using (var form = Show<FrmUserPower>())
-            {
-                GridView users = Field<GridView>(form, "gridView1");
-                TreeView tree = Field<TreeView>(form, "tvUserPower");
-                users.FocusedRowHandle = Handle(users, "UserID", u1);
-                tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = true;
-                users.FocusedRowHandle = Handle(users, "UserID", u2);
-                Assert.False(tree.Nodes[0].Nodes["R02"].Checked);
-                tree.Nodes[0].Nodes["R03"].Nodes["R0301"].Checked = true;
-                Click(form, "toolbtnSave_Click");
-                form.Close();
-            }
-            Func<string, string> roles = u => string.Join(",", Query("select RoleID from TS_UserRole where UserID='" + u + "' order by RoleID").Rows.Cast<DataRow>().Select(r => r[0]));
-            Assert.Equal("R02,R0202", roles(u1));
-            Assert.Equal("R03,R0301", roles(u2));
         }
     }
 }

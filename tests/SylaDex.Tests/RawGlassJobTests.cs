@@ -127,7 +127,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job1_FrmFoundationKu_defines_a_kind_and_a_sheet_of_it()
+        public void Job1FrmFoundationKuDefinesAKindAndASheetOfIt()
         {
             string kind = "压花玻" + Guid.NewGuid().ToString("N").Substring(0, 4);
             string sheet = "压花" + Guid.NewGuid().ToString("N").Substring(0, 4);
@@ -168,7 +168,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job2_goods_in_saves_a_note_with_its_lines_and_raises_the_stock()
+        public void Job2GoodsInSavesANoteWithItsLinesAndRaisesTheStock()
         {
             string name;
             string founID = NewGlass(out name);
@@ -217,7 +217,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job3_issue_to_production_picks_from_stock_saves_the_slip_and_lowers_the_stock()
+        public void Job3IssueToProductionPicksFromStockSavesTheSlipAndLowersTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -255,7 +255,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job4_return_to_supplier_saves_the_note_and_lowers_the_stock()
+        public void Job4ReturnToSupplierSavesTheNoteAndLowersTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -279,7 +279,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job5_return_from_production_saves_the_slip_and_raises_the_stock()
+        public void Job5ReturnFromProductionSavesTheSlipAndRaisesTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -303,7 +303,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job6_breakage_saves_the_slip_lowers_the_stock_and_opens_again_in_its_own_editor()
+        public void Job6BreakageSavesTheSlipLowersTheStockAndOpensAgainInItsOwnEditor()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -345,7 +345,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job7_sale_picks_from_stock_saves_the_note_and_lowers_the_stock()
+        public void Job7SalePicksFromStockSavesTheNoteAndLowersTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -369,7 +369,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job8_stock_on_hand_the_issue_report_and_the_sheet_finder_show_the_issued_sheet()
+        public void Job8StockOnHandTheIssueReportAndTheSheetFinderShowTheIssuedSheet()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -428,7 +428,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Job9_goods_in_list_prints_the_note_with_its_lines()
+        public void Job9GoodsInListPrintsTheNoteWithItsLines()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -461,7 +461,7 @@ namespace SylaDex.Tests
         // ---- the rules the jobs rest on ----
 
         [Fact]
-        public void Issue_of_more_sheets_than_in_stock_is_refused_and_nothing_is_written()
+        public void IssueOfMoreSheetsThanInStockIsRefusedAndNothingIsWritten()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -477,7 +477,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Breakage_of_more_area_than_in_stock_is_refused_and_nothing_is_written()
+        public void BreakageOfMoreAreaThanInStockIsRefusedAndNothingIsWritten()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -490,11 +490,12 @@ namespace SylaDex.Tests
                 Assert.Contains("中数量小于", Assert.Single(boxes.Texts));
             }
             Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Empty(Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'").Rows);
             Assert.Equal(20m, Stock(founID));
         }
 
         [Fact]
-        public void A_line_added_to_a_saved_issue_slip_takes_only_its_own_area_off_the_stock()
+        public void ALineAddedToASavedIssueSlipTakesOnlyItsOwnAreaOffTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -520,7 +521,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Deleting_an_issue_slip_gives_its_area_back_to_the_stock()
+        public void DeletingAnIssueSlipGivesItsAreaBackToTheStock()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -566,7 +567,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void A_second_goods_in_adds_to_the_stock_row_and_deleting_it_takes_the_area_back_out()
+        public void ASecondGoodsInAddsToTheStockRowAndDeletingItTakesTheAreaBackOut()
         {
             string name;
             string founID = NewGlassInStock(out name);
@@ -580,7 +581,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Deleting_the_only_goods_in_note_of_a_sheet_leaves_none_of_it_in_stock()
+        public void DeletingTheOnlyGoodsInNoteOfASheetLeavesNoneOfItInStock()
         {
             string name;
             string founID = NewGlass(out name);

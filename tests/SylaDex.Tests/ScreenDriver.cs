@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
 using System.Linq;
@@ -99,8 +98,7 @@ namespace SylaDex.Tests
 
         /// <summary>
         /// Points the main window's terminal server (ServerIP/ServerPort) at a free port of this
-        /// machine and returns it. Call after a service call: Mono replaces the appSettings
-        /// collection when the client first reads its configuration.
+        /// machine and returns it (in the appSettings that DataServiceFixture leaves writable).
         /// </summary>
         public static int TerminalPort()
         {
@@ -108,10 +106,8 @@ namespace SylaDex.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            NameValueCollection settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
-            settings["ServerIP"] = "127.0.0.1";
-            settings["ServerPort"] = port.ToString();
+            ConfigurationManager.AppSettings["ServerIP"] = "127.0.0.1";
+            ConfigurationManager.AppSettings["ServerPort"] = port.ToString();
             return port;
         }
 

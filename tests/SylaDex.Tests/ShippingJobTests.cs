@@ -126,7 +126,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Delivery_note_new_edit_print_export_and_delete()
+        public void DeliveryNoteNewEditPrintExportAndDelete()
         {
             Order o = NewOrder();
             string code;
@@ -217,7 +217,7 @@ namespace SylaDex.Tests
             Assert.Equal("已完工", State(o));
         }
         [Fact]
-        public void Receiving_a_delivery_note_records_received_pieces_and_the_damage_report()
+        public void ReceivingADeliveryNoteRecordsReceivedPiecesAndTheDamageReport()
         {
             Order o = NewOrder();
             string id = Ship(o, 3);
@@ -252,7 +252,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Picking_a_vehicle_of_a_carrier_hands_back_plate_and_driver()
+        public void PickingAVehicleOfACarrierHandsBackPlateAndDriver()
         {
             string car = "CL" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Exe(string.Format("insert into TF_Car (CarID, CarCode, CarNumberPlate, CarDriver, CarTransID) values ('{0}', '{0}', '苏B·{0}', '赵师傅', 'T01')", car));
@@ -291,7 +291,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Sales_return_new_edit_print_list_and_delete()
+        public void SalesReturnNewEditPrintListAndDelete()
         {
             Order o = NewOrder();
             Ship(o, 3);
@@ -407,7 +407,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Receipt_and_expenditure_new_edit_print_delete_and_the_allocation_proposal()
+        public void ReceiptAndExpenditureNewEditPrintDeleteAndTheAllocationProposal()
         {
             Order o = NewOrder();
             Ship(o, 3);   // 600 of glass sent
@@ -498,7 +498,7 @@ namespace SylaDex.Tests
             Assert.Empty(Query("select * from TX_PayMoneyMain where CustName='" + o.Customer + "'").Rows);
         }
         [Fact]
-        public void Customer_account_runs_orders_less_receipts_plus_expenditures()
+        public void CustomerAccountRunsOrdersLessReceiptsPlusExpenditures()
         {
             Order old = NewOrder(DateTime.Now.AddMonths(-2));
             Order o = NewOrder();

@@ -108,7 +108,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Terminal_login_takes_the_scanner_login_and_refuses_a_wrong_password_or_user()
+        public void TerminalLoginTakesTheScannerLoginAndRefusesAWrongPasswordOrUser()
         {
             Assert.Equal("screen 0x6A input at (35,137): ", Hello());
             Assert.Equal("screen 0x6A input at (35,137): ", Text("admin"));
@@ -122,7 +122,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Finish_scan_saves_the_glass_and_refuses_an_unknown_barcode()
+        public void FinishScanSavesTheGlassAndRefusesAnUnknownBarcode()
         {
             LogIn();
             Assert.Equal("screen 0x70", Key(6));
@@ -131,12 +131,16 @@ namespace SylaDex.Tests
             Assert.Equal("screen 0x70", Key(Back));
             Assert.Equal("screen 0x70\n  text 0 at (12,149): " + code + "\n  text 1 at (14,189): 1200×800  (0/2)", Text(code));
             Assert.Equal(Message("保存成功！"), Key(Confirm));
+            // a second finish scan of the glass is refused
+            Assert.Equal("screen 0x70", Key(Back));
+            Assert.Equal("screen 0x70\n  text 0 at (12,149): " + code + "\n  text 1 at (14,189): 1200×800  (1/2)", Text(code));
+            Assert.Equal(Message("该玻璃条码已经进行了完工扫描！"), Key(Confirm));
             DataRow scan = Assert.Single(Scans());
             Assert.Equal(new[] { "False", "G002", "OM1", "OC" + code }, new[] { scan["ScanRemark"], scan["ScanUser"], scan["ScanSpare1"], scan["ScanSpare2"] });
         }
 
         [Fact]
-        public void A_packed_glass_gets_no_finish_scan()
+        public void APackedGlassGetsNoFinishScan()
         {
             LogIn();
             Assert.Equal("screen 0x6F", Key(4));
@@ -148,7 +152,16 @@ namespace SylaDex.Tests
             Key(6);
             Text(code);
             Assert.Equal(Message("该玻璃条码已经进行了装架扫描！"), Key(Confirm));
-            Assert.Equal("True", Assert.Single(Scans())["ScanRemark"]);
+            DataRow packed = Assert.Single(Scans());
+            Assert.Equal(new[] { "True", "G002", "A12", "装箱", "OC" + code }, new[] { packed["ScanRemark"], packed["ScanUser"], packed["ShelfCode"], packed["ScanSpare5"], packed["ScanSpare2"] });
+
+            // cancelling the packing scan removes it
+            Key(Back);
+            Assert.Equal("screen 0x6D", Key(Back));
+            Key(5);
+            Text(code);
+            Assert.Equal(Message("已取消！"), Key(Confirm));
+            Assert.Empty(Scans());
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -83,7 +82,7 @@ namespace SylaDex.Tests
     public class TerminalScreenTests : TerminalHarness
     {
         [Fact]
-        public void Login_without_a_user_name_asks_for_it()
+        public void LoginWithoutAUserNameAsksForIt()
         {
             byte[] f = Press(new LoginWindow(), "login", "", "");
             Assert.Equal(56, f[4]);
@@ -94,7 +93,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Login_with_an_empty_password_is_refused_and_asks_for_the_password()
+        public void LoginWithAnEmptyPasswordIsRefusedAndAsksForThePassword()
         {
             var login = new LoginWindow();
             byte[] f = Press(login, "login", "1001", "");
@@ -109,7 +108,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Back_after_a_refused_login_shows_the_login_screen_again()
+        public void BackAfterARefusedLoginShowsTheLoginScreenAgain()
         {
             var login = new LoginWindow { IsAwaitingInput = true };
             Assert.Null(Press(login, "1", "", ""));
@@ -118,7 +117,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Main_menu_keys_open_the_scan_screens()
+        public void MainMenuKeysOpenTheScanScreens()
         {
             AssertScreen(Press(new MainMenuWindow(), "2", "1001"), 111);
             Assert.IsType<GlassPackingScanWindow>(next);
@@ -129,7 +128,7 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Packing_scan_needs_shelf_and_glass_before_confirming()
+        public void PackingScanNeedsShelfAndGlassBeforeConfirming()
         {
             var w = new GlassPackingScanWindow();
             string[] user = { "1001", "T1", "G1", "工艺" };
@@ -144,93 +143,12 @@ namespace SylaDex.Tests
         }
 
         [Fact]
-        public void Finish_scan_without_a_glass_asks_for_one()
+        public void FinishScanWithoutAGlassAsksForOne()
         {
             var w = new GlassFinishScanWindow();
             AssertScreen(Press(w, "确认", "1001", "T1", "G1", "工艺"), 0x68, "请扫描玻璃条码！");
             AssertScreen(Press(w, "返回", "1001", "T1", "G1", "工艺"), 0x70);
             Assert.Null(next);
-        }
-    }
-
-    /// <summary>The screens' paths that read and write the database, on the SysDataService stand-in.</summary>
-    [Collection("SysDataService")]
-    public class TerminalScreenDataTests : TerminalHarness
-    {
-        private readonly DataServiceFixture fx;
-        private readonly string code = "B" + Guid.NewGuid().ToString("N").Substring(0, 10);
-
-        public TerminalScreenDataTests(DataServiceFixture fx)
-        {
-            this.fx = fx;
-        }
-
-        private void Add(string table, params object[] columnsAndValues)
-        {
-            using (var sds = fx.Client())
-            {
-                DataSet ds = sds.GetDataSet("select * from " + table + " where 1=0", table);
-                DataRow r = ds.Tables[0].NewRow();
-                for (int i = 0; i < columnsAndValues.Length; i += 2) r[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
-                ds.Tables[0].Rows.Add(r);
-                sds.SaveDataSet(ds);
-            }
-        }
-
-        private DataRow[] Scans()
-        {
-            using (var sds = fx.Client())
-                return sds.GetDataSet("select * from TP_ProduceScan where ProBarCode='" + code + "'", "TP_ProduceScan").Tables[0].Select("", "ScanRemark");
-        }
-
-        private string Message(IWindow w, string key)
-        {
-            byte[] f = Press(w, key, User[1], User[2], User[3], User[4]);
-            Assert.Equal(0x68, f[12]);
-            return Assert.Single(Texts(f));
-        }
-
-        [Fact]
-        public void Login_is_refused_for_a_wrong_password_or_an_unknown_user_and_taken_for_the_right_one()
-        {
-            string name = new Random().Next(100000, 999999).ToString();
-            Add("TS_GunLogionUser", "GunLogionID", "G" + name, "GunLogionUserName", name, "GunLogionPwd", "4321", "GunLogionTechID", "T7", "GunLogionReamrk1", "钢化");
-            var login = new LoginWindow();
-            AssertScreen(Press(login, "login", name, "9999"), 0x68, "密码输入错误！");
-            Assert.True(login.IsAwaitingInput);
-            Assert.Equal(new[] { "", "" }, new[] { login.name[0], login.name[1] });
-            Assert.Null(next);
-            AssertScreen(Press(new LoginWindow(), "login", name + "0", "4321"), 0x68, "不存在您输入的用户名！");
-            login = new LoginWindow();
-            AssertScreen(Press(login, "login", name, "4321"), 0x6D);
-            Assert.IsType<MainMenuWindow>(next);
-            Assert.Equal(new[] { "G" + name, "T7", "钢化" }, new[] { login.name[2], login.name[3], login.name[4] });
-        }
-
-        [Fact]
-        public void Finish_and_packing_scans_save_once_and_cancel_removes_the_packing()
-        {
-            Add("TSS_OrderChildBar", "ProBarID", code, "ProBarCode", code, "ScanSpare1", code, "ProMainID", "PM1", "ProChildID", "PC1",
-                "OrderMainID", "OM1", "OrderChildID", "OC" + code, "OrderWide", 1200, "OrderHight", 800, "OrderChildNumber", 2);
-            var finish = new GlassFinishScanWindow();
-            AssertScreen(Press(finish, code, User[1], User[2], User[3], User[4]), 0x70, code, "1200×800  (0/2)");
-            Assert.Equal("保存成功！", Message(finish, "确认"));
-            Press(finish, "返回", User[1]);
-            AssertScreen(Press(finish, code, User[1], User[2], User[3], User[4]), 0x70, code, "1200×800  (1/2)");
-            Assert.Equal("该玻璃条码已经进行了完工扫描！", Message(finish, "确认"));
-
-            var packing = new GlassPackingScanWindow();
-            Press(packing, "A12", User[1]);
-            AssertScreen(Press(packing, code, User[1], User[2], User[3], User[4]), 0x6F, "A12", code, "1200×800  (1/2)");
-            Assert.Equal("保存成功！", Message(packing, "确认"));
-            DataRow[] scans = Scans();
-            Assert.Equal(new[] { "False", "True" }, new[] { scans[0]["ScanRemark"], scans[1]["ScanRemark"] });
-            Assert.Equal(new[] { "G1", "A12", "装箱", "OC" + code }, new[] { scans[1]["ScanUser"], scans[1]["ShelfCode"], scans[1]["ScanSpare5"], scans[1]["ScanSpare2"] });
-
-            var cancel = new ScanCancelWindow();
-            Press(cancel, code, User[1]);
-            Assert.Equal("已取消！", Message(cancel, "确认"));
-            Assert.Equal("False", Assert.Single(Scans())["ScanRemark"]);
         }
     }
 }

@@ -54,20 +54,10 @@ namespace SylaDex.SysDataService
     [System.Web.Services.WebServiceBindingAttribute(Name="SysDataServiceSoap", Namespace="http://tempuri.org/")]
     public partial class SysDataService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
-        // The service address is the appSettings key SysDataServiceUrl of the program's App.config;
-        // the environment variable SYSDATASERVICE_URL, when set, takes its place.
+        // The service address is the appSettings key SysDataServiceUrl of the program's App.config.
         public SysDataService()
         {
-            string strUrl = System.Environment.GetEnvironmentVariable("SYSDATASERVICE_URL");
-            if (string.IsNullOrEmpty(strUrl))
-            {
-                strUrl = System.Configuration.ConfigurationManager.AppSettings["SysDataServiceUrl"];
-            }
-            if (string.IsNullOrEmpty(strUrl))
-            {
-                strUrl = "http://127.0.0.1:8731/SysDataService.asmx";
-            }
-            this.Url = strUrl;
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["SysDataServiceUrl"];
         }
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ExeSQL", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
