@@ -458,6 +458,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (list == null) return;
             CloseEditor();
+            NewRow();
+        }
+
+        private void NewRow()
+        {
             if (cm != null) cm.AddNew();
             else if (list is IBindingList) { ((IBindingList)list).AddNew(); ownPosition = list.Count - 1; }
             DataChanged();
@@ -541,6 +546,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         #region display
         internal void ColumnsChanged() { columnsDirty = true; ScheduleRefresh(); }
 
+        /// <summary>1 when an editable view shows its new-item row (below the last row), else 0.</summary>
+        private int NewItemRows { get { return OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && OptionsBehavior.Editable && list != null ? 1 : 0; } }
+
         private void ScheduleRefresh()
         {
             DataGridView g = Grid;
@@ -571,13 +579,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     columnsDirty = false;
                 }
                 GridColumn[] cols = g.Columns.Cast<DataGridViewColumn>().Select(dc => (GridColumn)dc.Tag).ToArray();
-                int n = RowCount;
+                int n = RowCount + NewItemRows;
                 if (g.Rows.Count > n) g.Rows.Clear();
                 if (g.Rows.Count < n && cols.Length > 0) g.Rows.Add(n - g.Rows.Count);
                 for (int h = 0; h < n && cols.Length > 0; h++)
                     for (int i = 0; i < cols.Length; i++)
                     {
-                        object v = g.Columns[i] is DataGridViewCheckBoxColumn ? (object)IsTrue(GetRowCellValue(h, cols[i])) : GetRowCellDisplayText(h, cols[i]);
+                        object v = h == RowCount ? null : g.Columns[i] is DataGridViewCheckBoxColumn ? (object)IsTrue(GetRowCellValue(h, cols[i])) : GetRowCellDisplayText(h, cols[i]);
                         if (!Equals(g.Rows[h].Cells[i].Value, v)) g.Rows[h].Cells[i].Value = v;
                     }
                 GridControl.Footer.Visible = OptionsView.ShowFooter;
@@ -618,7 +626,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SyncGridToModel()
         {
             DataGridView g = Grid;
-            if (g == null || syncing || selectionLock > 0 || columnsDirty || g.Rows.Count != RowCount || g.Columns.Count == 0) return;
+            if (g == null || syncing || selectionLock > 0 || columnsDirty || g.Rows.Count != RowCount + NewItemRows || g.Columns.Count == 0) return;
             syncing = true;
             try
             {
@@ -675,7 +683,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn c = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             object v = Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (c.ColumnEdit is RepositoryItemLookUpEdit) v = LookupValue((RepositoryItemLookUpEdit)c.ColumnEdit, v);
-            try { SetRowCellValue(e.RowIndex, c, v); }
+            int h = e.RowIndex;
+            // A value typed into the new-item row adds the row first, as AddNewRow does.
+            if (h == RowCount) { NewRow(); h = FocusedRowHandle; }
+            try { SetRowCellValue(h, c, v); }
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException) { ScheduleRefresh(); }
             if (c.ColumnEdit is RepositoryItemCheckEdit) ((RepositoryItemCheckEdit)c.ColumnEdit).RaiseCheckedChanged(this);
         }
@@ -697,7 +708,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn c = Grid.Columns[e.ColumnIndex].Tag as GridColumn;
             var edit = c == null ? null : c.ColumnEdit as RepositoryItemButtonEdit;
             if (edit == null || !(Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
-            FocusedRowHandle = e.RowIndex;
+            if (e.RowIndex == RowCount) NewRow();
+            else FocusedRowHandle = e.RowIndex;
             FocusedColumn = c;
             edit.RaiseButtonClick(this, null);
         }
@@ -731,7 +743,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.ColumnIndex >= 0 || e.RowIndex < 0 || CustomDrawRowIndicator == null) return;
+            if (e.ColumnIndex >= 0 || e.RowIndex < 0 || e.RowIndex >= RowCount || CustomDrawRowIndicator == null) return;
             var info = new IndicatorObjectInfoArgs();
             var args = new RowIndicatorCustomDrawEventArgs(e.RowIndex, info);
             CustomDrawRowIndicator(this, args);

@@ -62,19 +62,29 @@ namespace SylaDex.Tests
                 new object[] { "ProChildDepth", "5mm", "ProChildSort", "白玻", "ProChildTechnology", "切割" }).Rows[0]["ProMainID"].ToString();
         }
 
-        /// <summary>Types one line into the order grid: product, size, quantity, price.</summary>
-        private static void AddLine(FrmOrderEdit edit, string product, string name, int wide, int hight, int number, decimal price)
+        /// <summary>
+        /// Enters one line in the order grid's new-item row as a user does: the product picked
+        /// with 产品名称's button in FrmProducts, then size, quantity and price typed.
+        /// </summary>
+        private void AddLine(FrmOrderEdit edit, string product, string name, int wide, int hight, int number, decimal price)
         {
             GridView view = Field<GridView>(edit, "gridView1");
-            view.AddNewRow();
-            int h = view.FocusedRowHandle;
-            view.SetRowCellValue(h, "ProMainCode", product);
-            view.SetRowCellValue(h, "ProMainName", name);
-            view.SetRowCellValue(h, "OrderChildWide", wide);
-            view.SetRowCellValue(h, "OrderChildHight", hight);
-            view.SetRowCellValue(h, "OrderChildNumber", number);
-            view.SetRowCellValue(h, "OrderChildPrice", price);
-            view.UpdateCurrentRow();
+            int row = view.RowCount;
+            string type = Query("select ProMainTypeID from TF_ProductsMain where ProMainID='" + product + "'").Rows[0][0].ToString();
+            using (new OnDialog<FrmProducts>(pick =>
+            {
+                TreeView tree = Field<TreeView>(pick, "tvProType");
+                tree.SelectedNode = tree.Nodes[0].Nodes[type];
+                GridView products = Field<GridView>(pick, "gridView1");
+                products.FocusedRowHandle = Handle(products, "ProMainID", product);
+                Click(pick, "toolbtnChoose_Click_1");
+            }))
+                ClickCell(view, row, "ProMainName");
+            Assert.Equal(name, view.GetRowCellValue(row, "ProMainName"));
+            Type(view, row, "OrderChildWide", wide);
+            Type(view, row, "OrderChildHight", hight);
+            Type(view, row, "OrderChildNumber", number);
+            Type(view, row, "OrderChildPrice", price);
         }
 
         /// <summary>The MAC the order screen logs: the last IP-enabled adapter's, as WMI writes it.</summary>
@@ -90,8 +100,11 @@ namespace SylaDex.Tests
             return mac;
         }
 
-        /// <summary>Adds an order of two lines through FrmOrderMain's New button; returns its OrderMainID.</summary>
-        private string AddOrder(FrmOrderMain main)
+        /// <summary>
+        /// Adds an order of two lines (and what more adds) through FrmOrderMain's New button;
+        /// returns its OrderMainID.
+        /// </summary>
+        private string AddOrder(FrmOrderMain main, Action<FrmOrderEdit> more = null)
         {
             using (new OnDialog<FrmOrderEdit>(edit =>
             {
@@ -105,6 +118,7 @@ namespace SylaDex.Tests
                 Set(edit, "txtOrderRemark", "备注" + tag);
                 AddLine(edit, product, "5+9A+5中空" + tag, 1000, 600, 2, 100m);
                 AddLine(edit, product, "5+9A+5中空" + tag, 400, 500, 3, 80m);
+                more?.Invoke(edit);
                 Click(edit, "toolbtnSave_Click");
             }))
                 Click(main, "tsbtnNew_Click");
@@ -123,7 +137,20 @@ namespace SylaDex.Tests
             Exec("insert into TS_Client (ClientTag, ClientName) values ('" + mac + "', '开单电脑')");
             using (var main = Show<FrmOrderMain>())
             {
-                string id = AddOrder(main);
+                // Two extra charges typed in the 其他金额 grid's new-item row, one priced before
+                // its quantity is given.
+                string id = AddOrder(main, edit =>
+                {
+                    GridView charges = Field<GridView>(edit, "gridView2");
+                    Type(charges, 0, "OrderMoneyName", "运费");
+                    Type(charges, 0, "OrderMoneyNumber", 2);
+                    Type(charges, 0, "OrderMoneyPrice", 30);
+                    Type(charges, 1, "OrderMoneyName", "安装费");
+                    Type(charges, 1, "OrderMoneyPrice", 20);
+                    Assert.Equal(DBNull.Value, charges.GetRowCellValue(1, "OrderMoney"));
+                    Type(charges, 1, "OrderMoneyNumber", 1);
+                    Assert.Equal(20m, Convert.ToDecimal(charges.GetRowCellValue(1, "OrderMoney")));
+                });
 
                 DataTable order = Query("select * from TSS_OrderMain where OrderMainID='" + id + "'");
                 Assert.Equal("客户" + tag, order.Rows[0]["OrderMainCustomerName"]);
@@ -131,8 +158,11 @@ namespace SylaDex.Tests
                 Assert.Equal("河北路" + tag + "号", order.Rows[0]["OrderMainSendAddress"]);
                 Assert.Equal("已下单", order.Rows[0]["OrderMainState"]);
                 Assert.Equal("admin", order.Rows[0]["OrderMainAddUser"]);
-                // 1000×600×2 = 1.2 m² at 100 = 120; 400×500×3 = 0.6 m² at 80 = 48.
-                Assert.Equal(168m, Convert.ToDecimal(order.Rows[0]["OrderMainAllMonty"]));
+                // 1000×600×2 = 1.2 m² at 100 = 120; 400×500×3 = 0.6 m² at 80 = 48; charges 60 + 20.
+                Assert.Equal(248m, Convert.ToDecimal(order.Rows[0]["OrderMainAllMonty"]));
+                DataTable charged = Query("select * from TSS_OrderMoney where OrderMainID='" + id + "' order by OrderMoney desc");
+                Assert.Equal(new object[] { "运费", "安装费" }, charged.Rows.Cast<DataRow>().Select(r => r["OrderMoneyName"]));
+                Assert.Equal(60m, Convert.ToDecimal(charged.Rows[0]["OrderMoney"]));
 
                 DataTable lines = Query("select * from TSS_OrderChild where OrderMainID='" + id + "' order by OrderBuNumber");
                 Assert.Equal(2, lines.Rows.Count);
@@ -150,9 +180,21 @@ namespace SylaDex.Tests
                 Assert.Equal(10, bars.Rows.Cast<DataRow>().Select(r => r["ProBarCode"].ToString()).Distinct().Count());
                 Assert.Equal(5, bars.Rows.Cast<DataRow>().Count(r => r["ProChildLayer"].ToString() == "A" && r["ScanSpare1"].ToString().StartsWith("C")));
 
-                // The new order is listed, and the computer that placed it logged.
-                Assert.True(Handle(Field<GridView>(main, "gridView1"), "OrderMainID", id) >= 0);
+                // The new order is listed with its total, and the computer that placed it logged.
+                GridView list = Field<GridView>(main, "gridView1");
+                Assert.Equal(248m, Convert.ToDecimal(list.GetRowCellValue(Handle(list, "OrderMainID", id), "OrderMainAllMonty")));
                 Assert.Single(Query("select * from TS_UserUseLog where LogMac='" + mac + "' and LogType='下单' and LogUser='开单电脑'").Rows);
+
+                // 修改订单 shows the charges again.
+                FocusOrder(main, id);
+                using (new OnDialog<FrmOrderEdit>(edit =>
+                {
+                    GridView charges = Field<GridView>(edit, "gridView2");
+                    Assert.Equal(2, charges.RowCount);
+                    Assert.True(Handle(charges, "OrderMoneyName", "安装费") >= 0);
+                    edit.Close();
+                }))
+                    Click(main, "tsbtnUpdate_Click");
                 main.Close();
             }
         }
@@ -571,11 +613,12 @@ namespace SylaDex.Tests
         [Fact]
         public void SmallPiecesAreChargedAtLeastThreeTenthsOfASquareMetre()
         {
+            SeedCustomerAndProduct();
             using (var edit = new FrmOrderEdit { strFlag = "AddOrder" })
             {
                 Show(edit);
                 Field<CheckBox>(edit, "chkAreaCheck").Checked = true;
-                AddLine(edit, "P", "白玻", 400, 500, 3, 80m);
+                AddLine(edit, product, "5+9A+5中空" + tag, 400, 500, 3, 80m);
                 GridView view = Field<GridView>(edit, "gridView1");
                 Assert.Equal(0.2m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildRealArea")));
                 Assert.Equal(0.3m, Convert.ToDecimal(view.GetRowCellValue(0, "OrderChildMoneyArea")));

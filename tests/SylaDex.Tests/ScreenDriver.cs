@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace SylaDex.Tests
@@ -109,6 +110,32 @@ namespace SylaDex.Tests
             ConfigurationManager.AppSettings["ServerIP"] = "127.0.0.1";
             ConfigurationManager.AppSettings["ServerPort"] = port.ToString();
             return port;
+        }
+
+        /// <summary>The cell of the view's grid in the row shown at that index, in the field's column.</summary>
+        private static DataGridViewCell Cell(GridView view, int row, string field)
+        {
+            Application.DoEvents();
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            return grid.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => ((GridColumn)c.OwningColumn.Tag).FieldName == field);
+        }
+
+        /// <summary>Types the text into a cell of the view's grid as a user does: the cell made current, edited, left.</summary>
+        public static void Type(GridView view, int row, string field, object text)
+        {
+            DataGridViewCell cell = Cell(view, row, field);
+            cell.DataGridView.CurrentCell = cell;
+            cell.DataGridView.BeginEdit(true);
+            cell.DataGridView.EditingControl.Text = Convert.ToString(text);
+            cell.DataGridView.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks the button of a button cell of the view's grid.</summary>
+        public static void ClickCell(GridView view, int row, string field)
+        {
+            DataGridViewCell cell = Cell(view, row, field);
+            Call(cell.DataGridView, "OnCellContentClick", new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
         }
 
         /// <summary>The handle of the first row whose field shows the value, or -1.</summary>
