@@ -821,3 +821,10 @@ CREATE TRIGGER TFF_FoundationStoreMain_Delete AFTER DELETE ON TFF_FoundationStor
 BEGIN
     DELETE FROM TFF_FoundationStoreChild WHERE FounInMainID = old.FounInMainID;
 END;
+
+-- Deleting a product deletes its layers (the product list deletes the product alone; a product
+-- made later under the same code would open with them).
+CREATE TRIGGER TF_ProductsMain_Delete AFTER DELETE ON TF_ProductsMain
+BEGIN
+    DELETE FROM TF_ProductsChild WHERE ProMainID = old.ProMainID;
+END;

@@ -355,6 +355,25 @@ namespace SylaDex.Tests
                 Assert.Equal(id, pick.strProID);
                 Assert.Equal(name + "改", pick.strProName);
             }
+
+            // deleted, it takes its layers with it: the next product made gets its code again and
+            // opens with no layer
+            using (var form = Show(new FrmProducts()))
+            {
+                Field<TreeView>(form, "tvProType").SelectedNode = Field<TreeView>(form, "tvProType").Nodes[0].Nodes[typeId];
+                GridView grid = Field<GridView>(form, "gridView1");
+                grid.FocusedRowHandle = Handle(grid, "ProMainID", id);
+                Click(form, "toolbtnDelPro_Click");
+                Assert.Empty(Query("select * from TF_ProductsMain where ProMainID='" + id + "'").Rows);
+                using (new OnDialog<FrmProEdit>(edit =>
+                {
+                    Assert.Equal(id, Field<TextBox>(edit, "txtProMainCode").Text);
+                    Assert.Empty(Field<DataSet>(edit, "dsChild").Tables[0].Rows);
+                    edit.Close();
+                }))
+                    Click(form, "toolbtnAddDroduct_Click");
+                form.Close();
+            }
         }
     
         [Fact]
