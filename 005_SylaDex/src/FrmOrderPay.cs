@@ -186,7 +186,7 @@ namespace SylaDex
                         return;
                     }
                     dr["PayMoneyCode"] = txtPayMoneyCode.Text.Trim();
-                    dr["PayMoneyDate"] = dtpPayMoneyDate.Value;
+                    dr["PayMoneyDate"] = dtpPayMoneyDate.Value.Date;
                     dr["PayMoneyType"] = cmbPayMoneyType.Text.Trim();
                     if (txtCustName.Tag != null)
                     {

@@ -397,6 +397,12 @@ namespace SylaDex.Tests
             PaySave(pay);
         }
 
+        /// <summary>How many of the order's customer's receipts and expenditures the list shows.</summary>
+        private static int Listed(GridView view, Order o)
+        {
+            return Enumerable.Range(0, view.RowCount).Count(h => Convert.ToString(view.GetRowCellValue(h, "CustName")) == o.Customer);
+        }
+
         private static int Focus(GridView view, string field, string value)
         {
             Application.DoEvents();
@@ -414,10 +420,13 @@ namespace SylaDex.Tests
             using (var list = Show(new FrmOrderPayManage()))
             {
                 GridView view = Field<GridView>(list, "gridView1");
+                // each listed as soon as it is saved, without 查询
                 using (var dialog = new OnDialog<FrmOrderPay>(f => !(f is FrmeExpend), f => FillPay(f, o, "1000", "首付")))
                     Click(list, "toolbtnAdd_Click");
+                Assert.Equal(1, Listed(view, o));
                 using (var dialog = new OnDialog<FrmeExpend>(f => FillPay(f, o, "120", "退运费")))
                     Click(list, "toolbtnAddZhi_Click");
+                Assert.Equal(2, Listed(view, o));
             }
             using (var list = Show(new FrmOrderPayManage()))
             {
@@ -490,7 +499,7 @@ namespace SylaDex.Tests
                 // its allocation goes with it, and what the order received with that
                 Assert.Empty(Query("select * from TX_PayMoneyChild where PayMoneyMainID='" + receiptID + "'").Rows);
                 Assert.Equal(0m, Convert.ToDecimal(Query("select OrderMainDepositReceivedMoney from TSS_OrderMain where OrderMainID='" + o.ID + "'").Rows[0][0]));
-                Click(list, "btnSearch_Click");
+                Assert.Equal(1, Listed(view, o));
                 Focus(view, "PayMoneyID", expendID);
                 Click(list, "toolbtnDel_Click");
                 Assert.Equal(-1, Handle(view, "PayMoneyID", receiptID));
@@ -501,15 +510,19 @@ namespace SylaDex.Tests
         public void CustomerAccountRunsOrdersLessReceiptsPlusExpenditures()
         {
             Order old = NewOrder(DateTime.Now.AddMonths(-2));
-            Order o = NewOrder();
+            Order o = NewOrder(DateTime.Now.AddDays(-2));
             Exe("update TSS_OrderMain set OrderMainCustomerName='" + o.Customer + "' where OrderMainID='" + old.ID + "'");
             using (var receipt = Show(new FrmOrderPay { strShowType = "Add" }))
+            {
+                PayField<DateTimePicker>(receipt, "dtpPayMoneyDate").Value = DateTime.Today.AddDays(-1);
                 FillPay(receipt, o, "1000", "货款");
+            }
             using (var expend = Show(new FrmeExpend { strShowType = "Add" }))
                 FillPay(expend, o, "150", "退款");
             using (var account = Show(new FrmCustGOTO()))
             {
                 Set(account, "txtCustomer", o.Customer);
+                Field<DateTimePicker>(account, "dtpStart").Value = DateTime.Today.AddDays(-3);
                 Click(account, "btnSearch_Click");
                 DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(account, "gridMain").DataSource;
                 Assert.Equal(new[] { "期初余额", "订单", "收款单", "支出单" }, rows.Rows.Cast<DataRow>().Select(r => r["RecordType"].ToString()).ToArray());
