@@ -28,6 +28,9 @@ namespace Zendatro.WinControl.Forms
 
         private BindingSource m_MainDataSource = null;
 
+        private DataTable m_FindTable = null;
+        private string m_FindTableName = null;
+
         private bool m_AllowQuery = true;
         private bool m_AllowSave = true;
         private bool m_AllowDelete = true;
@@ -155,8 +158,10 @@ namespace Zendatro.WinControl.Forms
                 CurrencyManager subcm = p_Form.BindingContext[p_dataSource, p_DataMember] as CurrencyManager;
                 DataController.CM = subcm;
                 //给查询窗口赋值
-                frmfind.Table = p_dataSource.Tables[p_DataMember];
-                frmfind.TableName = p_DataMember;
+                m_FindTable = p_dataSource.Tables[p_DataMember];
+                m_FindTableName = p_DataMember;
+                frmfind.Table = m_FindTable;
+                frmfind.TableName = m_FindTableName;
 
                 // Each handler is removed before it is added, so repeated calls leave exactly one
                 // subscription. Removing a handler that is not attached does nothing, and a new
@@ -216,8 +221,10 @@ namespace Zendatro.WinControl.Forms
                 DataController.CM = subcm;
 
                 //给查询窗口赋值
-                frmfind.Table = (p_dataSource.DataSource as DataSet).Tables[p_DataMember];
-                frmfind.TableName = p_DataMember;
+                m_FindTable = (p_dataSource.DataSource as DataSet).Tables[p_DataMember];
+                m_FindTableName = p_DataMember;
+                frmfind.Table = m_FindTable;
+                frmfind.TableName = m_FindTableName;
 
                 DataController.AfterCancel -= new EventHandler(DoAfterCancel);
                 DataController.AfterDelete -= new EventHandler(DoAfterDelete);
@@ -264,8 +271,10 @@ namespace Zendatro.WinControl.Forms
                 DataController.CM = this.BindingContext[p_dataSource] as CurrencyManager;
 
                 //给查询窗口赋值
-                frmfind.Table = (p_dataSource.DataSource as DataSet).Tables[p_dataSource.DataMember];
-                frmfind.TableName = p_dataSource.DataMember;
+                m_FindTable = (p_dataSource.DataSource as DataSet).Tables[p_dataSource.DataMember];
+                m_FindTableName = p_dataSource.DataMember;
+                frmfind.Table = m_FindTable;
+                frmfind.TableName = m_FindTableName;
 
                 DataController.AfterCancel -= new EventHandler(DoAfterCancel);
                 DataController.AfterDelete -= new EventHandler(DoAfterDelete);
@@ -453,6 +462,11 @@ namespace Zendatro.WinControl.Forms
         {
             // ExeFindSql runs only when the dialog returns OK and the text is not blank after
             // trimming. The untrimmed text is what gets passed on.
+            if (m_FindTable != null)
+            {
+                frmfind.Table = m_FindTable;
+                frmfind.TableName = m_FindTableName;
+            }
             if (frmfind.ShowDialog() == DialogResult.OK)
             {
                 if (frmfind.FindSql.Trim() != "")
@@ -536,11 +550,14 @@ namespace Zendatro.WinControl.Forms
                 // AllowSave are true.
                 if (m_ExitAsSave && AllowSave)
                 {
-                    // The main source must wrap a DataSet that contains a table named by its
-                    // DataMember.
-                    DataTable p_Table = (m_MainDataSource.DataSource as DataSet).Tables[m_MainDataSource.DataMember];
+                    // The table is taken from a DataSet and DataMember, or else from the source's
+                    // DataView list.
+                    DataSet p_Set = m_MainDataSource.DataSource as DataSet;
+                    DataTable p_Table = p_Set != null ? p_Set.Tables[m_MainDataSource.DataMember] : null;
+                    if (p_Table == null && m_MainDataSource.List is DataView)
+                        p_Table = ((DataView)m_MainDataSource.List).Table;
                     // GetChanges returns null when no row is added, modified or deleted.
-                    if (p_Table.GetChanges() != null || p_Table.GetChanges(DataRowState.Added) != null)
+                    if (p_Table != null && (p_Table.GetChanges() != null || p_Table.GetChanges(DataRowState.Added) != null))
                     {
                         // The close is never cancelled here. Answering no, or a BeforeSave handler
                         // that cancels, still lets the form close without saving.
