@@ -319,7 +319,7 @@ namespace Zendatro.WinControl.Forms
         /// </summary>
         public void Delete()
         {
-            if (m_CM != null)
+            if (m_CM != null && m_CM.Position != -1)
             {
                 //在删除前触发
                 CancelEventArgs e = new CancelEventArgs();
