@@ -243,6 +243,10 @@ namespace Zendatro.WinControl.Forms
         {
             lblFindInfo.Text = mTitleName;
             lblFindKey.Text = mKeyName;
+            if (mHideColumnArrayList != null)
+            {
+                SetHideColumn();
+            }
         }
         private void SetHideColumn()
         {
