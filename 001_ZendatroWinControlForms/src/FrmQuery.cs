@@ -129,7 +129,7 @@ namespace Zendatro.WinControl.Forms
 				}
 				else
 				{
-					m_FindSql="select * from " + TableName +" where 1=1 ";
+					m_FindSql="select * from " + (TableName.Trim()!="" ? TableName : Table.TableName) +" where 1=1 ";
 				}
 				Console.WriteLine("查询的语句为："+m_FindSql);
 				this.Cursor = Cursors.Default;
@@ -327,6 +327,9 @@ namespace Zendatro.WinControl.Forms
 			dsCheck.Tables["查询模板配置"].Columns.Add("模板名称",typeof(System.String));
 			dsCheck.Tables["查询模板配置"].Columns.Add("被查询表名称",typeof(System.String));
 			dsCheck.Tables["查询模板配置"].Columns.Add("模板内容",typeof(System.String));
+			string checkPath=System.IO.Path.Combine(Application.StartupPath,"check.xml");
+			if(System.IO.File.Exists(checkPath))
+				dsCheck.ReadXml(checkPath);
 			//将粘贴表的栏目样式设置到窗体的栏目上 
 			dataGrid1.DataSource=null;
 			dataGrid1.DataSource=dsCheck;
@@ -483,7 +486,7 @@ namespace Zendatro.WinControl.Forms
 				dr["模板内容"]=str;
 			}
 			//将模板内容写入程序所在目录下的check.xml文件
-			dsCheck.WriteXml(Application.ExecutablePath.Replace("kylin.exe","check.xml"));
+			dsCheck.WriteXml(System.IO.Path.Combine(Application.StartupPath,"check.xml"));
 		}
 
 		private void BtonDel_Click(object sender, System.EventArgs e)
