@@ -155,10 +155,10 @@ namespace Zendatro.WinControl.Forms
         {
             //组合查询sql
             if (txt_FieldValue.Text.Trim() != "" && cmb_Expression.Text.Trim() != ""
-               && cmb_Fields.Text.Trim() != "")
+               && cmb_Fields.Text.Trim() != "" && m_Fields.ContainsKey(cmb_Fields.Text.Trim()))
             {
                 // m_Fields and aDataType are keyed by caption. Field text that is not one of the
-                // captions added by SetFields makes these lookups throw KeyNotFoundException.
+                // captions added by SetFields leaves the condition empty.
                 m_FindSql = m_Fields[cmb_Fields.Text.Trim()] + GetExpression(cmb_Expression.Text.Trim());
                 if (aDataType[cmb_Fields.Text.Trim()] == "System.Decimal")
                 {
