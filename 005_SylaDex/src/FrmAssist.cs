@@ -269,7 +269,7 @@ namespace SylaDex
                     if (this.tabControlAssist.SelectedTab == this.tabPageType && this.txtTypeCode.Text != "")
                     {
                         // The root node stands for all categories and cannot be deleted.
-                        if (this.tvAssistType.SelectedNode.Name == "NodeRoot")
+                        if (this.tvAssistType.SelectedNode.Name == "NodeRoot" || dS_TS_Dictionary1.TS_Dictionary.Select("DictID='" + this.tvAssistType.SelectedNode.Name + "' and DictCode='" + this.txtTypeCode.Text.Trim() + "'").Length == 0)
                         {
                             return;
                         }
@@ -541,6 +541,7 @@ namespace SylaDex
                 txtAssistMinStock.Text = gridView1.GetRowCellValue(intSel[0], colAssistMinStock).ToString().Trim();
                 txtAssistInPrice.Text = gridView1.GetRowCellValue(intSel[0], colAssistInPrice).ToString().Trim();
                 txtAssistOutPrice.Text = gridView1.GetRowCellValue(intSel[0], colAssistOutPrice).ToString().Trim();
+                txtAssistRemark.Text = Convert.ToString(gridView1.GetRowCellValue(intSel[0], "AssistRemark")).Trim();
             }
         }
 
