@@ -498,7 +498,8 @@ namespace SylaDex
         {
             try
             {
-                Init();
+                LoadDataMain();
+                LoadDataChild();
             }
             catch (Exception ex)
             {
@@ -767,7 +768,7 @@ namespace SylaDex
             // not start an amount calculation.
             if (e.RowHandle < 0) return;
             int intLenth = DataTableMain.Rows.Count;
-            string strEditValue = e.Value.ToString();
+            string strEditValue = (e.Value == null || e.Value == DBNull.Value) ? "0" : e.Value.ToString();
 
             decimal pri = 0;
             decimal Money = 0;
