@@ -455,8 +455,11 @@ namespace SylaDex
                     {
                         // This must run after the warehouse combo is filled, because the stock is
                         // looked up by the combo's current text. For a saved slip, the total
-                        // already counts this slip's own quantities as a deduction.
-                        this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"] = this.GetKuCunNumber(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistId"].ToString(), this.cmbAssistMainCk.Text);
+                        // already counts this slip's own quantities as a deduction, so this row's
+                        // saved quantity is added back.
+                        decimal ownNumber = 0M;
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildNumber"].ToString(), out ownNumber);
+                        this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"] = this.GetKuCunNumber(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistId"].ToString(), this.cmbAssistMainCk.Text) + ownNumber;
                     }
                     this.AssistMainID = assistMainID;
                     this.txtAssistMainCode.Text = this.AssistMainID;
