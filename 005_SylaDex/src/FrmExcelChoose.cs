@@ -158,6 +158,7 @@ namespace SylaDex
             bool blCheckNum = false;
             bool blCheckBuildLayer = false; //楼号
             bool blCheckShape = false; //窗号
+            string[] strNewNames = new string[dsDate.Tables[listBoxSheet.SelectedIndex].Columns.Count];
             foreach (Control cntControl in groupBoxMain.Controls)
             {
                 if (cntControl is ComboBox)
@@ -172,10 +173,9 @@ namespace SylaDex
                                 return;
                             }
                             // Renaming the DataTable column is how the choice reaches the caller,
-                            // who reads the table back through dsDate after Close. A rename is not
-                            // undone when a later duplicate check returns, so an earlier column
-                            // may already carry its new name when the user retries.
-                            dsDate.Tables[listBoxSheet.SelectedIndex].Columns[Convert.ToInt32(cntControl.Tag)].ColumnName = "OrderChildBuildLayer";
+                            // who reads the table back through dsDate after Close. The new names
+                            // are recorded here and applied only once every check has passed.
+                            strNewNames[Convert.ToInt32(cntControl.Tag)] = "OrderChildBuildLayer";
                             blCheckBuildLayer = true;
                         }
                         if (cntControl.Text == ("窗号"))
@@ -185,7 +185,7 @@ namespace SylaDex
                                 MessageBox.Show("您选择了多列数据作为'窗号'", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
-                            dsDate.Tables[listBoxSheet.SelectedIndex].Columns[Convert.ToInt32(cntControl.Tag)].ColumnName = "OrderChildShape";
+                            strNewNames[Convert.ToInt32(cntControl.Tag)] = "OrderChildShape";
                             blCheckShape = true;
                         }
                         if (cntControl.Text == (ClsSys.strLongName))
@@ -198,7 +198,7 @@ namespace SylaDex
                             // The length choice is stored under the name "OrderChildWide" and the
                             // width choice under "OrderChildHight". Code that reads these columns
                             // depends on this exact pairing.
-                            dsDate.Tables[listBoxSheet.SelectedIndex].Columns[Convert.ToInt32(cntControl.Tag)].ColumnName = "OrderChildWide";
+                            strNewNames[Convert.ToInt32(cntControl.Tag)] = "OrderChildWide";
                             blCheckIn = true;
                         }
                         if (cntControl.Text == (ClsSys.strWithName))
@@ -208,7 +208,7 @@ namespace SylaDex
                                 MessageBox.Show("您选择了多列数据作为'" + ClsSys.strWithName + "'", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
-                            dsDate.Tables[listBoxSheet.SelectedIndex].Columns[Convert.ToInt32(cntControl.Tag)].ColumnName = "OrderChildHight";
+                            strNewNames[Convert.ToInt32(cntControl.Tag)] = "OrderChildHight";
                             blCheckWith = true;
                         }
                         if (cntControl.Text == ("数量"))
@@ -218,7 +218,7 @@ namespace SylaDex
                                 MessageBox.Show("您选择了多列数据作为'数量'", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 return;
                             }
-                            dsDate.Tables[listBoxSheet.SelectedIndex].Columns[Convert.ToInt32(cntControl.Tag)].ColumnName = "OrderChildNumber";
+                            strNewNames[Convert.ToInt32(cntControl.Tag)] = "OrderChildNumber";
                             blCheckNum = true;
                         }
                     }
@@ -240,7 +240,16 @@ namespace SylaDex
                 MessageBox.Show("您没有选择'数量'对应的列", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
+            {
+                for (int i = 0; i < strNewNames.Length; i++)
+                {
+                    if (strNewNames[i] != null)
+                    {
+                        dsDate.Tables[listBoxSheet.SelectedIndex].Columns[i].ColumnName = strNewNames[i];
+                    }
+                }
                 Close();
+            }
         }
 
         private void gridView1_ColumnWidthChanged(object sender, DevExpress.XtraGrid.Views.Base.ColumnEventArgs e)
