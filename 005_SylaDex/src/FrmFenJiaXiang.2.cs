@@ -21,6 +21,7 @@ namespace SylaDex
         private void btnFen_Click_1(object sender, EventArgs e)
         {
 
+            int maxShelfCheck = 0;
             if (chkNumber.Checked && string.IsNullOrEmpty(txtNumber.Text.Trim()))
             {
                 MessageBox.Show("请填写数量限制！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -53,6 +54,11 @@ namespace SylaDex
                 MessageBox.Show("请填写现场最多能放几个架子！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtMaxShelf.Focus();
             }
+            else if (!rabtnFenFromGlass.Checked && !(int.TryParse(txtMaxShelf.Text.Trim(), out maxShelfCheck) && maxShelfCheck > 0))
+            {
+                MessageBox.Show("请填写现场最多能放几个架子！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                txtMaxShelf.Focus();
+            }
             else if (dsOrderChildBar == null || dsOrderChildBar.Tables.Count <= 0)
             {
                 MessageBox.Show("请先获取玻璃明细！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -76,7 +82,7 @@ namespace SylaDex
 
                 if (rabtnFenFromLei.Checked)
                 {
-                    shelfNumber = Convert.ToInt32(txtMaxShelf.Text.Trim());
+                    int.TryParse(txtMaxShelf.Text.Trim(), out shelfNumber);
                 }
                 else
                 {
@@ -566,7 +572,7 @@ namespace SylaDex
                 DataRow[] drV1;
 
                 string shlefcode = item1.Text.Split('_')[0];
-                string shlefType= item1.Text.Split('_')[1][0].ToString();
+                string shlefType= item1.Text.Split('_')[1].TrimEnd('类');
                 if (!(intRowArray.Length > 0))
                 {
                     throw new Exception("请选择玻璃信息在进行调整架子号、架子类型信息！");
