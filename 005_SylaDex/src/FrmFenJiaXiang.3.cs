@@ -206,11 +206,10 @@ namespace SylaDex
                         // pair.
                         if (newDataSet.Tables[0].Select("OrderChildID='" + dr[i]["OrderChildID"].ToString() + "' and ProChildLayer='" + dr[i]["ProChildLayer"].ToString() + "'").Length <= 0)
                         {
-                            // This counts every piece of the pair across the whole dataset, not
-                            // only the ticked racks. If one pair sits on two racks and only one
-                            // rack is ticked, the count still covers both; for example 3 on rack A
-                            // and 2 on rack B export as 5.
-                            DataRow[] drChild = dsOrderChildBar.Tables[0].Select("OrderChildID='" + dr[i]["OrderChildID"].ToString() + "' and ProChildLayer='" + dr[i]["ProChildLayer"].ToString() + "'");
+                            // This counts the pieces of the pair on the ticked racks only. If one
+                            // pair sits on two racks and only one rack is ticked, only that rack's
+                            // pieces count; for example 3 on rack A and 2 on rack B export as 3.
+                            DataRow[] drChild = dsOrderChildBar.Tables[0].Select("OrderChildID='" + dr[i]["OrderChildID"].ToString() + "' and ProChildLayer='" + dr[i]["ProChildLayer"].ToString() + "' and " + strWhere);
                             DataRow[] arrNewRows = myDataSet.Tables[0].Select("OrderChildID='" + dr[i]["OrderChildID"].ToString() + "'");
                             string strProBarCode = dr[i]["ProBarCode"].ToString(); //返回数据库的签发单ID
                             // The count is written into the source row just before its values are
