@@ -227,16 +227,17 @@ namespace SylaDex
                 if (strFlag == "Add")
                 {
                     // The slip number shown in the text box becomes the key, but if that key
-                    // already exists a new one is taken from the "RK" sequence.
+                    // already exists a new one is taken from the same "YP" sequence.
                     strFounInMainID = txtPoCode.Text.Trim();
                     string strSQL = string.Format("select * from TFF_FoundationStoreMain where FounInMainID='{0}'", strFounInMainID.Replace("'", "''"));
                     DataSet ds = fcda.ExeSelectSQL(strSQL);
                     if (ds != null && ds.Tables[0].Rows.Count > 0)
                     {
-                        strFounInMainID = fcda.GetID("FounInMainID", "TFF_FoundationStoreMain", "RK");
+                        strFounInMainID = fcda.GetID("FounInMainID", "TFF_FoundationStoreMain", "YP");
                     }
 
                     //增加主表记录
+                    dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.Clear();
                     DataRow dr = dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.NewRow();
 
                     dr["FounInMainID"] = strFounInMainID;//外购单号＝产生外购主键ID
@@ -257,6 +258,11 @@ namespace SylaDex
 
                     //获取外购单详细单号
                     string childID = fcda.GetID("FounInChildID", "TFF_FoundationStoreChild", "PC");
+                    // Lines stamped by an earlier, refused save get new placeholder IDs first, so
+                    // the stamping below meets no ID that another line still holds.
+                    foreach (DataRow drLine in dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows)
+                        drLine["FounInChildID"] = Guid.NewGuid().ToString("N");
+                    Dictionary<string, DataSet> dicStore = new Dictionary<string, DataSet>();
                     int count = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -291,6 +297,9 @@ namespace SylaDex
                                 MessageBox.Show("您领用的原片:" + dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounName"].ToString() + "在"+cmbStore.Text + "中不存在!", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
+                            string strStoreFounID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounID"].ToString();
+                            if (dicStore.ContainsKey(strStoreFounID))
+                                dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = dicStore[strStoreFounID].Tables[dS_TFF_FounStore1.TFF_FounStore.TableName].Rows[0]["FounStoreRice"];
                             // An empty FounStoreRice counts as zero stock, so any positive broken
                             // area makes number negative and stops the save.
                             decimal number = 0;
@@ -311,12 +320,14 @@ namespace SylaDex
                                 MessageBox.Show("您领用的原片:" + dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounName"].ToString() + "在" + cmbStore.Text + "中数量小于您领用的数量，请重新填写数量!", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
-                            // The reduced stock is written back right away, one line at a time,
-                            // before the slip itself is saved further down.
+                            // The reduced stock is kept per raw glass and written back only after
+                            // every line has passed the check, before the slip itself is saved.
                             dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = number;
-                            fcda.SaveDataSet(dS_TFF_FounStore1);
+                            dicStore[strStoreFounID] = dS_TFF_FounStore1.Copy();
                         }
                     }
+                    foreach (DataSet dsStore in dicStore.Values)
+                        fcda.SaveDataSet(dsStore);
                     tlsbtnUpdate.Visible = true;
                 }
                 else if (strFlag == "Update")
@@ -406,10 +417,12 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow drChang = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            // The current row count serves as a placeholder ID for the new line until the save
-            // gives it a real one.
-            drChang["FounInChildID"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            drChang["FounInChildCode"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            // The current row count, or the next unused number above it, serves as a placeholder
+            // ID for the new line until the save gives it a real one.
+            int newID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + newID + "'").Length > 0) newID++;
+            drChang["FounInChildID"] = newID.ToString();
+            drChang["FounInChildCode"] = newID.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(drChang);
         }
 
@@ -561,9 +574,10 @@ namespace SylaDex
                 if (strCaliber == "重量箱" || strCaliber == "重箱")
                 {
                     // For box units the area is 20 / FounHigh times the quantity, for example
-                    // FounHigh 5 and quantity 3 give 20 / 5 * 3 = 12; a FounHigh of zero makes the
-                    // decimal division throw.
-                    dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildRice"] = new decimal(20) / (High) * (decimal)intNumber;
+                    // FounHigh 5 and quantity 3 give 20 / 5 * 3 = 12; a FounHigh of zero leaves the
+                    // area as it was.
+                    if (High != 0)
+                        dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildRice"] = new decimal(20) / (High) * (decimal)intNumber;
                 }
                 else if (strCaliber == "平方米" || strCaliber == "平方")
                 {
@@ -576,7 +590,8 @@ namespace SylaDex
                     dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildRice"] = Long * Wide * 0.000001 * intNumber;
                 }
                 //重新计算该行的表原片总金额 : 成本单价*面积
-                dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildAllMoney"] = UnitPrice * Convert.ToDecimal(Long * Wide * 0.000001 * intNumber);
+                object objRice = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildRice"];
+                dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[index]["FounInChildAllMoney"] = UnitPrice * (Convert.ToString(objRice) == "" ? 0m : Convert.ToDecimal(objRice));
             }
             gridView1.CloseEditor();
             gridView1.UpdateCurrentRow();
