@@ -604,10 +604,12 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow dr = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            // A placeholder ID equal to the current row count. It is replaced by a real ID on
-            // save.
-            dr["FounInChildID"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            dr["FounInChildCode"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            // A placeholder ID, the first unused number from the current row count. It is
+            // replaced by a real ID on save.
+            int n = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + n.ToString() + "'").Length > 0) n++;
+            dr["FounInChildID"] = n.ToString();
+            dr["FounInChildCode"] = n.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);
         }
 
@@ -834,7 +836,12 @@ namespace SylaDex
                 // Total deposit = shelf count × unit price. For example, 3 × 150.5 = 451.5. This
                 // runs on both Enter and Leave, so the total is refreshed whenever the price box
                 // is entered or left.
-                txtShelfYJ.Text = Convert.ToString(Convert.ToInt32(txtShelfNumber.Text.Trim()) * Convert.ToDecimal(txtSheflDJ.Text.Trim()));
+                int shelfNumber;
+                decimal shelfPrice;
+                if (int.TryParse(txtShelfNumber.Text.Trim(), out shelfNumber) && decimal.TryParse(txtSheflDJ.Text.Trim(), out shelfPrice))
+                {
+                    txtShelfYJ.Text = Convert.ToString(shelfNumber * shelfPrice);
+                }
             }
         }
 
@@ -845,7 +852,12 @@ namespace SylaDex
         {
             if (txtShelfNumber.Text.Trim() != "" && txtSheflDJ.Text.Trim() != "")
             {
-                txtShelfYJ.Text = Convert.ToString(Convert.ToInt32(txtShelfNumber.Text.Trim()) * Convert.ToDecimal(txtSheflDJ.Text.Trim()));
+                int shelfNumber;
+                decimal shelfPrice;
+                if (int.TryParse(txtShelfNumber.Text.Trim(), out shelfNumber) && decimal.TryParse(txtSheflDJ.Text.Trim(), out shelfPrice))
+                {
+                    txtShelfYJ.Text = Convert.ToString(shelfNumber * shelfPrice);
+                }
             }
         }
 
