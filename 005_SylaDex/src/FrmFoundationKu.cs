@@ -1325,7 +1325,7 @@ namespace SylaDex
                 {                 
                     if (this.tabControlFoun.SelectedTab == tabPageType)
                     {
-                        if (this.tvFoun.SelectedNode.Name == "NodeRoot") //根节点时不进行删除操作
+                        if (this.tvFoun.SelectedNode.Name == "NodeRoot" || dS_TS_Dictionary1.TS_Dictionary.Select("DictID='" + this.tvFoun.SelectedNode.Name + "' and DictCode='" + this.txtTypeCode.Text.Trim() + "'").Length == 0) //根节点时不进行删除操作
                         {
                             return;
                         }
@@ -1453,19 +1453,19 @@ namespace SylaDex
                     }
                     else  //原片信息标签选中的时候
                     {
-                        if (this.txtFounLong.Text.Trim() == "")
+                        if (this.txtFounLong.Text.Trim() == "" || this.txtFounLong.Text.Trim() == "长" || this.txtFounLong.Text.Trim() == ClsSys.strLongName)
                         {
                             MessageBox.Show("请正确填写原片尺寸信息！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txtFounLong.Focus();
                             return;
                         }
-                        if (this.txtFounWide.Text.Trim() == "")
+                        if (this.txtFounWide.Text.Trim() == "" || this.txtFounWide.Text.Trim() == "宽" || this.txtFounWide.Text.Trim() == ClsSys.strWithName)
                         {
                             MessageBox.Show("请正确填写原片尺寸信息！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txtFounWide.Focus();
                             return;
                         }
-                        if (this.txtFounHigh.Text.Trim() == "")
+                        if (this.txtFounHigh.Text.Trim() == "" || this.txtFounHigh.Text.Trim() == "厚" || this.txtFounHigh.Text.Trim() == ClsSys.strHighName)
                         {
                             MessageBox.Show("请正确填写原片厚度信息！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.txtFounHigh.Focus();
@@ -1511,6 +1511,7 @@ namespace SylaDex
                             // time a category node is clicked.
                             this.dsFoun.Tables[0].Rows.Add(drNew.ItemArray);                    //保存到增加数据集中，以防止以后查询数据集
                             this.dsFoun.AcceptChanges();
+                            this.strFlag = string.Empty;
                         }
                         if (this.strFlag == "UpdateFoun" && this.txtFounCode.Text.Trim() != "")
                         {
