@@ -201,7 +201,7 @@ namespace SylaDex
                                                             where TFF_FoundationStoreChild.FounInMainID='{0}'", strFounInMainID.Replace("'", "''"));
                         DataSet dstmp = ser.GetDataSet(strSql1, "TFF_FoundationStoreChild");
                         DataSet ds = new DataSet();
-                        if (dstmp != null && dstmp.Tables.Count >= 0 && dstmp.Tables[0].Rows.Count >= 0)
+                        if (dstmp != null && dstmp.Tables.Count > 0)
                         {
                             string strWhere = string.Empty;
                             // This builds a quoted IN list with no trailing comma. For example,
@@ -220,10 +220,13 @@ namespace SylaDex
 
                             // The warehouse comes from the first child row, since every child row
                             // joins to the same main row.
-                            string strSql2 = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dstmp.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strWhere);
-                            ds = ser.GetDataSet(strSql2, "TFF_FounStore");
+                            if (dstmp.Tables[0].Rows.Count > 0)
+                            {
+                                string strSql2 = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dstmp.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strWhere);
+                                ds = ser.GetDataSet(strSql2, "TFF_FounStore");
+                            }
 
-                            if (ds != null && ds.Tables.Count >= 0 && ds.Tables[0].Rows.Count >= 0)
+                            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count >= 0)
                             {
                                 // The returned area of each line is added back to the stock row
                                 // with the same FounID. For example, stock 12.5 and a line of 3.2
@@ -256,7 +259,8 @@ namespace SylaDex
                             }
                             // Stock is written first; the slip's main row is deleted only if
                             // SaveDataSet returns without throwing.
-                            ser.SaveDataSet(ds);
+                            if (ds.Tables.Count > 0)
+                                ser.SaveDataSet(ds);
                             string strSql = string.Format(@"delete TFF_FoundationStoreMain where FounInMainID='{0}' ", strFounInMainID.Replace("'", "''"));
                             ser.ExeSQL(strSql);
                             LoadData(dtpStart.Value.ToShortDateString(), dtpEnd.Value.ToShortDateString());
