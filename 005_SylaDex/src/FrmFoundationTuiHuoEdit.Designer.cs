@@ -884,6 +884,11 @@ namespace SylaDex
                     strFounInMainID = txtTuiHuoCode.Text.Trim();
 
                     string strChildCode = sds.GetID("FounInChildID", "TFF_FoundationStoreChild", "HC");
+                    // Lines stamped by an earlier, refused save get new placeholder IDs first, so
+                    // the stamping below meets no ID that another line still holds.
+                    foreach (DataRow drLine in dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows)
+                        drLine["FounInChildID"] = Guid.NewGuid().ToString("N");
+                    Dictionary<string, DS_TFF_FounStore> dicStore = new Dictionary<string, DS_TFF_FounStore>();
 
                     int intCount = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
 
@@ -906,8 +911,14 @@ namespace SylaDex
                                 dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intCount - 1 - i]["FounInChildFounID"].ToString().Replace("'", "''")
                                 , this.cmbStore.SelectedValue.ToString().Replace("'", "''"));
                             DataSet ds = sds.GetDataSet(strFounStore, "TFF_UpdateStore");
-                            dS_TFF_FounStore1.TFF_FounStore.Clear();
-                            DataManager.ImpDataSet(ds.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+                            string strStoreKey = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intCount - 1 - i]["FounInChildFounID"].ToString();
+                            DS_TFF_FounStore dsStore;
+                            if (!dicStore.TryGetValue(strStoreKey, out dsStore))
+                            {
+                                dsStore = new DS_TFF_FounStore();
+                                DataManager.ImpDataSet(ds.Tables[0], dsStore.TFF_FounStore);
+                                dicStore.Add(strStoreKey, dsStore);
+                            }
 
                             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                             {
@@ -916,7 +927,7 @@ namespace SylaDex
                                 return;
                             }
 
-                            decimal strNewStore = Convert.ToDecimal(dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"])
+                            decimal strNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
                                 - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intCount - 1 - i]["FounInChildRice"]);
 
                             if (strNewStore < 0)
@@ -926,9 +937,12 @@ namespace SylaDex
                                 return;
                             }
                             
-                            dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
-                            sds.SaveDataSet(dS_TFF_FounStore1);
+                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
                         }
+                    }
+                    foreach (DS_TFF_FounStore dsSave in dicStore.Values)
+                    {
+                        sds.SaveDataSet(dsSave);
                     }
 
                     //如果单据号已经被使用则自动生成新的单据号
@@ -936,7 +950,11 @@ namespace SylaDex
                     DataSet DetailDS = sds.ExeSelectSQL(strQuotedMainSQL);
                     if (DetailDS != null && DetailDS.Tables[0].Rows.Count > 0)
                     {
-                        strFounInMainID = sds.GetID("FounInMainID", "TFF_FoundationStoreMain", "RK");
+                        strFounInMainID = sds.GetID("FounInMainID", "TFF_FoundationStoreMain", "TH");
+                        foreach (DataRow drChild in dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows)
+                        {
+                            drChild["FounInMainID"] = strFounInMainID;
+                        }
                     }
 
                     DataRow dr = dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.NewRow();
@@ -984,6 +1002,7 @@ namespace SylaDex
                     this.gridView1.UpdateCurrentRow();
 
                     string strChildCode = sds.GetID("FounInChildID", "TFF_FoundationStoreChild", "RC");
+                    Dictionary<string, DS_TFF_FounStore> dicStore = new Dictionary<string, DS_TFF_FounStore>();
 
                     int intCount = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
 
@@ -1012,8 +1031,14 @@ namespace SylaDex
                                 dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"].ToString().Replace("'", "''")
                                 , this.cmbStore.SelectedValue.ToString().Replace("'", "''"));
                             DataSet ds = sds.GetDataSet(strFounStore, "TFF_UpdateStore");
-                            dS_TFF_FounStore1.TFF_FounStore.Clear();
-                            DataManager.ImpDataSet(ds.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+                            string strStoreKey = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"].ToString();
+                            DS_TFF_FounStore dsStore;
+                            if (!dicStore.TryGetValue(strStoreKey, out dsStore))
+                            {
+                                dsStore = new DS_TFF_FounStore();
+                                DataManager.ImpDataSet(ds.Tables[0], dsStore.TFF_FounStore);
+                                dicStore.Add(strStoreKey, dsStore);
+                            }
 
                             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                             {
@@ -1023,14 +1048,14 @@ namespace SylaDex
                             }
 
                             decimal strNewStore = 0;
-                            if (dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] == null ||
-                                dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "")
+                            if (dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] == null ||
+                                dsStore.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "")
                             {
                                 strNewStore += (0 - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]));
                             }
                             else
                             {
-                                strNewStore = Convert.ToDecimal(dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"])
+                                strNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
                                     - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]);
                             }
 
@@ -1040,9 +1065,12 @@ namespace SylaDex
                                     SylaDex.Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
-                            dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
-                            sds.SaveDataSet(dS_TFF_FounStore1);
+                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
                         }
+                    }
+                    foreach (DS_TFF_FounStore dsSave in dicStore.Values)
+                    {
+                        sds.SaveDataSet(dsSave);
                     }
 
                     if (strChildID != "'0'") //如果有删除明细则执行删除
@@ -1119,8 +1147,13 @@ namespace SylaDex
         {
             DataRow drNewChild = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
 
-            drNewChild["FounInChildID"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            drNewChild["FounInChildCode"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            int intNewID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID.ToString() + "'").Length > 0)
+            {
+                intNewID++;
+            }
+            drNewChild["FounInChildID"] = intNewID.ToString();
+            drNewChild["FounInChildCode"] = intNewID.ToString();
 
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(drNewChild);
         }
@@ -1228,7 +1261,7 @@ namespace SylaDex
             if (e.PrevFocusedColumn.Name == "colFounInChildNumber")
             {
                 strUnit = this.gridView1.GetRowCellValue(rowHandle, this.colFounInChildUnit).ToString();
-                if (strUnit == "重量箱" || strUnit == "重箱")
+                if ((strUnit == "重量箱" || strUnit == "重箱") && dechigh != 0)
                 {
                     dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[rowHandle]["FounInChildRice"] = 20 / dechigh * (decimal)intNumber;
                 }
