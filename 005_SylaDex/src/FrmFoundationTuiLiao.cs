@@ -680,8 +680,8 @@ namespace SylaDex
                         DataSet set = service.GetDataSet(cmdText, "TFF_FoundationStoreChild");
                         DataSet set2 = new DataSet();
                         // Rows.Count >= 0 is always true, so this block runs even for a slip with
-                        // no detail rows. In that case Rows[0] below throws, the catch at the end
-                        // shows the exception text, and nothing is saved or deleted.
+                        // no detail rows. In that case the stock update below is skipped and only
+                        // the main row is deleted.
                         if (((set != null) && (set.Tables.Count >= 0)) && (set.Tables[0].Rows.Count >= 0))
                         {
                             string str3 = string.Empty;
@@ -698,6 +698,8 @@ namespace SylaDex
                                     str3 = str3 + "'" + set.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "'";
                                 }
                             }
+                            if (set.Tables[0].Rows.Count > 0)
+                            {
                             string str4 = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", set.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), str3);
                             set2 = service.GetDataSet(str4, "TFF_FounStore");
                             if (((set2 != null) && (set2.Tables.Count >= 0)) && (set2.Tables[0].Rows.Count >= 0))
@@ -734,6 +736,7 @@ namespace SylaDex
                             // Stock is saved before the main row is deleted. If the save throws,
                             // the slip stays and the catch reports it.
                             service.SaveDataSet(set2);
+                            }
                             // Only the main row is deleted here; the database deletes its detail
                             // rows with it.
                             string cmdTextUpdMain = string.Format("delete TFF_FoundationStoreMain where FounInMainID='{0}' ", selectStr.Replace("'", "''"));
