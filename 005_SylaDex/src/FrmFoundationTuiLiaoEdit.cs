@@ -222,10 +222,13 @@ namespace SylaDex
                     string strSQL;
                     strSQL =string.Format( "select * from TFF_FoundationStoreMain where FounInMainID='{0}'", SqlQuote(strFounInMainID));
                     DataSet dsCheck = sys.ExeSelectSQL(strSQL);
-                    // If the slip ID was already used, a fresh ID is taken. Lines above were
-                    // already stamped with the old strFounInMainID and keep it.
+                    // If the slip ID was already used, a fresh ID is taken. Lines above are
+                    // restamped with the new strFounInMainID.
                     if (dsCheck != null && dsCheck.Tables[0].Rows.Count > 0) {
-                        strFounInMainID = sys.GetID("FounInMainID", "TFF_FoundationStoreMain", "RK");
+                        strFounInMainID = sys.GetID("FounInMainID", "TFF_FoundationStoreMain", "TL");
+                        foreach (DataRow drChild in this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows) {
+                            drChild["FounInMainID"] = strFounInMainID;
+                        }
                     }
 
                     DataRow newrow = this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.NewRow();
@@ -357,10 +360,14 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow dr = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            // The new row's temporary ID is the current row count, so it can repeat an existing ID
-            // after deletions; the temporary ID is replaced on save.
-            dr["FounInChildID"] = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            dr["FounInChildCode"] = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            // The new row's temporary ID starts at the current row count and is raised until it
+            // is not in use; the temporary ID is replaced on save.
+            int intNewID = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) {
+                intNewID++;
+            }
+            dr["FounInChildID"] = intNewID.ToString();
+            dr["FounInChildCode"] = intNewID.ToString();
             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);
         }
 
@@ -471,17 +478,18 @@ namespace SylaDex
                 if (strUnit == "重量箱" || strUnit == "重箱") {
                     // Weight-box units convert at 20 / FounHigh square metres per box. Example:
                     // FounHigh 5 and 3 boxes give 20/5*3 = 12 ㎡. FounHigh stays 0 when the sheet
-                    // isn't found in dsFounAll, and then the division throws.
-                    this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildRice"] = (new decimal(20) / FounHigh) * intNumber;
+                    // isn't found in dsFounAll, and then the area is set to 0.
+                    this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildRice"] = FounHigh == 0 ? 0 : (new decimal(20) / FounHigh) * intNumber;
                 } else if (strUnit == "平方米" || strUnit == "平方") {
                     this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildRice"] = intNumber;
                 } else if (strUnit == "片" || strUnit == "张" || strUnit == "个") {
                     this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildRice"] =  FounLong * FounWide * 0.000001 * intNumber;
                 }
-                // The amount always uses the sheet's long*wide area (mm² * 0.000001 = ㎡), whatever
-                // the unit, so it only matches the area column for piece units. Example: 2000*1000
+                // The amount uses the line's area column; when it is empty it falls back to the
+                // sheet's long*wide area (mm² * 0.000001 = ㎡). Example: 2000*1000
                 // mm, 3 pieces, price 10 gives 2*3*10 = 60.
-                this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildAllMoney"] = UnitPrice * Convert.ToDecimal(FounLong * FounWide * 0.000001 * intNumber);
+                object lineRice = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildRice"];
+                this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRow]["FounInChildAllMoney"] = UnitPrice * (lineRice.ToString() == "" ? Convert.ToDecimal(FounLong * FounWide * 0.000001 * intNumber) : Convert.ToDecimal(lineRice));
             }
             this.gridView1.CloseEditor();
             this.gridView1.UpdateCurrentRow();
