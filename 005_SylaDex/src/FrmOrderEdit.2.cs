@@ -114,19 +114,19 @@ namespace SylaDex
                                 // The bent width needs both a non-glass layer (the spacer) and a
                                 // layer B of the same product. If either is missing, the width
                                 // falls back to the line's own value.
-                                DataRow[] drAs = dsOrderBar.Tables[0].Select("ProMainID= '" + dsOrderBar.Tables[0].Rows[j]["ProMainID"].ToString() + "' and ProChildType <> '玻璃'");
+                                DataRow[] drAs = dsOrderBar.Tables[0].Select("ProMainID= '" + dsOrderBar.Tables[0].Rows[j]["ProMainID"].ToString() + "' and ProChildType NOT LIKE '%玻璃%'");
                                 DataRow[] drBs = dsOrderBar.Tables[0].Select("ProMainID= '" + dsOrderBar.Tables[0].Rows[j]["ProMainID"].ToString() + "' and ProChildLayer = 'B'");
                                 if (drAs.Length > 0 && drBs.Length > 0)
                                 {
                                     //中间材料4尺寸宽
                                     DecWide = Convert.ToInt32(dsOrderBar.Tables[0].Rows[j]["OrderWide"]);
                                     DecR = Convert.ToInt32(dsOrderBar.Tables[0].Rows[j]["OrderChildR"]);
-                                    // "mm" is stripped so the depth text can be converted. ToInt32
-                                    // on a string throws on text such as "5.5", while the spacer
-                                    // depth goes through ToDecimal and can keep a fraction.
-                                    DecDepth = Convert.ToInt32(dsOrderBar.Tables[0].Rows[j]["ProChildDepth"].ToString().Replace("mm", ""));
+                                    // "mm" is stripped so the depth text can be converted. All
+                                    // depths go through ToDecimal and can keep a fraction such
+                                    // as "5.5".
+                                    DecDepth = Convert.ToDecimal(dsOrderBar.Tables[0].Rows[j]["ProChildDepth"].ToString().Replace("mm", ""));
                                     DecDepthB = Convert.ToDecimal(drAs[0]["ProChildDepth"].ToString().Replace("mm", ""));
-                                    DecDepthC = Convert.ToInt32(drBs[0]["ProChildDepth"].ToString().Replace("mm", ""));
+                                    DecDepthC = Convert.ToDecimal(drBs[0]["ProChildDepth"].ToString().Replace("mm", ""));
                                     if (dsOrderBar.Tables[0].Rows[j]["ProChildLayer"].ToString() == "A")
                                     {
                                         //计算对应后片玻璃的规格尺寸
@@ -319,19 +319,18 @@ namespace SylaDex
                 #region "上次订单修改尺寸判断"
                 // While editing an existing order with the size check on, a changed width, height
                 // or quantity on a line that was not checked is overwritten with 99999. The
-                // focused row handle is used as an index into both the edited table and the
-                // original table, so both are taken to be in the same row order.
+                // original line is found by the focused row's line ID.
                 if (strFlag == "UpdateOrder" && e.RowHandle >= 0 && ClsSys.blWithAndHightCheck == true)
                 {
                     DataRow[] dr = dsOrderChild.Tables[0].Select("OrderChildID = '" + gridView1.GetFocusedRowCellValue(colOrderChildID).ToString() + "'");
                     if (dr.Length > 0)
                     {
-                        string strcur = dS_TSS_OrderChild1.TSS_OrderChild.Rows[gridView1.FocusedRowHandle][e.Column.FieldName].ToString();
-                        string strold = dsOrderChild.Tables[0].Rows[gridView1.FocusedRowHandle][e.Column.FieldName].ToString();
-                        string strIsCheck = dsOrderChild.Tables[0].Rows[gridView1.FocusedRowHandle]["OrderChildIsChecked"].ToString();
+                        string strcur = gridView1.GetFocusedDataRow()[e.Column.FieldName].ToString();
+                        string strold = dr[0][e.Column.FieldName].ToString();
+                        string strIsCheck = dr[0]["OrderChildIsChecked"].ToString();
                         if (strcur != strold && strIsCheck != "True")
                         {
-                            dS_TSS_OrderChild1.TSS_OrderChild.Rows[gridView1.FocusedRowHandle][e.Column.FieldName] = 99999;
+                            gridView1.GetFocusedDataRow()[e.Column.FieldName] = 99999;
                         }
                     }
                 }
@@ -518,7 +517,7 @@ namespace SylaDex
                         bussnessDr[0]["OrderChildIsChecked"] = true;
                     }
                 }
-                if (bussnessDr.Length > 0)
+                if (bussnessDr.Length > 0 && DropRow.Length > 0)
                 {
                     bussnessDr[0]["OrderChildWide"] = Convert.ToInt32(strWide);
                     bussnessDr[0]["OrderChildHight"] = Convert.ToInt32(strHight);
