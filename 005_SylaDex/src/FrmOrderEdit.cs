@@ -346,6 +346,7 @@ namespace SylaDex
                                 continue;
                             }
 
+                            string strOldOrderChildID = this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildID"].ToString();
                             // Every saved line gets a new OrderChildID, so line IDs do not survive
                             // an edit.
                             this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildID"] = Guid.NewGuid().ToString("N");
@@ -365,7 +366,7 @@ namespace SylaDex
                             {
                                 this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildPrice"] = 0;
                             }
-                            DataRow[] drsOrderC = this.dsOrderChild.Tables[0].Select("OrderChildID='" + this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildID"].ToString() + "'");
+                            DataRow[] drsOrderC = this.dsOrderChild.Tables[0].Select("OrderChildID='" + strOldOrderChildID + "'");
                             // A width, height or count of 99999 is replaced with the value from
                             // the dsOrderChild row whose OrderChildID matches, when such a row is
                             // found; otherwise 99999 stays.
