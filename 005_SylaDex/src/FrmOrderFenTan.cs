@@ -294,7 +294,7 @@ namespace SylaDex
                             shareMoney = new decimal(0.00);
                             break;
                         }
-                        shareMoney = shareMoney - sendMoney - ysjMoney;
+                        shareMoney = shareMoney - Math.Max(Math.Round(sendMoney - ysjMoney, 2), new decimal(0.00));
                         ys_fhMoney = sendMoney - ysjMoney;
                         if (ys_fhMoney > new decimal(0.00))
                         {
