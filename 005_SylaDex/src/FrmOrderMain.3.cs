@@ -348,18 +348,18 @@ namespace SylaDex
                         this.FieldRenWuName.AsString = "生产任务单";
                         this.FieldCompanyName.AsString = ClsSys.strCompanyName;
                         this.FieldOrderCode.AsString = dataSet.Tables[0].Rows[i]["OrderMainCode"].ToString();
-                        this.FieldCustomerName.AsString = dataSet.Tables[0].Rows[0]["OrderMainCustomerName"].ToString();
-                        this.FieldBussinessUser.AsString = dataSet.Tables[0].Rows[0]["OrderMainBussinessUser"].ToString();
-                        this.FieldContractName.AsString = dataSet.Tables[0].Rows[0]["OrderMainContractName"].ToString();
-                        this.FieldOrderMainType.AsString = dataSet.Tables[0].Rows[0]["OrderMainType"].ToString();
-                        this.FieldGiveGoodsDate.AsString = dataSet.Tables[0].Rows[0]["OrderMainGiveGoodsDate"].ToString();
-                        this.FieldOrderMainRemark.AsString = dataSet.Tables[0].Rows[0]["OrderMainRemark"].ToString();
-                        this.FieldCustomerTel.AsString = dataSet.Tables[0].Rows[0]["OrderMainCustomerTel"].ToString();
+                        this.FieldCustomerName.AsString = dataSet.Tables[0].Rows[i]["OrderMainCustomerName"].ToString();
+                        this.FieldBussinessUser.AsString = dataSet.Tables[0].Rows[i]["OrderMainBussinessUser"].ToString();
+                        this.FieldContractName.AsString = dataSet.Tables[0].Rows[i]["OrderMainContractName"].ToString();
+                        this.FieldOrderMainType.AsString = dataSet.Tables[0].Rows[i]["OrderMainType"].ToString();
+                        this.FieldGiveGoodsDate.AsString = dataSet.Tables[0].Rows[i]["OrderMainGiveGoodsDate"].ToString();
+                        this.FieldOrderMainRemark.AsString = dataSet.Tables[0].Rows[i]["OrderMainRemark"].ToString();
+                        this.FieldCustomerTel.AsString = dataSet.Tables[0].Rows[i]["OrderMainCustomerTel"].ToString();
                         // Removes a midnight time from the date text. Any other time of day is
                         // left in place.
-                        this.FieldOrderDate.AsString = dataSet.Tables[0].Rows[0]["OrderMainAddDate"].ToString().Replace("00:00:00", "");
-                        this.FieldSendAddress.AsString = dataSet.Tables[0].Rows[0]["OrderMainSendAddress"].ToString();
-                        this.FieldOrderMainAllMonty.AsString = dataSet.Tables[0].Rows[0]["OrderMainAllMonty"].ToString();
+                        this.FieldOrderDate.AsString = dataSet.Tables[0].Rows[i]["OrderMainAddDate"].ToString().Replace("00:00:00", "");
+                        this.FieldSendAddress.AsString = dataSet.Tables[0].Rows[i]["OrderMainSendAddress"].ToString();
+                        this.FieldOrderMainAllMonty.AsString = dataSet.Tables[0].Rows[i]["OrderMainAllMonty"].ToString();
 
                         this.FieldRowsCount.AsString = dataSet.Tables[0].Rows[i]["OrderBuNumber"].ToString();
                         this.FieldProMainName.AsString = dataSet.Tables[0].Rows[i]["ProMainName"].ToString();
