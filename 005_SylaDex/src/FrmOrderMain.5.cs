@@ -259,7 +259,7 @@ namespace SylaDex
         {
             int[] intRowOrder = gridView1.GetSelectedRows();
 
-            if (intRowOrder == null || intRowOrder[0] < 0)
+            if (intRowOrder == null || intRowOrder.Length == 0 || intRowOrder[0] < 0)
             {
                 MessageBox.Show("请选择您要打印的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -340,7 +340,7 @@ namespace SylaDex
         {
             int[] intRowOrder = gridView1.GetSelectedRows();
 
-            if (intRowOrder != null && intRowOrder[0] >= 0)
+            if (intRowOrder != null && intRowOrder.Length > 0 && intRowOrder[0] >= 0)
             {
                 //发货单的编号
                 string strOrderMainCode = string.Empty;
@@ -457,7 +457,7 @@ namespace SylaDex
             {
                 MessageBox.Show("请选择一个订单进行发货！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (intRowOrder != null && intRowOrder[0] >= 0)
+            else if (intRowOrder != null && intRowOrder.Length > 0 && intRowOrder[0] >= 0)
             {
                 //发货单的编号
                 string strOrderMainCode = string.Empty;
@@ -588,7 +588,7 @@ namespace SylaDex
         private void tsbtnTuiHuo_Click(object sender, EventArgs e)
         {
         int[] intRowOrder = gridView1.GetSelectedRows();
-            if (intRowOrder != null && intRowOrder[0] >= 0)
+            if (intRowOrder != null && intRowOrder.Length > 0 && intRowOrder[0] >= 0)
             {
                 //订单编号
                 string strOrderMainCode = string.Empty;
