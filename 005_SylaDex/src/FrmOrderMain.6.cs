@@ -12,7 +12,7 @@ namespace SylaDex
             int[] intRows = gridView1.GetSelectedRows();
             // A negative handle in XtraGrid is a group row, not an order, so the first selected
             // handle must point at a data row.
-            if (intRows == null || intRows[0] < 0)
+            if (intRows == null || intRows.Length == 0 || intRows[0] < 0)
             {
                 MessageBox.Show("请选择您要处理的订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
