@@ -409,7 +409,7 @@ namespace SylaDex
             // Only the first selected row is edited, even when several are selected.
             int[] intOrederPointer = this.gridView1.GetSelectedRows();
             string strUpdateFlag = string.Empty;
-            if (intOrederPointer != null && intOrederPointer[0] >= 0)
+            if (intOrederPointer != null && intOrederPointer.Length > 0 && intOrederPointer[0] >= 0)
             {
                 intSelectRowHandle = intOrederPointer[0];
                 string selectOrderUser = this.gridView1.GetRowCellValue(intOrederPointer[0], this.colOrderMainAddUser).ToString().Trim();
@@ -488,7 +488,7 @@ namespace SylaDex
             {
                 MessageBox.Show("不能一起设置多个订单的流程，请选择一个订单！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (intOrederPointer != null && intOrederPointer[0] >= 0)
+            else if (intOrederPointer != null && intOrederPointer.Length > 0 && intOrederPointer[0] >= 0)
             {
                 intSelectRowHandle = intOrederPointer[0];
                 FrmSetTechnology frmSetTec = new FrmSetTechnology();
@@ -530,7 +530,7 @@ namespace SylaDex
                 SysDataService.SysDataService dsCommand = new SylaDex.SysDataService.SysDataService();
                 int[] intOrederPointer = this.gridView1.GetSelectedRows();
 
-                if (intOrederPointer != null && intOrederPointer[0] >= 0)
+                if (intOrederPointer != null && intOrederPointer.Length > 0 && intOrederPointer[0] >= 0)
                 {
 
                     string selectOrderUser = this.gridView1.GetRowCellValue(intOrederPointer[0], this.colOrderMainAddUser).ToString().Trim();
