@@ -57,7 +57,7 @@ namespace SylaDex
             FrmOrderPay frm = new FrmOrderPay();
             frm.strShowType = "Add";
             frm.ShowDialog();
-            LoadData(dtpStart.Value, dtpEnd.Value);
+            LoadData(DateTime.Parse(dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(dtpEnd.Value.ToShortDateString() + " 23:59:59"));
         }
         public FrmOrderPayManage()
         {
@@ -124,7 +124,7 @@ namespace SylaDex
                         frm.ShowDialog();
                     }
 
-                    LoadData(dtpStart.Value, dtpEnd.Value);
+                    LoadData(DateTime.Parse(dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(dtpEnd.Value.ToShortDateString() + " 23:59:59"));
                 }
             }
             catch (Exception ce)
@@ -198,7 +198,7 @@ namespace SylaDex
 
                     sService.ExeSQL(strdel);
                     
-                    LoadData(dtpStart.Value, dtpEnd.Value);
+                    LoadData(DateTime.Parse(dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(dtpEnd.Value.ToShortDateString() + " 23:59:59"));
 
                 }
             }
@@ -219,7 +219,7 @@ namespace SylaDex
             FrmeExpend frm = new FrmeExpend();
             frm.strShowType = "Add";
             frm.ShowDialog();
-            LoadData(dtpStart.Value, dtpEnd.Value);
+            LoadData(DateTime.Parse(dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(dtpEnd.Value.ToShortDateString() + " 23:59:59"));
         }
 
         private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
