@@ -201,6 +201,7 @@ namespace SylaDex
 
                         dsMain.Clear();
                         dsMain = ws.GetDataSet(sql, "ViewMain");
+                        gridView1.Columns.Clear();
                         gridMain.DataSource = dsMain.Tables[0];
                         gridView1.OptionsBehavior.Editable = false;
                         gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
