@@ -323,11 +323,12 @@ namespace SylaDex
                 }
                 #endregion
             }
-            // Boxes recorded in TSS_SendBoxChild for this order are added whether or not they fall
-            // inside the date or ship-state filter.
+            // Boxes recorded in TSS_SendBoxChild for this order that are not already listed are
+            // added whether or not they fall inside the date or ship-state filter.
             foreach (DataRow dr in dsSend.Tables[0].Rows)
             {
                 #region 将已发货的箱子加到箱子列表
+                if (dtBox.Select("扫描箱号='" + dr["BoxCode"].ToString().Replace("'", "''") + "'").Length > 0) { continue; }
                 DataRow dRow = dtBox.NewRow();
                 dRow["选择发货"] = false;
                 dRow["扫描箱号"] = dr["BoxCode"].ToString();
@@ -346,6 +347,7 @@ namespace SylaDex
             foreach (DataRow dr in dsSendBoxChild.Tables[0].Rows)
             {
                 #region 将发货箱子的数据加到玻璃列表
+                if (dsScanData.Tables[0].Select("ShelfCode='" + dr["BoxID"].ToString().Replace("'", "''") + "'").Length > 0) { continue; }
                 DataRow drChild = dtGlass.NewRow();
                 drChild["楼号"] = dr["OrderChildBuildLayer"].ToString();
                 drChild["窗号"] = dr["OrderChildWindowNo"].ToString();
@@ -518,7 +520,7 @@ namespace SylaDex
                 DataRow[] boxRow = dtCreate.Select("产品名称='" + dr["产品名称"].ToString() + "' and 长='" + dr["长"].ToString() + "' and 宽='" + dr["宽"].ToString() +"'");
                 if (boxRow.Length > 0)
                 {
-                    boxRow[0]["数量"] = Convert.ToInt32(boxRow[0]["数量"]) + 1;
+                    boxRow[0]["数量"] = Convert.ToInt32(boxRow[0]["数量"]) + Convert.ToInt32(dr["数量"]);
                     boxRow[0]["面积"] = Convert.ToDouble(boxRow[0]["面积"]) + Convert.ToDouble(dr["面积"]);
                 }
                 else
