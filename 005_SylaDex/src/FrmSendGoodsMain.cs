@@ -444,7 +444,7 @@ namespace SylaDex
                 if (!string.IsNullOrEmpty(f.strSendGoodsMainId))//打开另一个界面***
                 {
                     f.ShowDialog();
-                    this.LoadData(this.dtpStart.Value, this.dtpEnd.Value);
+                    this.LoadData(DateTime.Parse(this.dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(this.dtpEnd.Value.ToShortDateString() + " 23:59:59"));
                 }
             }
 
@@ -530,10 +530,11 @@ namespace SylaDex
                         iSendNumber= Convert.ToInt32(dr["OrderSendNumber"]);
                         //获取主表 未发货数量
                         DataRow[] drs=dsorderchild.Tables[0].Select("OrderChildID='"+EscapeQuotes(dr["OrderSendOrderChildID"].ToString()) +"'");
-                        if (drs.Length > 0)
+                        if (drs.Length == 0)
                         {
-                            iRemainNumber = Convert.ToInt32(drs[0]["SendGoodsNumber"]);
+                            continue;
                         }
+                        iRemainNumber = Convert.ToInt32(drs[0]["SendGoodsNumber"]);
 
                         //计算剩余可发数量
                         if (iRemainNumber -iSendNumber < 0  )
@@ -554,7 +555,7 @@ namespace SylaDex
                     ssmPre.ExeSQL(strOrderSql);
                     ssmPre.SaveDataSet(dsorderchild);
 
-                    this.LoadData(this.dtpStart.Value, this.dtpEnd.Value);
+                    this.LoadData(DateTime.Parse(this.dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(this.dtpEnd.Value.ToShortDateString() + " 23:59:59"));
                 }
 
             }
@@ -1375,9 +1376,9 @@ namespace SylaDex
                             // 1.2 and 0.8 become one row with blank size and area 2.0.
                             drs[0]["长"] = "";
                             drs[0]["宽"] = "";
-                            drs[0]["数量"] = Convert.ToInt32(drs[0]["数量"]) + Convert.ToInt32(dsOrder.Tables[0].Rows[i]["OrderChildNumber"]);
+                            drs[0]["数量"] = Convert.ToInt32(drs[0]["数量"]) + Convert.ToInt32(dsOrder.Tables[0].Rows[i]["OrderSendNumber"]);
                             drs[0]["面积"] = Convert.ToDecimal(drs[0]["面积"]) + Convert.ToDecimal(dsOrder.Tables[0].Rows[i]["OrderChildMoneyAllArea"]);
-                            drs[0]["金额"] = Convert.ToDecimal(drs[0]["金额"]) + Convert.ToDecimal(dsOrder.Tables[0].Rows[i]["OrderChildMoney"]);
+                            drs[0]["金额"] = Convert.ToDecimal(drs[0]["金额"]) + Math.Round(Convert.ToDecimal(dsOrder.Tables[0].Rows[i]["OrderChildMoneyAllArea"]) * Convert.ToDecimal(dsOrder.Tables[0].Rows[i]["OrderChildPrice"]), 2);
                         }
                         else
                         {
@@ -1520,7 +1521,7 @@ namespace SylaDex
                 if (!string.IsNullOrEmpty(f.strSendGoodsMainId))
                 {
                     f.ShowDialog();
-                    this.LoadData(this.dtpStart.Value, this.dtpEnd.Value);
+                    this.LoadData(DateTime.Parse(this.dtpStart.Value.ToShortDateString() + " 00:00:00"), DateTime.Parse(this.dtpEnd.Value.ToShortDateString() + " 23:59:59"));
                 }
             }
             else 
