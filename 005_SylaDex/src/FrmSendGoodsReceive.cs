@@ -131,6 +131,7 @@ namespace SylaDex
                     }
                 }
             }
+            this.dS_TSS_OrderChild1.AcceptChanges();
         }
 
         //单据基本信息只读
