@@ -113,6 +113,12 @@ namespace SylaDex
                 DataSet dsOrderChild = sysMethod.GetDataSet(strOrderChildInfo, "TSS_OrderChild");
                 dS_TSS_OrderChild1.TSS_OrderChild.Clear();
                 DataManager.ImpDataSet(dsOrderChild.Tables[0], dS_TSS_OrderChild1.TSS_OrderChild);
+                foreach (DataRow drReset in dS_TSS_OrderChild1.TSS_OrderChild.Rows)
+                {
+                    drReset["OrderChildVacancyNumber"] = string.IsNullOrEmpty(drReset["SendGoodsNumber"].ToString()) ? (object)0 : drReset["SendGoodsNumber"];
+                    drReset["SendGoodsNumber"] = 0;
+                    drReset["OrderChildMoney"] = 0;
+                }
 
                 string strOrderChildID = string.Empty;
                 // Saved return lines are laid over the freshly loaded order lines by order-line
@@ -351,13 +357,18 @@ namespace SylaDex
                             dr["OrderChildNumber"] = 0;
                         }
                         // Setting row values directly does not raise the grid's CellValueChanged,
-                        // so areas and values are not recalculated here.
+                        // so its handler is called for each row below to recalculate areas and values.
                         dr["SendGoodsNumber"] = dr["OrderChildNumber"];
                     }
                     else
                     {
                         dr["SendGoodsNumber"] = 0;
                     }
+                }
+                for (int h = 0; h < gridView1.RowCount; h++)
+                {
+                    gridView1.FocusedRowHandle = h;
+                    gridView1_CellValueChanged(gridView1, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(h, colSendGoodsNumber, gridView1.GetRowCellValue(h, colSendGoodsNumber)));
                 }
             }
             blAllSendType = !blAllSendType;
