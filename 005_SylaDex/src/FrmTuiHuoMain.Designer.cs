@@ -167,7 +167,7 @@ namespace SylaDex
             this.退货数量.Caption = "退货数量";
             this.退货数量.FieldName = "退货数量";
             this.退货数量.Name = "退货数量";
-            this.退货数量.SummaryItem.FieldName = "发货数量";
+            this.退货数量.SummaryItem.FieldName = "退货数量";
             this.退货数量.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.退货数量.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
             this.退货数量.Visible = true;
@@ -188,7 +188,7 @@ namespace SylaDex
             this.退货面积.Caption = "退货面积";
             this.退货面积.FieldName = "退货面积";
             this.退货面积.Name = "退货面积";
-            this.退货面积.SummaryItem.FieldName = "发货面积";
+            this.退货面积.SummaryItem.FieldName = "退货面积";
             this.退货面积.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.退货面积.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.退货面积.Visible = true;
