@@ -201,14 +201,14 @@ namespace SylaDex
                 {
                     foreach (DataRow rowchild in dr明细)
                     {
-                        // Convert.ToInt32 and ToDecimal throw on DBNull, so a line without a
-                        // matching order line stops the load here when its order area is null.
+                        // Convert.ToInt32 and ToDecimal throw on DBNull, so a null order area,
+                        // from a line without a matching order line, counts as zero.
                         iTuiHuoNumber = iTuiHuoNumber + System.Convert.ToInt32(rowchild["订单数量"]);
                         iTuiNumber = iTuiNumber + System.Convert.ToInt32(rowchild["退货数量"]);
 
                         // Totals per slip, e.g. two lines with order areas 1.5 and 2.25 give
                         // OrderArea 3.75.
-                        dArea = dArea + System.Convert.ToDecimal(rowchild["订单面积"]);
+                        dArea = dArea + (rowchild["订单面积"] == DBNull.Value ? 0 : System.Convert.ToDecimal(rowchild["订单面积"]));
                         dTuiArea = dTuiArea + System.Convert.ToDecimal(rowchild["退货面积"]);
 
                     }
