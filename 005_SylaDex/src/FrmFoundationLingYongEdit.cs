@@ -266,11 +266,11 @@ namespace SylaDex
                     string strsqlCode = string.Format("select * from TFF_FoundationStoreMain where FounInMainID='{0}'", EscapeSql(strFounInMainID));
                     DataSet dsID = sysDateService.ExeSelectSQL(strsqlCode);
 
-                    // If the code shown is already stored, the main id is replaced by one from the
-                    // "RK" sequence, so the displayed code and the saved id can differ.
+                    // If the code shown is already stored, the main id is replaced by a new one of
+                    // the same "LY" sequence, so the displayed code and the saved id can differ.
                     if (dsID != null && dsID.Tables[0].Rows.Count > 0)
                     {
-                        strFounInMainID = sysDateService.GetID("FounInMainID", "TFF_FoundationStoreMain", "RK");
+                        strFounInMainID = sysDateService.GetID("FounInMainID", "TFF_FoundationStoreMain", "LY");
                     }
 
                     /////////////////////子表///////////////////
@@ -665,9 +665,10 @@ namespace SylaDex
                     dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[iRowHandle]["FounInChildRice"] = iFounLong * iFounWide * 0.000001 * iHandleValue;
                 }
 
-                // The amount always uses the sheet-size area formula, whatever the unit. For
-                // example, a unit price of 10 with the 8.9304 area above gives 89.304.
-                dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[iRowHandle]["FounInChildAllMoney"] = (dFounCbj * Convert.ToDecimal(iFounLong * iFounWide * 0.000001 * iHandleValue));
+                // The amount is the unit price times the line's area. For example, a unit price
+                // of 10 with the 8.9304 area above gives 89.304.
+                object objRice = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[iRowHandle]["FounInChildRice"];
+                dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[iRowHandle]["FounInChildAllMoney"] = dFounCbj * (Convert.ToString(objRice) == "" ? 0m : Convert.ToDecimal(objRice));
             }
 
             // Push the values just written to the row back into the grid's editor state.
@@ -679,9 +680,12 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow dr = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            // The current row count serves as a temporary id until save assigns a sequence id.
-            dr["FounInChildID"] = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            dr["FounInChildCode"] = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            // The current row count, or the next unused number above it, serves as a temporary id
+            // until save assigns a sequence id.
+            int intNewID = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) intNewID++;
+            dr["FounInChildID"] = intNewID.ToString();
+            dr["FounInChildCode"] = intNewID.ToString();
             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);
         }
 
