@@ -343,8 +343,10 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow drNew = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            drNew["FounInChildID"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
-            drNew["FounInChildCode"] = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count.ToString();
+            int intNewID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
+            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) intNewID++;
+            drNew["FounInChildID"] = intNewID.ToString();
+            drNew["FounInChildCode"] = intNewID.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(drNew);
         }
 
