@@ -181,6 +181,35 @@ namespace SylaDex.Tests
             }
         }
 
+        // Job 1, categories: 删除 deletes the category the tree shows, and nothing once 新增类别 has
+        // started a new one.
+        [Fact]
+        public void FrmAssistDeletesTheChosenCategoryButNotWhileANewOneIsShown()
+        {
+            string name = NewName("胶条");
+            using (var frm = new FrmAssist())
+            using (var boxes = new MessageBoxes())
+            {
+                Show(frm);
+                Click(frm, "toolbtnAddType_Click");
+                Set(frm, "txtTypeName", name);
+                Click(frm, "toolbtnSave_Click");
+                TreeView tree = Field<TreeView>(frm, "tvAssistType");
+                Func<TreeNode> node = () => tree.Nodes[0].Nodes.Cast<TreeNode>().SingleOrDefault(n => n.Text == name);
+                tree.SelectedNode = node();
+                Click(frm, "toolbtnAddType_Click");
+                Click(frm, "toolbtnDel_Click");
+                Assert.Single(Query("select * from TS_Dictionary where DictName='" + name + "'").Rows);
+
+                tree.SelectedNode = tree.Nodes[0];
+                tree.SelectedNode = node();
+                Click(frm, "toolbtnDel_Click");
+                Assert.Null(node());
+                frm.Close();
+            }
+            Assert.Empty(Query("select * from TS_Dictionary where DictName='" + name + "'").Rows);
+        }
+
         // Job 2: a receipt (type 1) entered in FrmAssistInEdit.
         [Fact]
         public void FrmAssistInEditTakesMaterialInAndTheStockReportShowsIt()

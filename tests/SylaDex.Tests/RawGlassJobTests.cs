@@ -494,6 +494,55 @@ namespace SylaDex.Tests
             Assert.Equal(20m, Stock(founID));
         }
 
+        /// <summary>
+        /// A slip of two lines entered on the edit screen, the first asking more of its glass than
+        /// is in stock: refused, and no stock lowered; with that line corrected to 1 sheet, saved
+        /// once with both lines, each glass lowered once.
+        /// </summary>
+        private void RefusedLineThenCorrected(Form edit, string codeBox, string save, decimal? price, params string[] head)
+        {
+            string nameA, nameB;
+            string glassA = NewGlassInStock(out nameA), glassB = NewGlassInStock(out nameB);
+            string code;
+            using (var boxes = new MessageBoxes())
+            using (edit)
+            {
+                code = Slip(edit, codeBox, save, glassB, 11, price, false, head);
+                Click(edit, "btnAddCount_Click");
+                EnterLine(edit, 1, glassA, 1, price, false);
+                Click(edit, save);
+                Assert.Equal(2, boxes.Texts.Count(s => s.Contains("中数量小于")));
+                Assert.Equal(20m, Stock(glassA));
+
+                GridView view = Field<GridView>(edit, "gridView1");
+                GridColumn colNumber = Field<GridColumn>(edit, "colFounInChildNumber");
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = colNumber;
+                view.SetFocusedRowCellValue(colNumber, 1);
+                view.FocusedColumn = Field<GridColumn>(edit, "colFounInChildUnitPrice");
+                Click(edit, save);
+                Assert.Equal("保存成功！", boxes.Texts.Last());
+            }
+            Assert.Single(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + code + "'").Rows);
+            Assert.Equal(2, Query("select * from TFF_FoundationStoreChild where FounInMainID='" + code + "'").Rows.Count);
+            Assert.Equal(18m, Stock(glassA));
+            Assert.Equal(18m, Stock(glassB));
+        }
+
+        [Fact]
+        public void ABreakageRefusedForOneOfTwoLinesLowersNoStockAndSavesOnceCorrected()
+        {
+            RefusedLineThenCorrected(new FrmFoundationBaoSunEdit { strFlag = "Add" }, "txtPoCode", "tlsbtnSave_Click", null,
+                "cmbStore", Store, "txtBusinessUser", "赵六");
+        }
+
+        [Fact]
+        public void AReturnToSupplierRefusedForOneOfTwoLinesLowersNoStockAndSavesOnceCorrected()
+        {
+            RefusedLineThenCorrected(new FrmFoundationTuiHuoEdit { strFlag = "Add" }, "txtTuiHuoCode", "toolStripButton4_Click", 30m,
+                "txtBusinessUser", "张三", "txtSupperName", "耀华玻璃", "cmbTuiKuanType", "D5_22_02", "cmbStore", Store);
+        }
+
         [Fact]
         public void ALineAddedToASavedIssueSlipTakesOnlyItsOwnAreaOffTheStock()
         {

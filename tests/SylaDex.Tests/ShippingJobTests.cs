@@ -365,6 +365,21 @@ namespace SylaDex.Tests
             Assert.Empty(Query("select * from TSS_OrderTuiHuoMain where TuiHuoMainID='" + id + "'").Rows);
             Assert.Empty(Query("select * from TSS_OrderTuiHuoChild where TuiHuoMainID='" + id + "'").Rows);
         }
+        [Fact]
+        public void SalesReturnOfTheWholeOrderSavesItsValue()
+        {
+            Order o = NewOrder();
+            Ship(o, 3);
+            using (var edit = new FrmTuiHuoEdit { strFlag = "AddTuiHuo", strOrderMainID = o.ID, strOrderMainCode = o.Code })
+            {
+                Show(edit);
+                Click(edit, "btnSendAll_Click");   // 全部退货
+                Click(edit, "tsbtnSave_Click");
+            }
+            DataRow main = Query("select * from TSS_OrderTuiHuoMain where TuiHuoOrderCode='" + o.Code + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(1060m, Convert.ToDecimal(main["TuiHuoAllMoney"]));
+        }
+
         /// <summary>
         /// A member of the receipt form: FrmeExpend is a FrmOrderPay, whose private members the
         /// driver's lookup on the derived type does not see.
@@ -506,6 +521,39 @@ namespace SylaDex.Tests
             }
             Assert.Empty(Query("select * from TX_PayMoneyMain where CustName='" + o.Customer + "'").Rows);
         }
+        [Fact]
+        public void AllocationOverTwoOrdersGivesEachWhatWasSentLessWhatItHasReceived()
+        {
+            Order a = NewOrder(), b = NewOrder();
+            Exe("update TSS_OrderMain set OrderMainCustomerName='" + a.Customer + "' where OrderMainID='" + b.ID + "'");
+            Exe("update TSS_OrderMain set OrderMainAllMonty=1100 where OrderMainID='" + a.ID + "'");   // listed, and chosen, first
+            Ship(a, 3);   // 600 sent of each
+            Ship(b, 3);
+            Exe("insert into TX_PayMoneyChild (PayMoneyChildID, PayMoneyMainID, OrderMainID, PayMoneyChildMoney) values ('PC" + a.ID + "', 'SK" + a.ID + "', '" + a.ID + "', 200)");
+            using (var list = Show(new FrmOrderPayManage()))
+            {
+                GridView view = Field<GridView>(list, "gridView1");
+                using (var dialog = new OnDialog<FrmOrderPay>(f => !(f is FrmeExpend), f => FillPay(f, a, "1000", "货款")))
+                    Click(list, "toolbtnAdd_Click");
+                Focus(view, "CustName", a.Customer);
+                using (var dialog = new OnDialog<FrmOrderFenTan>(f =>
+                {
+                    GridView orders = Field<GridView>(f, "GridView");
+                    int ha = Handle(orders, "订单编号", a.Code), hb = Handle(orders, "订单编号", b.Code);
+                    orders.SelectRow(ha);
+                    orders.SelectRow(hb);
+                    Click(f, "btnShare_Click");
+                    Assert.Equal(400m, Convert.ToDecimal(orders.GetRowCellValue(ha, "本次收款")));
+                    Assert.Equal(600m, Convert.ToDecimal(orders.GetRowCellValue(hb, "本次收款")));
+                    f.Close();
+                }))
+                {
+                    Click(list, "tsbtnOrderFen_Click");
+                    Assert.True(dialog.Done);
+                }
+            }
+        }
+
         [Fact]
         public void CustomerAccountRunsOrdersLessReceiptsPlusExpenditures()
         {
