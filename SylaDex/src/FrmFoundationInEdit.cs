@@ -683,9 +683,9 @@ namespace SylaDex
             frowhandle = gridView1.FocusedRowHandle;
            
             /*得到高度、长、宽*/
-            if (((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber)).ToString() != "")
+            if (this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber).ToString() != "")
             {
-                strFounID = ((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildFounID)).ToString();
+                strFounID = this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildFounID).ToString();
                 if (!string.IsNullOrEmpty(strFounID))
                 {
                     DataRow[] drFound = dsFounAll.Tables[0].Select("FounID='" + strFounID + "'");
@@ -697,19 +697,19 @@ namespace SylaDex
                     }
                 }
             }
-            if (((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber)).ToString() != "")
+            if (this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber).ToString() != "")
             {
-                num = Convert.ToInt32(((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber)).ToString());
+                num = Convert.ToInt32(this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildNumber).ToString());
             }
-            if (!string.IsNullOrEmpty(((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildLoadMoney)).ToString()))
+            if (!string.IsNullOrEmpty(this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildLoadMoney).ToString()))
             {
-                denLoadMoney = Convert.ToDecimal(((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildLoadMoney)).ToString());
+                denLoadMoney = Convert.ToDecimal(this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildLoadMoney).ToString());
             }
-            if (!string.IsNullOrEmpty(((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnitPrice)).ToString()))
+            if (!string.IsNullOrEmpty(this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnitPrice).ToString()))
             {
-                denUnitPrice = Convert.ToDecimal(((object)this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnitPrice)).ToString());
+                denUnitPrice = Convert.ToDecimal(this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnitPrice).ToString());
             }
-            strFounUnit =((object) this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnit)).ToString();
+            strFounUnit =this.gridView1.GetRowCellValue(frowhandle, this.colFounInChildUnit).ToString();
             // Recalculates based on the column the user just left, so values are derived when a
             // cell edit is finished rather than on each keystroke.
             if (e.PrevFocusedColumn.Name == "colFounInChildNumber")
