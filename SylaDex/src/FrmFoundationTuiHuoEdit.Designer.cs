@@ -927,17 +927,17 @@ namespace SylaDex
                                 return;
                             }
 
-                            decimal strNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
+                            decimal decNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
                                 - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intCount - 1 - i]["FounInChildRice"]);
 
-                            if (strNewStore < 0)
+                            if (decNewStore < 0)
                             {
                                 MessageBox.Show("您选择退货的原片:" + dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intCount - 1 - i]["FounInChildFounName"].ToString() + "在" + cmbStore.Text + "中数量小于您退货的数量，请重新填写数量!",
                                     SylaDex.Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
                             
-                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
+                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = decNewStore;
                         }
                     }
                     foreach (DS_TFF_FounStore dsSave in dicStore.Values)
@@ -1047,25 +1047,25 @@ namespace SylaDex
                                 return;
                             }
 
-                            decimal strNewStore = 0;
+                            decimal decNewStore = 0;
                             if (dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] == null ||
                                 dsStore.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "")
                             {
-                                strNewStore += (0 - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]));
+                                decNewStore += (0 - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]));
                             }
                             else
                             {
-                                strNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
+                                decNewStore = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"])
                                     - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]);
                             }
 
-                            if (strNewStore < 0)
+                            if (decNewStore < 0)
                             {
                                 MessageBox.Show("您选择退货的原片:" + dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounName"].ToString() + "在" + cmbStore.Text + "中数量小于您退货的数量，请重新填写数量!",
                                     SylaDex.Class.ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
-                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = strNewStore;
+                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = decNewStore;
                         }
                     }
                     foreach (DS_TFF_FounStore dsSave in dicStore.Values)
