@@ -179,6 +179,16 @@ namespace SylaDex.Class
             }
             return newid + strend;
         }
+
+        /// <summary>
+        /// 新增明细行的临时编号：从表的行数起，取第一个未被该列使用的数字
+        /// </summary>
+        public static int GetUnusedRowNumber(DataTable table, string strColumn)
+        {
+            int intNumber = table.Rows.Count;
+            while (table.Select(strColumn + "='" + intNumber + "'").Length > 0) intNumber++;
+            return intNumber;
+        }
         
         /// <summary>
         /// 订单状态说明

@@ -419,8 +419,7 @@ namespace SylaDex
             DataRow drChang = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
             // The current row count, or the next unused number above it, serves as a placeholder
             // ID for the new line until the save gives it a real one.
-            int newID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + newID + "'").Length > 0) newID++;
+            int newID = ClsSys.GetUnusedRowNumber(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             drChang["FounInChildID"] = newID.ToString();
             drChang["FounInChildCode"] = newID.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(drChang);

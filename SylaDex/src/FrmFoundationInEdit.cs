@@ -606,8 +606,7 @@ namespace SylaDex
             DataRow dr = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
             // A placeholder ID, the first unused number from the current row count. It is
             // replaced by a real ID on save.
-            int intNewID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID.ToString() + "'").Length > 0) intNewID++;
+            int intNewID = ClsSys.GetUnusedRowNumber(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             dr["FounInChildID"] = intNewID.ToString();
             dr["FounInChildCode"] = intNewID.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);

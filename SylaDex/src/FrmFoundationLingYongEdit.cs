@@ -682,8 +682,7 @@ namespace SylaDex
             DataRow dr = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
             // The current row count, or the next unused number above it, serves as a temporary id
             // until save assigns a sequence id.
-            int intNewID = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) intNewID++;
+            int intNewID = Class.ClsSys.GetUnusedRowNumber(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             dr["FounInChildID"] = intNewID.ToString();
             dr["FounInChildCode"] = intNewID.ToString();
             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);

@@ -1147,11 +1147,7 @@ namespace SylaDex
         {
             DataRow drNewChild = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
 
-            int intNewID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID.ToString() + "'").Length > 0)
-            {
-                intNewID++;
-            }
+            int intNewID = ClsSys.GetUnusedRowNumber(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             drNewChild["FounInChildID"] = intNewID.ToString();
             drNewChild["FounInChildCode"] = intNewID.ToString();
 

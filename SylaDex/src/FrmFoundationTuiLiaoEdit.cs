@@ -362,10 +362,7 @@ namespace SylaDex
             DataRow dr = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
             // The new row's temporary ID starts at the current row count and is raised until it
             // is not in use; the temporary ID is replaced on save.
-            int intNewID = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) {
-                intNewID++;
-            }
+            int intNewID = ClsSys.GetUnusedRowNumber(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             dr["FounInChildID"] = intNewID.ToString();
             dr["FounInChildCode"] = intNewID.ToString();
             this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(dr);

@@ -343,8 +343,7 @@ namespace SylaDex
         private void btnAddCount_Click(object sender, EventArgs e)
         {
             DataRow drNew = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.NewRow();
-            int intNewID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
-            while (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Select("FounInChildID='" + intNewID + "'").Length > 0) intNewID++;
+            int intNewID = ClsSys.GetUnusedRowNumber(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild, "FounInChildID");
             drNew["FounInChildID"] = intNewID.ToString();
             drNew["FounInChildCode"] = intNewID.ToString();
             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Add(drNew);
