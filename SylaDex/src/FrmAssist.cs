@@ -541,7 +541,7 @@ namespace SylaDex
                 txtAssistMinStock.Text = gridView1.GetRowCellValue(intSel[0], colAssistMinStock).ToString().Trim();
                 txtAssistInPrice.Text = gridView1.GetRowCellValue(intSel[0], colAssistInPrice).ToString().Trim();
                 txtAssistOutPrice.Text = gridView1.GetRowCellValue(intSel[0], colAssistOutPrice).ToString().Trim();
-                txtAssistRemark.Text = Convert.ToString(gridView1.GetRowCellValue(intSel[0], "AssistRemark")).Trim();
+                txtAssistRemark.Text = gridView1.GetRowCellValue(intSel[0], colAssistRemark).ToString().Trim();
             }
         }
 
