@@ -91,8 +91,8 @@ namespace Common
             bytePacket[14] = 16;
             bytePacket[15] = 16;
             bytePacket[16] = 144;
-            bytePacket[26] = (byte)0x00;
-            bytePacket[27] = (byte)(1);
+            bytePacket[26] = 0x00;
+            bytePacket[27] = 1;
             // There are only ten text slots, so a list with more than ten entries throws
             // IndexOutOfRange.
             byte[][] bytemessuage = new byte[10][];
@@ -122,21 +122,21 @@ namespace Common
                 bytePacket[++index] = spacenumber[1];
                 indextemp++;
             }
-            bytePacket[17] = (byte)0x00;
-            bytePacket[18] = (byte)0x00;
-            bytePacket[19] = (byte)0x00;
-            bytePacket[20] = (byte)(byteMessage[7]);
-            bytePacket[21] = (byte)(byteMessage[8]);
-            bytePacket[22] = (byte)(byteMessage[9]);
+            bytePacket[17] = 0x00;
+            bytePacket[18] = 0x00;
+            bytePacket[19] = 0x00;
+            bytePacket[20] = byteMessage[7];
+            bytePacket[21] = byteMessage[8];
+            bytePacket[22] = byteMessage[9];
             if (byteMessage[5] == 100)
             {
                 if (byteMessage[6] == 1)
                 {
-                    bytePacket[23] = (byte)(1);
+                    bytePacket[23] = 1;
                 }
                 else
                 {
-                    bytePacket[23] = (byte)(2);
+                    bytePacket[23] = 2;
                 }
             }
 
@@ -205,27 +205,27 @@ namespace Common
             bytePacket[13] = 0x01;
             bytePacket[14] = 20;
             bytePacket[15] = 0x00;
-            bytePacket[16] = (byte)0x01;
-            bytePacket[17] = (byte)0x01;
-            bytePacket[18] = (byte)0x01;
+            bytePacket[16] = 0x01;
+            bytePacket[17] = 0x01;
+            bytePacket[18] = 0x01;
             bytePacket[19] = byteMessage[5];
-            bytePacket[20] = (byte)0x00;
-            bytePacket[21] = (byte)0x01;
+            bytePacket[20] = 0x00;
+            bytePacket[21] = 0x01;
             bytePacket[22] = (byte)x;
-            bytePacket[23] = (byte)0x00;
+            bytePacket[23] = 0x00;
             bytePacket[24] = (byte)y;
-            bytePacket[25] = (byte)0x00;
-            bytePacket[26] = (byte)80;
-            bytePacket[27] = (byte)0x00;
-            bytePacket[28] = (byte)22;
-            bytePacket[29] = (byte)0x00;
-            bytePacket[30] = (byte)10;//高
-            bytePacket[31] = (byte)10;//大
-            bytePacket[32] = (byte)0x00;
-            bytePacket[33] = (byte)0x00;
-            bytePacket[34] = (byte)0x00;
+            bytePacket[25] = 0x00;
+            bytePacket[26] = 80;
+            bytePacket[27] = 0x00;
+            bytePacket[28] = 22;
+            bytePacket[29] = 0x00;
+            bytePacket[30] = 10;//高
+            bytePacket[31] = 10;//大
+            bytePacket[32] = 0x00;
+            bytePacket[33] = 0x00;
+            bytePacket[34] = 0x00;
             bytePacket[35] = (byte)ispwd;//是不是密码
-            bytePacket[36] = (byte)1;//颜色
+            bytePacket[36] = 1;//颜色
             bytePacket[37] = (byte)iscursorShow;//光标是否显示
             bytePacket[38] = 200;//成方位置
             bytePacket[39] = 0;
@@ -235,7 +235,7 @@ namespace Common
             bytePacket[43] = 0;
             bytePacket[44] = 0;
             bytePacket[45] = 0;
-            bytePacket[46] = (byte)(37);//进度天长度
+            bytePacket[46] = 37;//进度天长度
             bytePacket[47] = 0;
             bytePacket[48] = 143;//进度天颜色
             bytePacket[49] = 0;
@@ -245,14 +245,14 @@ namespace Common
             bytePacket[53] = 0;
             bytePacket[54] = 0;
             bytePacket[55] = 200;
-            bytePacket[56] = (byte)0x00;
+            bytePacket[56] = 0x00;
             bytePacket[57] = 200;
             bytePacket[58] = 0;
             bytePacket[59] = 0;
             bytePacket[60] = 0;
             bytePacket[61] = 0;
             bytePacket[62] = 0;
-            bytePacket[63] = (byte)(35);//行间距
+            bytePacket[63] = 35;//行间距
             bytePacket[64] = 0;
             bytePacket[65] = 233;//行间距
             bytePacket[66] = 0;
