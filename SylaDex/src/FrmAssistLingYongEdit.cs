@@ -282,7 +282,7 @@ namespace SylaDex
             try
             {
                 string id = code;
-                string str2 = house;
+                string strHouse = house;
                 decimal inDecimal = 0M;
                 string strSQL = "";
                 // Stock is a signed sum over the slips in this warehouse: main types '1', '4' and
@@ -297,7 +297,7 @@ namespace SylaDex
                 // The right outer join keeps per-slip totals that have no main row, but their
                 // warehouse is then NULL, so this WHERE drops them. Only slips whose warehouse
                 // name matches exactly are counted.
-                strSQL = strSQL + " where t.assistmainck = '" + (str2 ?? "").Replace("'", "''") + "') t";
+                strSQL = strSQL + " where t.assistmainck = '" + (strHouse ?? "").Replace("'", "''") + "') t";
                 DataSet dataSet = null;
                 dataSet = this.SystemDataService.GetDataSet(strSQL, "table");
                 // With no matching slips, SUM returns NULL, which becomes an empty string.
@@ -339,14 +339,14 @@ namespace SylaDex
             {
                 if ((e.Column.FieldName == "AssistChildNumber") || (e.Column.FieldName == "AssistChildPrice"))
                 {
-                    decimal result = 0M;
-                    decimal num2 = 0M;
-                    decimal.TryParse(this.GridView.GetFocusedRowCellValue("AssistChildNumber").ToString(), out result);
-                    decimal.TryParse(this.GridView.GetFocusedRowCellValue("AssistChildPrice").ToString(), out num2);
+                    decimal decNumber = 0M;
+                    decimal decPrice = 0M;
+                    decimal.TryParse(this.GridView.GetFocusedRowCellValue("AssistChildNumber").ToString(), out decNumber);
+                    decimal.TryParse(this.GridView.GetFocusedRowCellValue("AssistChildPrice").ToString(), out decPrice);
                     // Amount = quantity × price, with unparseable values taken as 0. For example,
                     // 12.5 × 4 = 50. Setting the amount fires this handler again, but its field
                     // name matches neither test, so it does not loop.
-                    this.GridView.SetFocusedRowCellValue(this.colAssistChildJe, result * num2);
+                    this.GridView.SetFocusedRowCellValue(this.colAssistChildJe, decNumber * decPrice);
                 }
             }
             catch (Exception exception)
@@ -391,10 +391,10 @@ namespace SylaDex
                 this.cmbAssistMainLlgx.DataSource = dataSet.Tables[0];
                 this.cmbAssistMainLlgx.DisplayMember = "TechnologyName";
                 this.cmbAssistMainLlgx.ValueMember = "TechnologyID";
-                DataSet set2 = this.SystemDataService.GetDataSet("SELECT DictID,DictName FROM TS_Dictionary where DictParentID=(select DictID from TS_Dictionary where DictFlag='3' and DictType='24')", "Ck");
-                set2.Tables[0].Rows.Add(new object[] { "0", "" });
-                set2.Tables[0].DefaultView.Sort = "DictID asc";
-                this.cmbAssistMainCk.DataSource = set2.Tables[0];
+                DataSet dsCk = this.SystemDataService.GetDataSet("SELECT DictID,DictName FROM TS_Dictionary where DictParentID=(select DictID from TS_Dictionary where DictFlag='3' and DictType='24')", "Ck");
+                dsCk.Tables[0].Rows.Add(new object[] { "0", "" });
+                dsCk.Tables[0].DefaultView.Sort = "DictID asc";
+                this.cmbAssistMainCk.DataSource = dsCk.Tables[0];
                 this.cmbAssistMainCk.DisplayMember = "DictName";
                 this.cmbAssistMainCk.ValueMember = "DictID";
                 Random random = new Random();
@@ -1294,38 +1294,38 @@ namespace SylaDex
                 }
                 this.GridView.CloseEditor();
                 this.GridView.UpdateCurrentRow();
-                int num = 0;
+                int intEmptyRows = 0;
                 for (int i = 0; i < this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (string.IsNullOrEmpty(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        num++;
+                        intEmptyRows++;
                     }
                 }
                 // This also throws when the table has no rows at all, because 0 equals 0.
-                if (num == this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
+                if (intEmptyRows == this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
                 {
                     throw new Exception("请填写辅料明细信息！");
                 }
-                decimal result = 0M;
-                decimal num4 = 0M;
-                decimal num5 = 0M;
+                decimal decNumber = 0M;
+                decimal decKuCun = 0M;
+                decimal decPrice = 0M;
                 for (int j = 0; j < this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; j++)
                 {
                     if (!string.IsNullOrEmpty(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildName"].ToString()))
                     {
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildNumber"].ToString(), out result);
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildPrice"].ToString(), out num5);
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"].ToString(), out num4);
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildNumber"].ToString(), out decNumber);
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildPrice"].ToString(), out decPrice);
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"].ToString(), out decKuCun);
                         // Zero fails as well as negatives, and both quantity and price must be
                         // positive. A value that does not parse counts as 0.
-                        if ((result <= 0M) || (num5 <= 0M))
+                        if ((decNumber <= 0M) || (decPrice <= 0M))
                         {
                             throw new Exception("第" + (j + 1) + "条辅料数量或单价小于0，不可保存！");
                         }
                         // A quantity equal to the stock is allowed. A missing or unparseable stock
                         // counts as 0.
-                        if (result > num4)
+                        if (decNumber > decKuCun)
                         {
                             throw new Exception("第" + (j + 1) + "条辅料数量大于库存数量，不可保存！");
                         }
@@ -1422,33 +1422,33 @@ namespace SylaDex
                 }
                 this.GridView.CloseEditor();
                 this.GridView.UpdateCurrentRow();
-                int num = 0;
+                int intEmptyRows = 0;
                 for (int i = 0; i < this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (string.IsNullOrEmpty(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        num++;
+                        intEmptyRows++;
                     }
                 }
-                if (num == this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
+                if (intEmptyRows == this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
                 {
                     throw new Exception("请填写辅料明细信息！");
                 }
-                decimal result = 0M;
-                decimal num4 = 0M;
-                decimal num5 = 0M;
+                decimal decNumber = 0M;
+                decimal decKuCun = 0M;
+                decimal decPrice = 0M;
                 for (int j = 0; j < this.DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; j++)
                 {
                     if (!string.IsNullOrEmpty(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildName"].ToString()))
                     {
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildNumber"].ToString(), out result);
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildPrice"].ToString(), out num5);
-                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"].ToString(), out num4);
-                        if ((result <= 0M) || (num5 <= 0M))
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildNumber"].ToString(), out decNumber);
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["AssistChildPrice"].ToString(), out decPrice);
+                        decimal.TryParse(this.DS_TFF_AssistChild.TFF_AssistChild.Rows[j]["colAssistChildKuCun"].ToString(), out decKuCun);
+                        if ((decNumber <= 0M) || (decPrice <= 0M))
                         {
                             throw new Exception("第" + (j + 1) + "条辅料数量或单价小于0，不可保存！");
                         }
-                        if (result > num4)
+                        if (decNumber > decKuCun)
                         {
                             throw new Exception("第" + (j + 1) + "条辅料数量大于库存数量，不可保存！");
                         }

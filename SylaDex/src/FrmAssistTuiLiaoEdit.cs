@@ -203,33 +203,33 @@ namespace SylaDex
                 //更新当前行
                 GridView.UpdateCurrentRow();
                 //验证明细行数据是否完整
-                int num = 0;
+                int intEmptyRows = 0;
                 for (int i = 0; i < DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (string.IsNullOrEmpty(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        num = num + 1;
+                        intEmptyRows = intEmptyRows + 1;
                     }
                 }
                 // If every line has a blank name, or there are no lines at all (0 == 0), saving is
                 // refused.
-                if (num == DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
+                if (intEmptyRows == DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
                 {
                     throw new Exception("请填写辅料明细信息！");
                 }
                 //验证数量是否都大于零
-                decimal num1 = 0;
-                decimal num2 = 0;
+                decimal decNumber = 0;
+                decimal decPrice = 0;
                 for (int i = 0; i < DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (!string.IsNullOrEmpty(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildNumber"].ToString(), out num1);
-                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildPrice"].ToString(), out num2);
+                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildNumber"].ToString(), out decNumber);
+                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildPrice"].ToString(), out decPrice);
                         // Only named lines are checked. Text that fails to parse leaves 0, so it
                         // is rejected like a zero or negative value. The number in the message
                         // counts blank lines too, so it matches the grid row.
-                        if (num1 <= 0 || num2 <= 0)
+                        if (decNumber <= 0 || decPrice <= 0)
                         {
                             throw new Exception("第" + (i+1) + "条辅料数量或单价小于0，不可保存！");
                         }
@@ -326,33 +326,33 @@ namespace SylaDex
                 //更新当前行
                 GridView.UpdateCurrentRow();
                 //验证明细行数据是否完整
-                int num = 0;
+                int intEmptyRows = 0;
                 for (int i = 0; i < DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (string.IsNullOrEmpty(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        num = num + 1;
+                        intEmptyRows = intEmptyRows + 1;
                     }
                 }
                 // If every line has a blank name, or there are no lines at all, the modification
                 // is refused.
-                if (num == DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
+                if (intEmptyRows == DS_TFF_AssistChild.TFF_AssistChild.Rows.Count)
                 {
                     throw new Exception("请填写辅料明细信息！");
                 }
                 //验证数量是否都大于零
-                decimal num1 = 0;
-                decimal num2 = 0;
+                decimal decNumber = 0;
+                decimal decPrice = 0;
                 for (int i = 0; i < DS_TFF_AssistChild.TFF_AssistChild.Rows.Count; i++)
                 {
                     if (!string.IsNullOrEmpty(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildName"].ToString()))
                     {
-                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildNumber"].ToString(), out num1);
-                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildPrice"].ToString(), out num2);
+                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildNumber"].ToString(), out decNumber);
+                        decimal.TryParse(DS_TFF_AssistChild.TFF_AssistChild.Rows[i]["AssistChildPrice"].ToString(), out decPrice);
                         // The same rule applies as on save: an unparsable, zero or negative
                         // quantity or price on a named line blocks the update. The number in the
                         // message is the grid position.
-                        if (num1 <= 0 || num2 <= 0)
+                        if (decNumber <= 0 || decPrice <= 0)
                         {
                             throw new Exception("第" + (i+1) + "条辅料数量或单价小于0，不可保存！");
                         }
