@@ -467,11 +467,11 @@ namespace SylaDex
             string cmdText = string.Format("SELECT TFF_FoundationStoreMain.FounInMainID, \r\n                                              TFF_FoundationStoreMain.FounInMainCode, \r\n                                              TFF_FoundationStoreMain.FounInMainType, \r\n                                              TFF_FoundationStoreMain.FounInMainHandPersion, \r\n                                              TFF_FoundationStoreMain.FounInMainCustomerID, \r\n                                              TFF_FoundationStoreMain.FounInMainCustomerName, \r\n                                              TFF_FoundationStoreMain.FounInMainInvoiceType, \r\n                                              TFF_FoundationStoreMain.FounInMainPayType, \r\n                                              TS_Dictionary.DictName AS FounInMainStoreHouse, \r\n                                              TFF_FoundationStoreMain.FounInMainMoney, \r\n                                              TFF_FoundationStoreMain.FounInMainTechnology, \r\n                                              TFF_FoundationStoreMain.FounInMainOrderCode, \r\n                                              TFF_FoundationStoreMain.FounInMainBuPian, \r\n                                              TFF_FoundationStoreMain.FounInMainSendAddress, \r\n                                              TFF_FoundationStoreMain.FounInMainDate, \r\n                                              TFF_FoundationStoreMain.FounInMainAdduser, \r\n                                              TFF_FoundationStoreMain.FounInMainRemark\r\n                                        FROM TFF_FoundationStoreMain LEFT OUTER JOIN\r\n                                              TS_Dictionary ON \r\n                                              TFF_FoundationStoreMain.FounInMainStoreHouse = TS_Dictionary.DictID \r\n                                        where TFF_FoundationStoreMain.FounInMainType='3' and TFF_FoundationStoreMain.FounInMainDate between '{0}' and '{1}' order by FounInMainDate desc", strStartDate, strEndDate);
             using (SysDataService.SysDataService service = new SysDataService.SysDataService())
             {
-                DataSet set = service.GetDataSet(cmdText, "TFF_FoundationStoreMain");
+                DataSet dsStoreMain = service.GetDataSet(cmdText, "TFF_FoundationStoreMain");
                 // Cleared before importing, so that each reload replaces the rows instead of
                 // adding to them.
                 this.dS_TFF_FoundationStoreMain1.Clear();
-                DataManager.ImpDataSet(set.Tables[0], this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain);
+                DataManager.ImpDataSet(dsStoreMain.Tables[0], this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain);
             }
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -498,7 +498,7 @@ namespace SylaDex
                 SysDataService.SysDataService service = new SysDataService.SysDataService();
                 DataTable table = null;
                 string str = null;
-                string str2 = this.FounInMainID;
+                string strFounInMainID = this.FounInMainID;
                 str = "";
                 str = str + "select * from";
                 str = str + " (select t.*,m.dictname as ck from tff_foundationstoremain t left outer join ts_dictionary m on t.founinmainstorehouse = m.dictid) a";
@@ -509,7 +509,7 @@ namespace SylaDex
                 str = str + " on a.founinmainid = b.founinmainid";
                 // A null FounInMainID becomes an empty string, which matches no slip, so the "not
                 // found" message is shown.
-                str = str + " where a.founinmainid = '" + (str2 ?? string.Empty).Replace("'", "''") + "'";
+                str = str + " where a.founinmainid = '" + (strFounInMainID ?? string.Empty).Replace("'", "''") + "'";
                 str = str + " order by a.founinmaindate desc";
                 table = service.GetDataSet(str, "Table").Tables[0];
                 if ((table != null) && (table.Rows.Count > 0))
@@ -677,38 +677,38 @@ namespace SylaDex
                         // The detail rows are read with the slip's warehouse joined on, so the
                         // stock lookup below can be limited to that one warehouse.
                         string cmdText = string.Format("\r\n                                                            SELECT TFF_FoundationStoreChild.*, \r\n                                                                  TFF_FoundationStoreMain.FounInMainStoreHouse\r\n                                                            FROM TFF_FoundationStoreChild LEFT OUTER JOIN\r\n                                                                  TFF_FoundationStoreMain ON \r\n                                                                  TFF_FoundationStoreChild.FounInMainID = TFF_FoundationStoreMain.FounInMainID \r\n                                                            where TFF_FoundationStoreChild.FounInMainID='{0}'", selectStr.Replace("'", "''"));
-                        DataSet set = service.GetDataSet(cmdText, "TFF_FoundationStoreChild");
-                        DataSet set2 = new DataSet();
+                        DataSet dsStoreChild = service.GetDataSet(cmdText, "TFF_FoundationStoreChild");
+                        DataSet dsFounStore = new DataSet();
                         // Rows.Count >= 0 is always true, so this block runs even for a slip with
                         // no detail rows. In that case the stock update below is skipped and only
                         // the main row is deleted.
-                        if (((set != null) && (set.Tables.Count >= 0)) && (set.Tables[0].Rows.Count >= 0))
+                        if (((dsStoreChild != null) && (dsStoreChild.Tables.Count >= 0)) && (dsStoreChild.Tables[0].Rows.Count >= 0))
                         {
-                            string str3 = string.Empty;
+                            string strWhere = string.Empty;
                             // Builds the quoted IN list for the stock query. Every ID except the
                             // last gets a trailing comma, so IDs A and B give 'A','B'.
-                            for (int i = 0; i < set.Tables[0].Rows.Count; i++)
+                            for (int i = 0; i < dsStoreChild.Tables[0].Rows.Count; i++)
                             {
-                                if (i != (set.Tables[0].Rows.Count - 1))
+                                if (i != (dsStoreChild.Tables[0].Rows.Count - 1))
                                 {
-                                    str3 = str3 + "'" + set.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "',";
+                                    strWhere = strWhere + "'" + dsStoreChild.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "',";
                                 }
                                 else
                                 {
-                                    str3 = str3 + "'" + set.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "'";
+                                    strWhere = strWhere + "'" + dsStoreChild.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "'";
                                 }
                             }
-                            if (set.Tables[0].Rows.Count > 0)
+                            if (dsStoreChild.Tables[0].Rows.Count > 0)
                             {
-                            string str4 = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", set.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), str3);
-                            set2 = service.GetDataSet(str4, "TFF_FounStore");
-                            if (((set2 != null) && (set2.Tables.Count >= 0)) && (set2.Tables[0].Rows.Count >= 0))
+                            string cmdTextStore = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsStoreChild.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strWhere);
+                            dsFounStore = service.GetDataSet(cmdTextStore, "TFF_FounStore");
+                            if (((dsFounStore != null) && (dsFounStore.Tables.Count >= 0)) && (dsFounStore.Tables[0].Rows.Count >= 0))
                             {
                                 // Each detail row is matched to the stock row for the same FounID
                                 // in this warehouse. A detail line with no stock row is skipped.
-                                for (int j = 0; j < set.Tables[0].Rows.Count; j++)
+                                for (int j = 0; j < dsStoreChild.Tables[0].Rows.Count; j++)
                                 {
-                                    DataRow[] rowArray = set2.Tables[0].Select("FounID='" + set.Tables[0].Rows[j]["FounInChildFounID"].ToString() + "'");
+                                    DataRow[] rowArray = dsFounStore.Tables[0].Select("FounID='" + dsStoreChild.Tables[0].Rows[j]["FounInChildFounID"].ToString() + "'");
                                     if (rowArray.Length > 0)
                                     {
                                         // An empty stored area is set to 0, and the returned area
@@ -722,20 +722,20 @@ namespace SylaDex
                                             // Adds the detail line's area to the stored area. For
                                             // example, a stored 12.5 plus a returned 3.0 gives
                                             // 15.5.
-                                            rowArray[0]["FounStoreRice"] = Convert.ToDecimal(rowArray[0]["FounStoreRice"]) + Convert.ToDecimal(set.Tables[0].Rows[j]["FounInChildRice"]);
+                                            rowArray[0]["FounStoreRice"] = Convert.ToDecimal(rowArray[0]["FounStoreRice"]) + Convert.ToDecimal(dsStoreChild.Tables[0].Rows[j]["FounInChildRice"]);
                                         }
                                         // A stock row at or below zero is taken out of the table
                                         // before it is passed to SaveDataSet.
                                         if (Convert.ToDecimal(rowArray[0]["FounStoreRice"]) <= 0M)
                                         {
-                                            set2.Tables[0].Rows.Remove(rowArray[0]);
+                                            dsFounStore.Tables[0].Rows.Remove(rowArray[0]);
                                         }
                                     }
                                 }
                             }
                             // Stock is saved before the main row is deleted. If the save throws,
                             // the slip stays and the catch reports it.
-                            service.SaveDataSet(set2);
+                            service.SaveDataSet(dsFounStore);
                             }
                             // Only the main row is deleted here; the database deletes its detail
                             // rows with it.
