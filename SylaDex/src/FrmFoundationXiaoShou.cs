@@ -157,39 +157,39 @@ namespace SylaDex
                                                                   TFF_FoundationStoreMain ON 
                                                                   TFF_FoundationStoreChild.FounInMainID = TFF_FoundationStoreMain.FounInMainID 
                                                             where TFF_FoundationStoreChild.FounInMainID='{0}'", FounInMainID);
-                        DataSet set = service.GetDataSet(sql, "TFF_FoundationStoreChild");
+                        DataSet setChild = service.GetDataSet(sql, "TFF_FoundationStoreChild");
                         
                         //更深库存信息
                         DataSet setStore = new DataSet();
-                        if (set != null && set.Tables.Count >= 0 && set.Tables[0].Rows.Count >= 0)
+                        if (setChild != null && setChild.Tables.Count >= 0 && setChild.Tables[0].Rows.Count >= 0)
                         {
                             string founIDs = string.Empty;
                             // Builds a quoted, comma-separated list for the IN clause, with no
                             // comma after the last item. For example, IDs A and B give 'A','B'.
-                            for (int i = 0; i < set.Tables[0].Rows.Count; i++)
+                            for (int i = 0; i < setChild.Tables[0].Rows.Count; i++)
                             {
-                                if (i != set.Tables[0].Rows.Count - 1)
+                                if (i != setChild.Tables[0].Rows.Count - 1)
                                 {
-                                    founIDs = founIDs + "'" + set.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "',";
+                                    founIDs = founIDs + "'" + setChild.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "',";
                                 }
                                 else
                                 {
-                                    founIDs = founIDs + "'" + set.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "'";
+                                    founIDs = founIDs + "'" + setChild.Tables[0].Rows[i]["FounInChildFounID"].ToString().Replace("'", "''") + "'";
                                 }
                             }
                             // The warehouse comes from the first child row. All rows share one
                             // main slip, so they all carry the same FounInMainStoreHouse.
-                            string sqlStore = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", set.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), founIDs);
+                            string sqlStore = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", setChild.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), founIDs);
                             setStore = service.GetDataSet(sqlStore, "TFF_FounStore");
 
                             if (setStore!=null&&setStore.Tables.Count  >= 0 && setStore.Tables[0].Rows.Count >= 0)
                             {
-                                for (int j = 0; j < set.Tables[0].Rows.Count; j++)
+                                for (int j = 0; j < setChild.Tables[0].Rows.Count; j++)
                                 {
                                     // Matches each sold line to its stock row by glass ID within
                                     // the slip's warehouse. Only the first match is changed, and
                                     // lines with no stock row are skipped.
-                                    DataRow[] selRow = setStore.Tables[0].Select("FounID='" + set.Tables[0].Rows[j]["FounInChildFounID"].ToString() + "'");
+                                    DataRow[] selRow = setStore.Tables[0].Select("FounID='" + setChild.Tables[0].Rows[j]["FounInChildFounID"].ToString() + "'");
                                     if (selRow.Length > 0)
                                     {
                                         // An empty stock area is set to 0 and not increased. For a
@@ -201,7 +201,7 @@ namespace SylaDex
                                         }
                                         else
                                         {
-                                            selRow[0]["FounStoreRice"] = Convert.ToDecimal(selRow[0]["FounStoreRice"]) + Convert.ToDecimal(set.Tables[0].Rows[j]["FounInChildRice"]);
+                                            selRow[0]["FounStoreRice"] = Convert.ToDecimal(selRow[0]["FounStoreRice"]) + Convert.ToDecimal(setChild.Tables[0].Rows[j]["FounInChildRice"]);
                                         }
                                         // Remove only takes the row out of the DataTable and does
                                         // not mark it deleted. A stock row whose area ends at zero
@@ -221,10 +221,10 @@ namespace SylaDex
 
                             // Deletes by main ID only. This method does not run any statement
                             // against TFF_FoundationStoreChild.
-                            string sql1 = string.Format(@"delete TFF_FoundationStoreMain where FounInMainID='{0}' ", FounInMainID);
-                            service.ExeSQL(sql1);
-                            string sql2 = string.Format(@"delete TFF_FoundShelfYJ where FounInMainID='{0}' ", FounInMainID);
-                            service.ExeSQL(sql2);
+                            string sqlDelMain = string.Format(@"delete TFF_FoundationStoreMain where FounInMainID='{0}' ", FounInMainID);
+                            service.ExeSQL(sqlDelMain);
+                            string sqlDelShelfYJ = string.Format(@"delete TFF_FoundShelfYJ where FounInMainID='{0}' ", FounInMainID);
+                            service.ExeSQL(sqlDelShelfYJ);
 
                             // Reloads with the current picker values, so the grid keeps the range
                             // the user searched.
@@ -419,7 +419,7 @@ namespace SylaDex
                                                           TFF_FoundationStoreChild.FounInMainID = TFF_FoundationStoreMain.FounInMainID
                                                     where TFF_FoundationStoreChild.FounInMainID = '{0}'", strFounInMainID.Replace("'", "''"));
 
-            DataSet set = service.GetDataSet(sql, "T_PrintData");
+            DataSet setChild = service.GetDataSet(sql, "T_PrintData");
 
             #region 拆分成5行
 
@@ -444,27 +444,27 @@ namespace SylaDex
             // The total is summed over every child line before merging, so it equals the sum of
             // the printed money cells.
             decimal money = 0;
-            for (int i = 0; i < set.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < setChild.Tables[0].Rows.Count; i++)
             {
-                money = money + Convert.ToDecimal(set.Tables[0].Rows[i]["FounInChildAllMoney"]);
+                money = money + Convert.ToDecimal(setChild.Tables[0].Rows[i]["FounInChildAllMoney"]);
                 // The first child line also supplies the customer name, which is used for every
                 // printed line.
                 if (i == 0)
                 {
-                    strCustName = set.Tables[0].Rows[i]["FounInMainCustomerName"].ToString();
+                    strCustName = setChild.Tables[0].Rows[i]["FounInMainCustomerName"].ToString();
                     DataRow dr = setData.Tables[0].NewRow();   //写入打印表
                     dr["单位名称"] = strCustName;
                     dr["加工单号"] = strSellCode;
                     dr["地址"] = ClsSys.strCompanyAddress;
                     dr["电话"] = ClsSys.strCompanyTel;
                     dr["传真"] = ClsSys.strCompanyFax;
-                    dr["长"] = set.Tables[0].Rows[i]["FounLong"].ToString();
-                    dr["宽"] = set.Tables[0].Rows[i]["FounWide"].ToString();
-                    dr["品名"] = set.Tables[0].Rows[i]["FounInChildFounName"].ToString();
-                    dr["数量"] = set.Tables[0].Rows[i]["FounInChildNumber"].ToString();
-                    dr["面积"] = set.Tables[0].Rows[i]["FounInChildRice"].ToString();
-                    dr["单价"] = set.Tables[0].Rows[i]["FounInChildUnitPrice"].ToString();
-                    dr["金额"] = set.Tables[0].Rows[i]["FounInChildAllMoney"].ToString();
+                    dr["长"] = setChild.Tables[0].Rows[i]["FounLong"].ToString();
+                    dr["宽"] = setChild.Tables[0].Rows[i]["FounWide"].ToString();
+                    dr["品名"] = setChild.Tables[0].Rows[i]["FounInChildFounName"].ToString();
+                    dr["数量"] = setChild.Tables[0].Rows[i]["FounInChildNumber"].ToString();
+                    dr["面积"] = setChild.Tables[0].Rows[i]["FounInChildRice"].ToString();
+                    dr["单价"] = setChild.Tables[0].Rows[i]["FounInChildUnitPrice"].ToString();
+                    dr["金额"] = setChild.Tables[0].Rows[i]["FounInChildAllMoney"].ToString();
                     dr["金额合计大写"] = "";
 
                     setData.Tables[0].Rows.Add(dr);
@@ -475,14 +475,14 @@ namespace SylaDex
                     // area and money are summed, length and width are blanked, and the unit price
                     // is kept from the first line. For example, qty 3, area 2.5, money 100 plus
                     // qty 2, area 1.5, money 60 gives qty 5, area 4.0, money 160.
-                    DataRow[] selectRow = setData.Tables[0].Select("品名='" + set.Tables[0].Rows[i]["FounInChildFounName"].ToString() + "'");
+                    DataRow[] selectRow = setData.Tables[0].Select("品名='" + setChild.Tables[0].Rows[i]["FounInChildFounName"].ToString() + "'");
                     if (selectRow.Length > 0)           //如果有品名相同的数据就合并
                     {
                         selectRow[0]["长"] = "";
                         selectRow[0]["宽"] = "";
-                        selectRow[0]["数量"] = Convert.ToInt32(selectRow[0]["数量"]) + Convert.ToInt32(set.Tables[0].Rows[i]["FounInChildNumber"]);
-                        selectRow[0]["面积"] = Convert.ToDecimal(selectRow[0]["面积"])+ Convert.ToDecimal(set.Tables[0].Rows[i]["FounInChildRice"]);
-                        selectRow[0]["金额"] = Convert.ToDecimal(selectRow[0]["金额"])+ Convert.ToDecimal(set.Tables[0].Rows[i]["FounInChildAllMoney"]);
+                        selectRow[0]["数量"] = Convert.ToInt32(selectRow[0]["数量"]) + Convert.ToInt32(setChild.Tables[0].Rows[i]["FounInChildNumber"]);
+                        selectRow[0]["面积"] = Convert.ToDecimal(selectRow[0]["面积"])+ Convert.ToDecimal(setChild.Tables[0].Rows[i]["FounInChildRice"]);
+                        selectRow[0]["金额"] = Convert.ToDecimal(selectRow[0]["金额"])+ Convert.ToDecimal(setChild.Tables[0].Rows[i]["FounInChildAllMoney"]);
 
                     }
                     else                //没有品名相同的数据就新增
@@ -493,13 +493,13 @@ namespace SylaDex
                         dr["地址"] = ClsSys.strCompanyAddress;
                         dr["电话"] = ClsSys.strCompanyTel;
                         dr["传真"] = ClsSys.strCompanyFax;
-                        dr["长"] = set.Tables[0].Rows[i]["FounLong"].ToString();
-                        dr["宽"] = set.Tables[0].Rows[i]["FounWide"].ToString();
-                        dr["品名"] = set.Tables[0].Rows[i]["FounInChildFounName"].ToString();
-                        dr["数量"] = set.Tables[0].Rows[i]["FounInChildNumber"].ToString();
-                        dr["面积"] = set.Tables[0].Rows[i]["FounInChildRice"].ToString();
-                        dr["单价"] = set.Tables[0].Rows[i]["FounInChildUnitPrice"].ToString();
-                        dr["金额"] = set.Tables[0].Rows[i]["FounInChildAllMoney"].ToString();
+                        dr["长"] = setChild.Tables[0].Rows[i]["FounLong"].ToString();
+                        dr["宽"] = setChild.Tables[0].Rows[i]["FounWide"].ToString();
+                        dr["品名"] = setChild.Tables[0].Rows[i]["FounInChildFounName"].ToString();
+                        dr["数量"] = setChild.Tables[0].Rows[i]["FounInChildNumber"].ToString();
+                        dr["面积"] = setChild.Tables[0].Rows[i]["FounInChildRice"].ToString();
+                        dr["单价"] = setChild.Tables[0].Rows[i]["FounInChildUnitPrice"].ToString();
+                        dr["金额"] = setChild.Tables[0].Rows[i]["FounInChildAllMoney"].ToString();
                         dr["金额合计大写"] = "";
 
                         setData.Tables[0].Rows.Add(dr);
@@ -641,27 +641,27 @@ namespace SylaDex
                                                           TFF_FoundationStoreMain ON 
                                                           TFF_FoundationStoreChild.FounInMainID = TFF_FoundationStoreMain.FounInMainID
                                                     where TFF_FoundationStoreChild.FounInMainID = '{0}'", strFounInMainID.Replace("'", "''"));
-            DataSet set = service.GetDataSet(sql, "T_PrintData");
+            DataSet setChild = service.GetDataSet(sql, "T_PrintData");
 
             // The second layout gets one detail record per child line, with no merging and no row
             // limit. Header fields are repeated on each record, and the line number starts at 1.
-            for (int x = 0; x < set.Tables[0].Rows.Count; x++)
+            for (int x = 0; x < setChild.Tables[0].Rows.Count; x++)
             {
                 ReportFounShell.DetailGrid.Recordset.Append();
                 Field公司名称.AsString = ClsSys.strCompanyName;
-                Field发货单号.AsString = set.Tables[0].Rows[x]["FounInMainCode"].ToString();
-                Field客户名称.AsString = set.Tables[0].Rows[x]["FounInMainCustomerName"].ToString();
-                Field业务员.AsString = set.Tables[0].Rows[x]["FounInMainHandPersion"].ToString();
-                Field开票日期.AsString = set.Tables[0].Rows[x]["FounInMainDate"].ToString();
-                Field送货地址.AsString = set.Tables[0].Rows[x]["FounInMainSendAddress"].ToString();
-                Field备注.AsString = set.Tables[0].Rows[x]["FounInMainRemark"].ToString();
+                Field发货单号.AsString = setChild.Tables[0].Rows[x]["FounInMainCode"].ToString();
+                Field客户名称.AsString = setChild.Tables[0].Rows[x]["FounInMainCustomerName"].ToString();
+                Field业务员.AsString = setChild.Tables[0].Rows[x]["FounInMainHandPersion"].ToString();
+                Field开票日期.AsString = setChild.Tables[0].Rows[x]["FounInMainDate"].ToString();
+                Field送货地址.AsString = setChild.Tables[0].Rows[x]["FounInMainSendAddress"].ToString();
+                Field备注.AsString = setChild.Tables[0].Rows[x]["FounInMainRemark"].ToString();
 
-                Field品名.AsString = set.Tables[0].Rows[x]["FounInChildFounName"].ToString();
-                Field单位.AsString = set.Tables[0].Rows[x]["FounInChildUnit"].ToString();
-                Field数量.AsString = set.Tables[0].Rows[x]["FounInChildNumber"].ToString();
-                Field面积.AsString = set.Tables[0].Rows[x]["FounInChildRice"].ToString();
-                Field单价.AsString = set.Tables[0].Rows[x]["FounInChildUnitPrice"].ToString();
-                Field金额.AsString = set.Tables[0].Rows[x]["FounInChildAllMoney"].ToString();
+                Field品名.AsString = setChild.Tables[0].Rows[x]["FounInChildFounName"].ToString();
+                Field单位.AsString = setChild.Tables[0].Rows[x]["FounInChildUnit"].ToString();
+                Field数量.AsString = setChild.Tables[0].Rows[x]["FounInChildNumber"].ToString();
+                Field面积.AsString = setChild.Tables[0].Rows[x]["FounInChildRice"].ToString();
+                Field单价.AsString = setChild.Tables[0].Rows[x]["FounInChildUnitPrice"].ToString();
+                Field金额.AsString = setChild.Tables[0].Rows[x]["FounInChildAllMoney"].ToString();
                 Field序号.AsString = Convert.ToString(x + 1);
 
                 ReportFounShell.DetailGrid.Recordset.Post();

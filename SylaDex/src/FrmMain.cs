@@ -2471,8 +2471,8 @@ namespace SylaDex
         {
             using (SylaDex.SysDataService.SysDataService sds = new SylaDex.SysDataService.SysDataService())        
             {
-                string aa = string.Format(@"select * from TS_SysSet");
-                DataSet ds = sds.GetDataSet(aa, "TS_SysSet");
+                string sql = string.Format(@"select * from TS_SysSet");
+                DataSet ds = sds.GetDataSet(sql, "TS_SysSet");
 
                 if (ds == null || ds.Tables[0].Rows.Count <= 0)
                 {
@@ -2770,7 +2770,7 @@ namespace SylaDex
                 }
                 catch (Exception err)
                 {
-                    string ss = err.ToString();
+                    string strErr = err.ToString();
                 }
                 ClientSocket.Clear();
                 Application.Exit();
@@ -3042,8 +3042,8 @@ namespace SylaDex
         {
             using (SylaDex.SysDataService.SysDataService sds = new SylaDex.SysDataService.SysDataService()) 
             {
-                string aa = string.Format(@"update TS_User set ApplicationName = 'False'");
-                sds.ExeSQL(aa);
+                string sql = string.Format(@"update TS_User set ApplicationName = 'False'");
+                sds.ExeSQL(sql);
                 MessageBox.Show("已取消登录状态！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
