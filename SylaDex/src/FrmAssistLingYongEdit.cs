@@ -363,7 +363,7 @@ namespace SylaDex
                 // rows show a 1-based number, so handle 0 shows "1".
                 if ((e.Info.IsRowIndicator && (e.RowHandle >= 0)) && (e.RowHandle >= 0))
                 {
-                    e.Info.DisplayText = Convert.ToString((int)(e.RowHandle + 1));
+                    e.Info.DisplayText = Convert.ToString(e.RowHandle + 1);
                 }
             }
             catch (Exception exception)

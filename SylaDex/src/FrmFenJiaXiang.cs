@@ -444,11 +444,11 @@ namespace SylaDex
                 {                    
                     DataRow dr = dS_TS_FenSet1.TS_FenSet.NewRow();
                     // A new row gets its key from GetID with the "FS" prefix.
-                    dr["FenID"] = (object)isyCon.GetID("FenID", "TS_FenSet", "FS");
-                    dr["FenBuildLayerCheck"] = (object)rabtnBuildLayerFalse.Checked;
-                    dr["FenWindowNoCheck"] = (object)rabtnWindowNoFalse.Checked;
-                    dr["FenTypeCheck"] = (object)rabtnTypeFalse.Checked;
-                    dr["FenGuiGeCheck"] = (object)rabtnGuiGeFalse.Checked;
+                    dr["FenID"] = isyCon.GetID("FenID", "TS_FenSet", "FS");
+                    dr["FenBuildLayerCheck"] = rabtnBuildLayerFalse.Checked;
+                    dr["FenWindowNoCheck"] = rabtnWindowNoFalse.Checked;
+                    dr["FenTypeCheck"] = rabtnTypeFalse.Checked;
+                    dr["FenGuiGeCheck"] = rabtnGuiGeFalse.Checked;
                     if (chkNumber.Checked == true)
                     {
                         if (string.IsNullOrEmpty(txtNumber.Text.Trim()))
@@ -590,7 +590,7 @@ namespace SylaDex
                 }
                 // AcceptChanges after the save marks the row as unchanged. Later saves go through
                 // the update branch because the row now exists.
-                isyCon.SaveDataSet((DataSet)dS_TS_FenSet1);
+                isyCon.SaveDataSet(dS_TS_FenSet1);
                 dS_TS_FenSet1.AcceptChanges();
                 MessageBox.Show("保存成功！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

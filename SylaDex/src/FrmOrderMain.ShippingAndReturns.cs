@@ -67,7 +67,7 @@ namespace SylaDex
                 }
             }
                   //订单面积
-                   DataSet temp = ((DataSet)dS_TSS_OrderChild1).Copy();//订单列表
+                   DataSet temp = dS_TSS_OrderChild1.Copy();//订单列表
                    decimal ddAllArea;//订单的面积
                    DataRow[] ddr,dds;
                    foreach (DataRow dr in temp.Tables[0].Rows)//订单列表
