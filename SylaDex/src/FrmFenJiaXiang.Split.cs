@@ -220,9 +220,9 @@ namespace SylaDex
                     DataRow[] dtRowShelf = dsOrderChildBar.Tables[0].Select("", "ShelfOrder Asc");
 
                     string str = null;
-                    string str1 = null;
-                    string str2 = null;
-                    string str3 = null;
+                    string strNextShelfCode = null;
+                    string strGlassCode = null;
+                    string strNextGlassCode = null;
 
                     DataTable dtClone = null;
 
@@ -235,12 +235,12 @@ namespace SylaDex
                     string shelfCode1 = null;
                     string shelfCode2 = null;
 
-                    string ss1 = strOrderCode;
-                    ss1 = ss1.Replace("'","");
-                    if (ss1.Contains(","))
+                    string strFirstOrderCode = strOrderCode;
+                    strFirstOrderCode = strFirstOrderCode.Replace("'","");
+                    if (strFirstOrderCode.Contains(","))
                     {
                         string[] b = { "," };
-                        ss1 = ss1.Split(b, StringSplitOptions.RemoveEmptyEntries)[0];
+                        strFirstOrderCode = strFirstOrderCode.Split(b, StringSplitOptions.RemoveEmptyEntries)[0];
                     }
 
                     dtClone = new DataTable();
@@ -277,12 +277,12 @@ namespace SylaDex
                         tvShelf.Nodes[0].Nodes.Clear();
 
                         int allNumber = i;
-                        int aa = allNumber / maxShelf;
-                        int b11 = 1;
+                        int intPerShelf = allNumber / maxShelf;
+                        int intItemsOnShelf = 1;
 
                         for (int j = 0; j < shelfItemNumber.Length; j++)
                         {
-                            shelfItemNumber[j] = aa;
+                            shelfItemNumber[j] = intPerShelf;
                         }
 
                         for (int j = 0; j < allNumber % maxShelf; j++)
@@ -311,12 +311,12 @@ namespace SylaDex
                                 shelfCode2 = a.ToString();
                             }
 
-                            shelfCode1 = ss1 + "-" + strCiShu + "-" + shelfCode2 + "-" + ShelfCode;
+                            shelfCode1 = strFirstOrderCode + "-" + strCiShu + "-" + shelfCode2 + "-" + ShelfCode;
 
                             if (j < dtRowShelf.Length - 1)
                             {
-                                str1 = dtRowShelf[j + 1]["ShelfCode"].ToString();
-                                if (str != str1)
+                                strNextShelfCode = dtRowShelf[j + 1]["ShelfCode"].ToString();
+                                if (str != strNextShelfCode)
                                 {
                                     rClone = dtClone.NewRow();
                                     rClone[0] = row;
@@ -324,14 +324,14 @@ namespace SylaDex
                                     rClone[2] = shelfCode2;
                                     dtClone.Rows.Add(rClone);
                                     row++;
-                                    if (shelfItemNumber[a - 1] > b11)
+                                    if (shelfItemNumber[a - 1] > intItemsOnShelf)
                                     {
-                                        b11++;
+                                        intItemsOnShelf++;
                                     }
                                     else
                                     {
                                         a++;
-                                        b11 = 1;
+                                        intItemsOnShelf = 1;
                                     }
                                     tvShelf.Nodes[0].Nodes.Add(shelfCode2, shelfCode1);
                                     tvShelf.Nodes[0].Nodes[shelfCode2].ImageIndex = 3;
@@ -362,7 +362,7 @@ namespace SylaDex
                         {
 
                             str = dtRowShelf[j]["ShelfCode"].ToString();
-                            str2 = dtRowShelf[j]["GlassCode"].ToString();
+                            strGlassCode = dtRowShelf[j]["GlassCode"].ToString();
                             ShelfCode = (1000 + row).ToString();
                             ShelfCode = ShelfCode.Substring(1, ShelfCode.Length - 1);
 
@@ -376,13 +376,13 @@ namespace SylaDex
                                 shelfCode2 = shelfCode.ToString();
                             }
 
-                            shelfCode1 = ss1 + "-" + strCiShu + "-" + shelfCode2 + "-" + ShelfCode;
+                            shelfCode1 = strFirstOrderCode + "-" + strCiShu + "-" + shelfCode2 + "-" + ShelfCode;
 
                             if (j < dtRowShelf.Length - 1)
                             {
-                                str1 = dtRowShelf[j + 1]["ShelfCode"].ToString();
-                                str3 = dtRowShelf[j + 1]["GlassCode"].ToString();
-                                if (str != str1)
+                                strNextShelfCode = dtRowShelf[j + 1]["ShelfCode"].ToString();
+                                strNextGlassCode = dtRowShelf[j + 1]["GlassCode"].ToString();
+                                if (str != strNextShelfCode)
                                 {
                                     rClone = dtClone.NewRow();
                                     rClone[0] = row;
@@ -390,7 +390,7 @@ namespace SylaDex
                                     rClone[2] = shelfCode2;
                                     dtClone.Rows.Add(rClone);
                                     row++;
-                                    if (str2 != str3)
+                                    if (strGlassCode != strNextGlassCode)
                                     {
                                         a++;
                                     }
@@ -762,12 +762,12 @@ namespace SylaDex
             }
             if (chkLongSent.Checked)
             {
-                decimal jj = Convert.ToDecimal(dt.Rows[index][9]) - Convert.ToDecimal(dt.Rows[monthIndex][9]);
-                if (jj.ToString().IndexOf("-") >= 0)
+                decimal decLongDiff = Convert.ToDecimal(dt.Rows[index][9]) - Convert.ToDecimal(dt.Rows[monthIndex][9]);
+                if (decLongDiff.ToString().IndexOf("-") >= 0)
                 {
-                    jj = -jj;
+                    decLongDiff = -decLongDiff;
                 }
-                if (jj > Convert.ToDecimal(txtLongSent.Text.Trim()))
+                if (decLongDiff > Convert.ToDecimal(txtLongSent.Text.Trim()))
                 {
                     return false;
                 }
@@ -775,12 +775,12 @@ namespace SylaDex
             if (chkShortSent.Checked)
             {
 
-                decimal kk = Convert.ToDecimal(dt.Rows[index][10]) - Convert.ToDecimal(dt.Rows[monthIndex][10]);
-                if (kk.ToString().IndexOf("-") >= 0)
+                decimal decShortDiff = Convert.ToDecimal(dt.Rows[index][10]) - Convert.ToDecimal(dt.Rows[monthIndex][10]);
+                if (decShortDiff.ToString().IndexOf("-") >= 0)
                 {
-                    kk = -kk;
+                    decShortDiff = -decShortDiff;
                 }
-                if (kk > Convert.ToDecimal(txtShortSent.Text.Trim()))
+                if (decShortDiff > Convert.ToDecimal(txtShortSent.Text.Trim()))
                 {
                     return false;
                 }
