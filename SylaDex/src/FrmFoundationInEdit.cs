@@ -318,8 +318,8 @@ namespace SylaDex
                     {
                         // Walks the rows from last to first, so removing a blank row with RemoveAt
                         // never shifts a row that has not been visited yet.
-                        string ddd = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounName"].ToString();
-                        if (ddd == "")
+                        string strFounName = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounName"].ToString();
+                        if (strFounName == "")
                         {
                             dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.RemoveAt(count - 1 - i);
                         }
@@ -414,9 +414,9 @@ namespace SylaDex
                     int count = this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
                     for (int i = 0; i < count; i++)
                     {
-                        string ddd = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounName"].ToString();
+                        string strFounName = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounName"].ToString();
                         string tempMain = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInMainID"].ToString();
-                        if (ddd == "")
+                        if (strFounName == "")
                         {
                             // Going forward here, so after RemoveAt the next row moves into slot
                             // i. Stepping i and count back makes that row get checked on the next
