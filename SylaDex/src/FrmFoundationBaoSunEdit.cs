@@ -262,7 +262,7 @@ namespace SylaDex
                     // the stamping below meets no ID that another line still holds.
                     foreach (DataRow drLine in dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows)
                         drLine["FounInChildID"] = Guid.NewGuid().ToString("N");
-                    Dictionary<string, DataSet> dicStore = new Dictionary<string, DataSet>();
+                    Dictionary<string, DS_TFF_FounStore> dicStore = new Dictionary<string, DS_TFF_FounStore>();
                     int count = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows.Count;
                     for (int i = 0; i < count; i++)
                     {
@@ -286,10 +286,17 @@ namespace SylaDex
                             //查询仓库的库存量
                             string strTFF_UpdateStore = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounID"].ToString().Replace("'", "''"), Convert.ToString(cmbStore.SelectedValue).Replace("'", "''"));
                             DataSet set = fcda.GetDataSet(strTFF_UpdateStore, "TFF_UpdateStore");
-                            // The table is cleared before each import, so Rows[0] below is always
-                            // the stock row for this line's raw glass in the chosen warehouse.
-                            dS_TFF_FounStore1.TFF_FounStore.Clear();
-                            DataManager.ImpDataSet(set.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+                            // Each raw glass keeps its own stock table, imported at its first line,
+                            // so Rows[0] below is the stock row for this line's raw glass in the
+                            // chosen warehouse, already lowered by its earlier lines.
+                            string strStoreFounID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounID"].ToString();
+                            DS_TFF_FounStore dsStore;
+                            if (!dicStore.TryGetValue(strStoreFounID, out dsStore))
+                            {
+                                dsStore = new DS_TFF_FounStore();
+                                DataManager.ImpDataSet(set.Tables[0], dsStore.TFF_FounStore);
+                                dicStore.Add(strStoreFounID, dsStore);
+                            }
                             // No stock row for this raw glass in this warehouse ends the save with
                             // a message, and nothing more is written for the slip.
                             if (set == null || set.Tables.Count == 0 || set.Tables[0].Rows.Count == 0)
@@ -297,13 +304,10 @@ namespace SylaDex
                                 MessageBox.Show("您领用的原片:" + dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounName"].ToString() + "在"+cmbStore.Text + "中不存在!", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
-                            string strStoreFounID = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildFounID"].ToString();
-                            if (dicStore.ContainsKey(strStoreFounID))
-                                dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = dicStore[strStoreFounID].Tables[dS_TFF_FounStore1.TFF_FounStore.TableName].Rows[0]["FounStoreRice"];
                             // An empty FounStoreRice counts as zero stock, so any positive broken
                             // area makes number negative and stops the save.
                             decimal number = 0;
-                            if (dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] == null || dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "")
+                            if (dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] == null || dsStore.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "")
                             {
                                 number -= (Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildRice"]));
                             }
@@ -312,7 +316,7 @@ namespace SylaDex
                                 // Remaining stock is stock area minus broken area, for example
                                 // 12.5 - 3 = 9.5; a line that would leave less than zero is
                                 // refused.
-                                number = Convert.ToDecimal(dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"]) - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildRice"]);
+                                number = Convert.ToDecimal(dsStore.TFF_FounStore.Rows[0]["FounStoreRice"]) - Convert.ToDecimal(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[count - 1 - i]["FounInChildRice"]);
                             }
                             if (number < 0)
                             {
@@ -322,12 +326,11 @@ namespace SylaDex
                             }
                             // The reduced stock is kept per raw glass and written back only after
                             // every line has passed the check, before the slip itself is saved.
-                            dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = number;
-                            dicStore[strStoreFounID] = dS_TFF_FounStore1.Copy();
+                            dsStore.TFF_FounStore.Rows[0]["FounStoreRice"] = number;
                         }
                     }
-                    foreach (DataSet dsStore in dicStore.Values)
-                        fcda.SaveDataSet(dsStore);
+                    foreach (DS_TFF_FounStore dsSave in dicStore.Values)
+                        fcda.SaveDataSet(dsSave);
                     tlsbtnUpdate.Visible = true;
                 }
                 else if (strFlag == "Update")
