@@ -160,8 +160,6 @@ namespace Zendatro.WinControl.Forms
                 //给查询窗口赋值
                 m_FindTable = p_dataSource.Tables[p_DataMember];
                 m_FindTableName = p_DataMember;
-                frmfind.Table = m_FindTable;
-                frmfind.TableName = m_FindTableName;
 
                 // Each handler is removed before it is added, so repeated calls leave exactly one
                 // subscription. Removing a handler that is not attached does nothing, and a new
@@ -223,8 +221,6 @@ namespace Zendatro.WinControl.Forms
                 //给查询窗口赋值
                 m_FindTable = (p_dataSource.DataSource as DataSet).Tables[p_DataMember];
                 m_FindTableName = p_DataMember;
-                frmfind.Table = m_FindTable;
-                frmfind.TableName = m_FindTableName;
 
                 DataController.AfterCancel -= new EventHandler(DoAfterCancel);
                 DataController.AfterDelete -= new EventHandler(DoAfterDelete);
@@ -273,8 +269,6 @@ namespace Zendatro.WinControl.Forms
                 //给查询窗口赋值
                 m_FindTable = (p_dataSource.DataSource as DataSet).Tables[p_dataSource.DataMember];
                 m_FindTableName = p_dataSource.DataMember;
-                frmfind.Table = m_FindTable;
-                frmfind.TableName = m_FindTableName;
 
                 DataController.AfterCancel -= new EventHandler(DoAfterCancel);
                 DataController.AfterDelete -= new EventHandler(DoAfterDelete);
