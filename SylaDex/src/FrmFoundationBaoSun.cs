@@ -150,13 +150,17 @@ namespace SylaDex
                             }
                             //查询库存
 
-                            string strTiao = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsTiao.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strWhere);
+                            // A sheet with no lines has no stock to look up.
+                            if (dsTiao.Tables[0].Rows.Count > 0)
+                            {
+                                string strTiao = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsTiao.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strWhere);
 
-                            dsNew = sys.GetDataSet(strTiao, "TFF_FounStore");
+                                dsNew = sys.GetDataSet(strTiao, "TFF_FounStore");
+                            }
 
                             #region 更新库存
 
-                            if (dsNew != null && dsNew.Tables.Count >= 0 && dsNew.Tables[0].Rows.Count >= 0)
+                            if (dsNew != null && dsNew.Tables.Count > 0 && dsNew.Tables[0].Rows.Count >= 0)
                             {
                                 // Each damaged line gives its area back to the matching stock row
                                 // in the same warehouse; a line with no stock row there is

@@ -216,10 +216,14 @@ namespace SylaDex
                                 }
                             }
                             // Stock is looked up only in the warehouse of the first child row,
-                            // since all lines of one receipt share the header's warehouse.
-                            string strCheckStore = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsCheck.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strChilColumnName);
-                            dsc = sysdata.GetDataSet(strCheckStore, "TFF_FounStore");
-                            if (dsc != null && dsc.Tables.Count >= 0 && dsc.Tables[0].Rows.Count >= 0)
+                            // since all lines of one receipt share the header's warehouse. A
+                            // receipt with no lines has no stock to look up.
+                            if (dsCheck.Tables[0].Rows.Count > 0)
+                            {
+                                string strCheckStore = string.Format(@"select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsCheck.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strChilColumnName);
+                                dsc = sysdata.GetDataSet(strCheckStore, "TFF_FounStore");
+                            }
+                            if (dsc != null && dsc.Tables.Count > 0 && dsc.Tables[0].Rows.Count >= 0)
                             {
                                 // For each receipt line, the stock row of the same raw glass has
                                 // the line's area subtracted from it. For example, 120.5 in stock

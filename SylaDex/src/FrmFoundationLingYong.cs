@@ -211,11 +211,14 @@ namespace SylaDex
                             string strFoundationStoreCondition;
                             // All child rows join to the one main record, so row 0's
                             // FounInMainStoreHouse stands for every line. Only stock in that
-                            // storehouse is credited.
-                            strFoundationStoreCondition = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsFounInChildFounID.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strFounInChildFounIDs);
-                            dsFoundationStore = dsDel.GetDataSet(strFoundationStoreCondition, "TFF_FounStore");
+                            // storehouse is credited. A slip with no lines has no stock to look up.
+                            if (dsFounInChildFounID.Tables[0].Rows.Count > 0)
+                            {
+                                strFoundationStoreCondition = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", dsFounInChildFounID.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), strFounInChildFounIDs);
+                                dsFoundationStore = dsDel.GetDataSet(strFoundationStoreCondition, "TFF_FounStore");
+                            }
 
-                            if (dsFoundationStore != null && dsFoundationStore.Tables.Count >= 0 && dsFoundationStore.Tables[0].Rows.Count >= 0)
+                            if (dsFoundationStore != null && dsFoundationStore.Tables.Count > 0 && dsFoundationStore.Tables[0].Rows.Count >= 0)
                             {
                                 for (int i = 0; i < dsFounInChildFounID.Tables[0].Rows.Count; i++)
                                 {

@@ -178,11 +178,15 @@ namespace SylaDex
                                 }
                             }
                             // The warehouse comes from the first child row. All rows share one
-                            // main slip, so they all carry the same FounInMainStoreHouse.
-                            string sqlStore = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", setChild.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), founIDs);
-                            setStore = service.GetDataSet(sqlStore, "TFF_FounStore");
+                            // main slip, so they all carry the same FounInMainStoreHouse. A slip
+                            // with no lines has no stock to look up.
+                            if (setChild.Tables[0].Rows.Count > 0)
+                            {
+                                string sqlStore = string.Format("select * from TFF_FounStore where FounStoreHourse='{0}' and FounID in ({1})", setChild.Tables[0].Rows[0]["FounInMainStoreHouse"].ToString().Replace("'", "''"), founIDs);
+                                setStore = service.GetDataSet(sqlStore, "TFF_FounStore");
+                            }
 
-                            if (setStore!=null&&setStore.Tables.Count  >= 0 && setStore.Tables[0].Rows.Count >= 0)
+                            if (setStore!=null&&setStore.Tables.Count  > 0 && setStore.Tables[0].Rows.Count >= 0)
                             {
                                 for (int j = 0; j < setChild.Tables[0].Rows.Count; j++)
                                 {

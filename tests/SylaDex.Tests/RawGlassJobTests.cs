@@ -615,6 +615,29 @@ namespace SylaDex.Tests
             }
         }
 
+        [Theory]
+        [InlineData(typeof(FrmFoundationIn), "1", "toolbtnDelete_Click")]
+        [InlineData(typeof(FrmFoundationLingYong), "2", "tolsbtnDelete_Click")]
+        [InlineData(typeof(FrmFoundationBaoSun), "5", "tolsbtnDelete_Click")]
+        [InlineData(typeof(FrmFoundationXiaoShou), "6", "tolsbtnDelete_Click")]
+        public void ANoteWithNoLinesIsDeletedFromItsList(Type listType, string type, string delete)
+        {
+            string note = "NLT" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var sds = fx.Client())
+                sds.ExeSQL(string.Format("insert into TFF_FoundationStoreMain (FounInMainID, FounInMainCode, FounInMainType, FounInMainDate, FounInMainStoreHouse) values ('{0}', '{0}', '{1}', '{2:yyyy-MM-dd}', '{3}')", note, type, DateTime.Today, Store));
+            using (var boxes = new MessageBoxes())
+            using (var list = (Form)Activator.CreateInstance(listType))
+            {
+                list.Show();
+                GridView view = Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Handle(view, "FounInMainID", note);
+                Click(list, delete);
+                Assert.Single(boxes.Texts);
+                list.Close();
+            }
+            Assert.Empty(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + note + "'").Rows);
+        }
+
         [Fact]
         public void ASecondGoodsInAddsToTheStockRowAndDeletingItTakesTheAreaBackOut()
         {
