@@ -162,9 +162,11 @@ namespace SylaDex
                              if (strCustomerName != gridView1.GetRowCellValue(rows[i], colOrderMainCustomerName).ToString())
                              {
                                  // The question is asked for every row whose name differs.
-                                 // Answering No returns without closing, so the dialog stays open.
+                                 // Answering No returns without closing, so the dialog stays open
+                                 // with no order chosen.
                                  if (MessageBox.Show("您当前选择的订单客户名称不同，是否继续进行收款？", ClsSys.strMessage, MessageBoxButtons.YesNo)==DialogResult.No)
                                  {
+                                     strOrderCoder = strOrderID = "";
                                      return;
                                  }
                                 
@@ -208,11 +210,10 @@ namespace SylaDex
             if (dsOrderChild != null && dsOrderChild.Tables.Count>0)
             {
                 DataRow[] drs = dsOrderChild.Tables[0].Select("OrderMainID='" + gridView1.GetRowCellValue(e.FocusedRowHandle, colOrderMainID).ToString().Trim() + "'");
-                // When the focused order has no line items, the child grid is not cleared and
-                // keeps the previous order's rows.
+                // Cleared first, so an order with no line items shows none.
+                dS_TSS_OrderChild1.TSS_OrderChild.Clear();
                 if(drs.Length>0)
                 {
-                    dS_TSS_OrderChild1.TSS_OrderChild.Clear();
                     foreach (DataRow dr in drs)
                     {
                         // ItemArray copies values by position, so the TSS_OrderChild query columns

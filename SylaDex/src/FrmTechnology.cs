@@ -602,7 +602,7 @@ namespace SylaDex
             tabControlTech.SelectedTab = tabPageMachine;
             // MultiSelect is on, and only the first selected row is loaded into the fields.
             int[] intRowLength = this.gridView1.GetSelectedRows();
-            if (intRowLength != null && intRowLength[0] >= 0)
+            if (intRowLength != null && intRowLength.Length > 0 && intRowLength[0] >= 0)
             {
                 txtMachCode.Text = this.gridView1.GetRowCellValue(intRowLength[0], colMachineCode1).ToString().Trim();
                 txtMachName.Text = this.gridView1.GetRowCellValue(intRowLength[0], colMachineName1).ToString().Trim();

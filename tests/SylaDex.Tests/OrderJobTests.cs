@@ -298,6 +298,25 @@ namespace SylaDex.Tests
                 Assert.Equal(id, find.strOrderID);
                 Assert.Equal(code, find.strOrderCoder);
             }
+            // An order of no lines, focused after one with lines, shows none; picking it together
+            // with an order of another customer, answered No and left, hands back no order.
+            string empty = "OMN" + tag;
+            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainRemark5, OrderMainAddDate) values ('{0}', 'DN{1}', '客户{1}X', '1', '{2}')", empty, tag, DateTime.Now));
+            boxes.Dispose();
+            using (var boxesNo = new MessageBoxes(DialogResult.No))
+            using (var find = Show<FrmOrderFind>())
+            {
+                GridView view = Field<GridView>(find, "gridView1");
+                view.FocusedRowHandle = Handle(view, "OrderMainID", id);
+                view.FocusedRowHandle = Handle(view, "OrderMainID", empty);
+                Assert.Equal(0, Field<GridView>(find, "gridView2").RowCount);
+                view.SelectRow(Handle(view, "OrderMainID", id));
+                Click(find, "tsbtnChoose_Click");
+                Click(find, "tsbReturn_Click");
+                Assert.Single(boxesNo.Texts);
+                Assert.Equal("", find.strOrderID);
+                Assert.Equal("", find.strOrderCoder);
+            }
             using (var find = Show<FrmOrderFind>())
             {
                 Field<DateTimePicker>(find, "dtpStart").Value = DateTime.Today.AddDays(-9);
@@ -512,6 +531,10 @@ namespace SylaDex.Tests
 
                 Click(frm, "toolbtnDel_Click");
                 Assert.Empty(Query("select * from TF_Machine where MachineID='" + mach + "'").Rows);
+                // Its list is empty now, and a double click on it loads nothing.
+                Assert.Equal(0, view.RowCount);
+                Call(frm, "gridMain_DoubleClick", frm, EventArgs.Empty);
+                Assert.Equal("", Field<TextBox>(frm, "txtMachCode").Text);
 
                 // Back on the process tab (the process is still selected in the tree).
                 Field<TabControl>(frm, "tabControlTech").SelectedIndex = 0;
