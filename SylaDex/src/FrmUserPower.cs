@@ -17,6 +17,11 @@ namespace SylaDex
         private bool check = false;
 
         /// <summary>
+        /// Counts the user-role rows added while the form is open; each new key ends in it.
+        /// </summary>
+        private int intNewUserRoleNumber = 0;
+
+        /// <summary>
         /// 用户权限界面构造函数
         /// </summary>
         public FrmUserPower()
@@ -220,10 +225,9 @@ namespace SylaDex
                         if (drwlookdetail == null || drwlookdetail.Length <= 0)
                         {
                             dr = dS_TS_UserRole1.TS_UserRole.NewRow();
-                            // The key is the GetID result followed by the current row count. For
-                            // example, with 12 rows in the table the key ends in "12". The count
-                            // grows with each added row, so keys made in one pass differ.
-                            dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + dS_TS_UserRole1.TS_UserRole.Rows.Count.ToString();
+                            // The key is the GetID result followed by the number of rows added so
+                            // far, which only grows, so keys made in one pass differ.
+                            dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + (intNewUserRoleNumber++).ToString();
                             dr["UserID"] = gridView1.GetRowCellValue(e.PrevFocusedRowHandle, colUserID).ToString();
                             dr["RoleID"] = tn.Name;
                             dS_TS_UserRole1.TS_UserRole.Rows.Add(dr);
@@ -234,9 +238,8 @@ namespace SylaDex
                         drwlookdetail = dS_TS_UserRole1.TS_UserRole.Select("RoleID='" + tn.Name + "' and UserID='" + gridView1.GetRowCellValue(e.PrevFocusedRowHandle, colUserID).ToString() + "'");
                         if (drwlookdetail != null && drwlookdetail.Length > 0)
                         {
-                            // Rows.Remove drops the row from the table entirely rather than
-                            // marking it deleted.
-                            dS_TS_UserRole1.TS_UserRole.Rows.Remove(drwlookdetail[0]);
+                            // Marked deleted, so the save deletes it on the server.
+                            drwlookdetail[0].Delete();
                         }
                     }
                     foreach (TreeNode subtn in tn.Nodes)
@@ -247,7 +250,7 @@ namespace SylaDex
                             if (drwlookdetail == null || drwlookdetail.Length <= 0)
                             {
                                 dr = dS_TS_UserRole1.TS_UserRole.NewRow();
-                                dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + dS_TS_UserRole1.TS_UserRole.Rows.Count.ToString();
+                                dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + (intNewUserRoleNumber++).ToString();
                                 dr["UserID"] = gridView1.GetRowCellValue(e.PrevFocusedRowHandle, colUserID).ToString();
                                 dr["RoleID"] = subtn.Name;
                                 dS_TS_UserRole1.TS_UserRole.Rows.Add(dr);
@@ -258,17 +261,18 @@ namespace SylaDex
                             drwlookdetail = dS_TS_UserRole1.TS_UserRole.Select("RoleID='" + subtn.Name + "' and UserID='" + gridView1.GetRowCellValue(e.PrevFocusedRowHandle, colUserID).ToString() + "'");
                             if (drwlookdetail != null && drwlookdetail.Length > 0)
                             {
-                                dS_TS_UserRole1.TS_UserRole.Rows.Remove(drwlookdetail[0]);
+                                drwlookdetail[0].Delete();
                             }
                         }
                     }
                 }
 
 
-                // Then shows the newly focused user's roles. Setting a parent raises AfterCheck,
-                // which sets its children. Each child is then set explicitly right after, so the
-                // table decides the final state.
+                // Then shows the newly focused user's roles. AfterCheck is not handled meanwhile,
+                // so each node shows what the table holds, even a parent role held without its
+                // child roles.
                 string UserID = gridView1.GetRowCellValue(e.FocusedRowHandle, colUserID).ToString();
+                tvUserPower.AfterCheck -= tvUserPower_AfterCheck_1;
                 foreach (TreeNode tn in tvUserPower.Nodes[0].Nodes)
                 {
                     
@@ -294,7 +298,7 @@ namespace SylaDex
                         }
                     }
                 }
-
+                tvUserPower.AfterCheck += tvUserPower_AfterCheck_1;
 
                 #endregion
             }
@@ -341,7 +345,7 @@ namespace SylaDex
                             if (drw == null || drw.Length <= 0)
                             {
                                 dr = dS_TS_UserRole1.TS_UserRole.NewRow();
-                                dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + dS_TS_UserRole1.TS_UserRole.Rows.Count.ToString();
+                                dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + (intNewUserRoleNumber++).ToString();
                                 dr["UserID"] = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, colUserID).ToString();
                                 dr["RoleID"] = tn.Name;
                                 dS_TS_UserRole1.TS_UserRole.Rows.Add(dr);
@@ -377,7 +381,7 @@ namespace SylaDex
                                 if (drw == null || drw.Length <= 0)
                                 {
                                     dr = dS_TS_UserRole1.TS_UserRole.NewRow();
-                                    dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + dS_TS_UserRole1.TS_UserRole.Rows.Count.ToString();
+                                    dr["UserRoleID"] = clsdb.GetID("UserRoleID", "TS_UserRole", "UR") + (intNewUserRoleNumber++).ToString();
                                     dr["UserID"] = gridView1.GetRowCellValue(gridView1.FocusedRowHandle, colUserID).ToString();
                                     dr["RoleID"] = subtn.Name;
                                     dS_TS_UserRole1.TS_UserRole.Rows.Add(dr);

@@ -308,19 +308,33 @@ namespace SylaDex.Tests
                 Assert.Equal("R03,R0301", Roles(second));
                 Assert.Equal(adminRoles, Roles("1001"));
 
-                // revoked: opened again it shows the saved right; clearing the last one clears its group
+                // the second user also holds the group R01 without any of its rights
+                using (var sds = fx.Client())
+                    sds.ExeSQL("insert into TS_UserRole (UserRoleID, UserID, RoleID) values ('URT" + second + "', '" + second + "', 'R01')");
+
+                // revoked: opened again it shows the saved rights. The second user's right is
+                // cleared before moving on to the first, whose right is cleared (and with it its
+                // group) while two other groups are granted in the same save.
                 using (var form = Show<FrmUserPower>())
                 {
                     TreeView tree = Field<TreeView>(form, "tvUserPower");
                     var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+                    view.FocusedRowHandle = Handle(view, "UserID", second);
+                    Application.DoEvents();
+                    Assert.True(tree.Nodes[0].Nodes["R01"].Checked);
+                    tree.Nodes[0].Nodes["R03"].Nodes["R0301"].Checked = false;
+
                     view.FocusedRowHandle = Handle(view, "UserID", first);
                     Application.DoEvents();
                     Assert.True(tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked);
+                    tree.Nodes[0].Nodes["R01"].Nodes["R0101"].Checked = true;
                     tree.Nodes[0].Nodes["R02"].Nodes["R0202"].Checked = false;
                     Assert.False(tree.Nodes[0].Nodes["R02"].Checked);
+                    tree.Nodes[0].Nodes["R03"].Nodes["R0301"].Checked = true;
                     Click(form, "toolbtnSave_Click");
                 }
-                Assert.Equal("", Roles(first));
+                Assert.Equal("R01,R0101,R03,R0301", Roles(first));
+                Assert.Equal("R01", Roles(second));
             }
         }
 
