@@ -177,10 +177,10 @@ namespace SylaDex
                 int intReceiveNumber = 0;
                 for (int i = 0; i < dS_TSS_OrderChild1.TSS_OrderChild.Rows.Count; i++)
                 {
-                    // These casts need both cells to hold an int. The load step always fills them
-                    // for matched lines.
+                    // The load step always fills both cells for matched lines; a received count
+                    // the user cleared counts as 0.
                     intSendGoodsNumber = (int)this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderOKNumber"];
-                    intReceiveNumber = (int)this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildVacancyNumber"];
+                    intReceiveNumber = this.dS_TSS_OrderChild1.TSS_OrderChild.Rows[i]["OrderChildVacancyNumber"] as int? ?? 0;
                     // Checks each line before copying it. A failing row ends the save, but rows
                     // already copied stay changed in dsSendGoodsChild and are not written until
                     // the next successful save.
@@ -226,7 +226,7 @@ namespace SylaDex
             {
 
                 int SendGoodsNumber = (int)this.gridView1.GetFocusedRowCellValue(this.colOrderOKNumber);
-                int intReceiveNumber = (int)this.gridView1.GetFocusedRowCellValue(this.colOrderChildVacancyNumber);
+                int intReceiveNumber = this.gridView1.GetFocusedRowCellValue(this.colOrderChildVacancyNumber) as int? ?? 0;
                 // On an invalid entry only a message is shown. The over-large received value stays
                 // in the cell and the damaged count keeps its previous value. Save then refuses
                 // it.

@@ -248,7 +248,14 @@ namespace SylaDex.Tests
                 int h = Handle(view, "OrderChildID", o.Line1);
                 Assert.Equal(2, Convert.ToInt32(view.GetRowCellValue(h, "OrderChildVacancyNumber")));
                 Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(h, "SendGoodsNumber")));
+
+                // A received count cleared counts as none received: all three damaged, and it saves.
+                view.FocusedRowHandle = h;
+                Type(view, h, "OrderChildVacancyNumber", "");
+                Assert.Equal(3, Convert.ToInt32(view.GetRowCellValue(h, "SendGoodsNumber")));
+                Click(receive, "tsbtnSave_Click");
             }
+            Assert.Equal(DBNull.Value, Query("select OrderReceiveNumber from TSS_OrderSendChild where OrderSendMainID='" + id + "'").Rows[0][0]);
         }
 
         [Fact]
