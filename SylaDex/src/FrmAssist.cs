@@ -389,10 +389,19 @@ namespace SylaDex
                             DataRow[] drSel = dS_TS_Dictionary1.TS_Dictionary.Select("DictCode='" + txtTypeCode.Text.Trim() + "'");
                             if (drSel.Length > 0)
                             {
+                                // Materials name their category by its text, so they take the new
+                                // name too: those of the selected category shown in the grid, and
+                                // the full list that the tree filters.
+                                string strOldName = drSel[0]["DictName"].ToString().Replace("'", "''");
+                                foreach (DataRow drAssist in dS_TF_Assist1.TF_Assist.Select("AssistType='" + strOldName + "'")) drAssist["AssistType"] = txtTypeName.Text.Trim();
+                                foreach (DataRow drAssist in dsAssist.Tables[0].Select("AssistType='" + strOldName + "'")) drAssist["AssistType"] = txtTypeName.Text.Trim();
+                                dsAssist.AcceptChanges();
                                 drSel[0]["DictName"] = txtTypeName.Text.Trim();
                                 drSel[0]["DictRemark"] = txtTypeRemark.Text.Trim();
                                 _sysDataService.SaveDataSet(dS_TS_Dictionary1);
                                 dS_TS_Dictionary1.TS_Dictionary.AcceptChanges();
+                                _sysDataService.SaveDataSet(dS_TF_Assist1);
+                                dS_TF_Assist1.TF_Assist.AcceptChanges();
                             }
 
                             DataRow[] dr;

@@ -196,7 +196,24 @@ namespace SylaDex.Tests
                 Click(frm, "toolbtnSave_Click");
                 TreeView tree = Field<TreeView>(frm, "tvAssistType");
                 Func<TreeNode> node = () => tree.Nodes[0].Nodes.Cast<TreeNode>().SingleOrDefault(n => n.Text == name);
+
+                // A material of the category keeps it when the category is renamed.
+                Click(frm, "toolbtnAddAssist_Click");
+                string code = Field<TextBox>(frm, "txtAssistCode").Text;
+                Set(frm, "txtAssistName", NewName("丁基胶条"));
+                Set(frm, "cmbAssistType", name);
+                Set(frm, "txtAssistInPrice", "3");
+                Click(frm, "toolbtnSave_Click");
                 tree.SelectedNode = node();
+                Click(frm, "toolbtnUpdate_Click");
+                name = NewName("胶条");
+                Set(frm, "txtTypeName", name);
+                Click(frm, "toolbtnSave_Click");
+                Assert.Equal(name, Query("select AssistType from TF_Assist where AssistCode='" + code + "'").Rows[0][0]);
+                tree.SelectedNode = tree.Nodes[0];
+                tree.SelectedNode = node();
+                Assert.Equal(1, Field<GridView>(frm, "gridView1").RowCount);
+
                 Click(frm, "toolbtnAddType_Click");
                 Click(frm, "toolbtnDel_Click");
                 Assert.Single(Query("select * from TS_Dictionary where DictName='" + name + "'").Rows);
