@@ -38,8 +38,6 @@ namespace SylaDex
         #endregion
 
         #region//技术指标计算
-        private string strUserTechnology = string.Empty;
-        private string strUserTechnologyName = string.Empty;
         System.Data.DataSet dsScanGunSet = new System.Data.DataSet();
         #endregion
 
@@ -1567,15 +1565,17 @@ namespace SylaDex
                     {
                         Socket ClientThread = ServerSocket.Accept();
                         // Clients are keyed by remote IP only. A new connection from the same IP
-                        // replaces the old socket in the table, and the old socket is not closed.
+                        // replaces the old socket in the table and closes it, which ends the old
+                        // connection's thread.
                         string ip_get = ((IPEndPoint)ClientThread.RemoteEndPoint).Address.ToString();
                         if (ClientSocket.Contains(ip_get))
                         {
+                            ((Socket)ClientSocket[ip_get]).Close();
                             ClientSocket.Remove(ip_get);
                         }
                         ClientSocket.Add(ip_get, ClientThread);
-                        // Each client gets a pool thread that looks up its socket in ClientSocket
-                        // by IP on every receive.
+                        // Each client gets a pool thread that takes its socket from ClientSocket
+                        // by IP when it starts.
                         ThreadPool.QueueUserWorkItem(new WaitCallback(ClientThreadProc), ip_get);
 
                     }
@@ -1598,6 +1598,10 @@ namespace SylaDex
                 string[] name = new string[3] { "", "", "" };
                 string ip = "";
                 ip = obj.ToString();
+                Socket socket = (Socket)ClientSocket[ip];
+                // The technology code and name of this terminal's login, for its scan screens.
+                string strUserTechnology = string.Empty;
+                string strUserTechnologyName = string.Empty;
                 int len = 0;
 
                 // Each pass reuses one 5000-byte buffer. The frame is read at fixed offsets: bytes
@@ -1613,7 +1617,7 @@ namespace SylaDex
                     Array.Clear(RecSocket, 0, RecSocket.Length);
                     // Receive blocks this pool thread until data arrives or the peer closes. A
                     // return of 0 means the peer closed the connection.
-                    len = ((Socket)ClientSocket[ip]).Receive(RecSocket);//同步接收数据(在有数据传来,或发送端关闭,或Socket关闭等情况下才会返回，否则一直等待)			
+                    len = socket.Receive(RecSocket);//同步接收数据(在有数据传来,或发送端关闭,或Socket关闭等情况下才会返回，否则一直等待)			
                     if (len == 0) break;
                     //　　接收到一个完整的PLC数据包后，先校验包头校验，并计算出数据域的校验码来校验数据域中的数据，
                     //      若与包中所包含的相同，则说明该数据是正确的，否则做相应处理（如不予执行）
@@ -1665,9 +1669,8 @@ namespace SylaDex
 
                     string mac = SendHead1[0].ToString() + "." + SendHead1[1].ToString() + "." + SendHead1[2].ToString() + "." + SendHead1[3].ToString();
 
-                    // This zero-length test comes after the CRC test. A closed connection
-                    // therefore falls through to `continue` only when the zeroed buffer happens to
-                    // pass the CRC comparison; otherwise the CRC branch has already continued.
+                    // A closed connection has already left the loop right after Receive, so this
+                    // test does not match.
                     if (len == 0)//没的数据直接返回
                     {
                         continue;
@@ -1694,7 +1697,7 @@ namespace SylaDex
                     else if (ip_login == "2")
                     {
                         //之前的登录信息倍挤掉
-                        ((Socket)ClientSocket[ip]).Close();
+                        socket.Close();
                         // Kind 2 closes this client's socket and leaves the loop, which ends this
                         // thread for the terminal.
                         CurrentWindow = null;
@@ -1828,9 +1831,9 @@ namespace SylaDex
                                 Window.LoginWindow cWindow = (Window.LoginWindow)CurrentWindow;
                                 // The p100 screen receives the key text and the two entered
                                 // values. Afterwards its name array is copied back: name[0..2] to
-                                // this thread, and name[3] and name[4] to the form fields used by
+                                // this thread, and name[3] and name[4] to this thread's values for
                                 // the p1-p4 screens.
-                                WindowType = cWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], name[1] });
+                                WindowType = cWindow.Hanld(socket, SendHead1, new string[] { start, name[0], name[1] });
 
                                 name[0] = ((Window.LoginWindow)CurrentWindow).name[0];
                                 name[1] = ((Window.LoginWindow)CurrentWindow).name[1];
@@ -1840,31 +1843,30 @@ namespace SylaDex
                                 break;
                             case "MainMenuWindow":
                                 Window.MainMenuWindow dWindow = (Window.MainMenuWindow)CurrentWindow;
-                                WindowType = dWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
+                                WindowType = dWindow.Hanld(socket, SendHead1, new string[] { start, name[0] });
                                 break;
                             case "BarcodeScanPage":
                                 Window.BarcodeScanPage p1Window = (Window.BarcodeScanPage)CurrentWindow;
-                                // The p1-p4 screens also get the technology code and name captured
-                                // from p100. Those are form-wide fields, so they hold whichever
-                                // terminal last left p100.
-                                WindowType = p1Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
+                                // The p1-p4 screens also get the technology code and name this
+                                // terminal's p100 gave.
+                                WindowType = p1Window.Hanld(socket, SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
                             case "GlassPackingScanWindow":
                                 Window.GlassPackingScanWindow p2Window = (Window.GlassPackingScanWindow)CurrentWindow;
-                                WindowType = p2Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
+                                WindowType = p2Window.Hanld(socket, SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
                             case "ScanCancelWindow":
                                 Window.ScanCancelWindow p3Window = (Window.ScanCancelWindow)CurrentWindow;
-                                WindowType = p3Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
+                                WindowType = p3Window.Hanld(socket, SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
                             case "GlassFinishScanWindow":
                                 Window.GlassFinishScanWindow p4Window = (Window.GlassFinishScanWindow)CurrentWindow;
-                                WindowType = p4Window.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
+                                WindowType = p4Window.Hanld(socket, SendHead1, new string[] { start, name[0], strUserTechnology, name[2], strUserTechnologyName });
                                 break;
                             default:
                                 // An unknown screen name falls back to a fresh p100.
                                 Window.LoginWindow lWindow = new Window.LoginWindow();
-                                WindowType = lWindow.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
+                                WindowType = lWindow.Hanld(socket, SendHead1, new string[] { start, name[0] });
                                 break;
                         }
 
@@ -1872,7 +1874,7 @@ namespace SylaDex
                     else
                     {
                         Window.LoginWindow LWindows = new Window.LoginWindow();
-                        WindowType = LWindows.Hanld((Socket)ClientSocket[ip], SendHead1, new string[] { start, name[0] });
+                        WindowType = LWindows.Hanld(socket, SendHead1, new string[] { start, name[0] });
                     }
                     // A non-null return from Hanld becomes the current screen for the next packet.
                     // A null return keeps the same screen.
@@ -1882,7 +1884,8 @@ namespace SylaDex
                         WindowType = null;
                     }
                 }
-
+                // The terminal closed the connection (or sent kind 2): its socket is released.
+                socket.Close();
             }
             catch (Exception err)
             {

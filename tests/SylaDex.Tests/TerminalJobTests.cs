@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using SylaDex.Class;
 using Xunit;
 using static SylaDex.Tests.ScreenDriver;
@@ -25,6 +26,7 @@ namespace SylaDex.Tests
         private readonly DataServiceFixture fx;
         private readonly bool wasOrder = ClsSys.blIsOrder;
         private Socket terminal;
+        private readonly int port;
         private readonly FrmMain main;
         private readonly string code = "C" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
@@ -32,7 +34,7 @@ namespace SylaDex.Tests
         {
             this.fx = fx;
             Sql("update TS_SysSet set SysSetValue='False' where SysSetTag='20'");
-            int port = TerminalPort();
+            port = TerminalPort();
             try
             {
                 main = Show(new FrmMain());
@@ -119,6 +121,24 @@ namespace SylaDex.Tests
             Assert.Equal("screen 0x68\n  text 0 at (12,70): 不存在您输入的用户名！", Text("1001"));
             Assert.Equal("screen 0x6A", Key(Back));
             LogIn();
+        }
+
+        [Fact]
+        public void ANewConnectionFromTheSameAddressClosesTheOldOneAndStartsAtTheLogin()
+        {
+            LogIn();
+            Socket old = terminal;
+            using (var boxes = new MessageBoxes(DialogResult.OK))
+            {
+                terminal = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                terminal.Connect(IPAddress.Loopback, port);
+                old.ReceiveTimeout = 10000;
+                Assert.Equal(0, old.Receive(new byte[16]));
+                old.Close();
+                // the old connection's thread ends on its closed socket, with the error shown
+                Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return boxes.Texts.Count == 1; }, 10000));
+            }
+            Assert.Equal("screen 0x6A input at (35,137): ", Hello());
         }
 
         [Fact]
