@@ -64,7 +64,7 @@ namespace SylaDex.Class
                 DataSet ds = dataSetService.ExeSelectSQL(strselect);
                 if (ds != null && ds.Tables[0].Rows.Count != 0 && ds.Tables[0].Rows[0][0].ToString() != "")
                 {
-                    int flage = Convert.ToInt32(ds.Tables[0].Rows[0][0].ToString().Substring(10, 4));
+                    int flage = Convert.ToInt32(ds.Tables[0].Rows[0][0].ToString().Substring(strHead.Length + today.Length));
                     flage++;
                     if (flage.ToString().Length == 1)
                     {
