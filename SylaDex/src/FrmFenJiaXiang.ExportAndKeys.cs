@@ -305,12 +305,13 @@ namespace SylaDex
                 }
 
                 // A click on the node label does not tick the box, so the handler flips the check
-                // state itself; a click on the box also runs this handler.
-                if (e.Node.Checked == true)
+                // state itself; a click on the box has ticked it already and is left as it is.
+                bool blOnBox = tvShelf.HitTest(e.Location).Location == TreeViewHitTestLocations.StateImage;
+                if (!blOnBox && e.Node.Checked == true)
                 {
                     e.Node.Checked = false;
                 }
-                else
+                else if (!blOnBox)
                 {
                     e.Node.Checked = true;
                 }

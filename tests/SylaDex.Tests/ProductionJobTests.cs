@@ -120,6 +120,14 @@ namespace SylaDex.Tests
             return form;
         }
 
+        /// <summary>A left click at a point of the control, as its window receives it.</summary>
+        private static void ClickAt(Control control, int x, int y)
+        {
+            IntPtr point = (IntPtr)((y << 16) | x);
+            Call(control, "WndProc", new object[] { Message.Create(control.Handle, 0x201, (IntPtr)1, point) });
+            Call(control, "WndProc", new object[] { Message.Create(control.Handle, 0x202, IntPtr.Zero, point) });
+        }
+
         [Fact]
         public void RackSplitPutsGlassOnRacksByTheConditionsSavesAndPrintsTheList()
         {
@@ -138,6 +146,20 @@ namespace SylaDex.Tests
                 Assert.Equal(code + "3-003", racks["B" + tag + "10"]);
                 Assert.Equal(code + "3-003", racks["B" + tag + "11"]);
                 Assert.Equal("3 个架子,共 6 片玻璃", Field<Label>(form, "lblShelfNumber").Text);
+
+                // A click on a rack's box unticks it, and its 3 pieces leave the list; a click on
+                // its name ticks it again.
+                TreeView shelves = Field<TreeView>(form, "tvShelf");
+                TreeNode rack = shelves.Nodes[0].Nodes[0];
+                int y = rack.Bounds.Y + rack.Bounds.Height / 2;
+                int box = Enumerable.Range(0, rack.Bounds.X).First(x => shelves.HitTest(x, y).Location == TreeViewHitTestLocations.StateImage) + 3;
+                ClickAt(shelves, box, y);
+                Assert.False(rack.Checked);
+                Assert.Equal(3, Field<DataSet>(form, "dsBingFen").Tables[0].Rows.Count);
+                ClickAt(shelves, rack.Bounds.X + 5, y);
+                Assert.True(rack.Checked);
+                Assert.Equal(6, Field<DataSet>(form, "dsBingFen").Tables[0].Rows.Count);
+                shelves.SelectedNode = shelves.Nodes[0];   // all racks chosen again (keyboard) to save
 
                 Click(form, "btnSaveFen_Click");
                 DataTable saved = Query("select FenResultProBarCode, FenResultShelfCode, FenResultRemark3, FenResultRemark4 from TSS_OrderFenResult where FenResultOrderMainID='" + om + "' order by FenResultProBarCode");
