@@ -214,7 +214,8 @@ namespace SylaDex
             ReadOnlyFalse();
             btnAddCount.Visible = true;
             btnDeleteCount.Visible = true;
-            // After this, saving follows the update path, which only adds stock for new rows.
+            // After this, saving follows the update path, which adds stock for new rows and
+            // changes it for saved rows changed or deleted.
             strFlag = "Update";//修改
         }
 
@@ -470,12 +471,27 @@ namespace SylaDex
                             SDS.SaveDataSet(this.dS_TFF_FounStore1);
                             #endregion
                         }
+                        else if (dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i].RowState == DataRowState.Modified)
+                        {
+                            // A saved line changed in this edit: its old area leaves the stock of
+                            // its old glass, and its new area joins that of its glass.
+                            DataRow drLine = dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i];
+                            AddToStock(SDS, drLine["FounInChildFounID", DataRowVersion.Original].ToString(), -Convert.ToDecimal(drLine["FounInChildRice", DataRowVersion.Original]));
+                            AddToStock(SDS, drLine["FounInChildFounID"].ToString(), Convert.ToDecimal(drLine["FounInChildRice"]));
+                        }
                     }
                     // Deletes the child rows that were removed in the grid during this edit. They
                     // are already gone from the local table, so SaveDataSet alone would not delete
-                    // them on the server.
+                    // them on the server. The areas of those that were saved leave the stock first.
                     if (strChildID != "'0'")
                     {
+                        foreach (string strID in strChildID.Split(','))
+                        {
+                            foreach (DataRow drLine in SDS.GetIDIsBeing(strID.Trim('\'').Replace("''", "'"), "FounInChildID", "TFF_FoundationStoreChild").Tables[0].Rows)
+                            {
+                                AddToStock(SDS, drLine["FounInChildFounID"].ToString(), -Convert.ToDecimal(drLine["FounInChildRice"]));
+                            }
+                        }
                         string str=string.Format("delete TFF_FoundationStoreChild where FounInChildID in ({0})",strChildID);
                         SDS.ExeSQL(str);
                     }
@@ -543,6 +559,22 @@ namespace SylaDex
                 #endregion
             }
             catch (Exception ex) { MessageBox.Show(ex.ToString(), ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information); }
+        }
+
+        /// <summary>
+        /// Adds an area (a negative one takes it off) to the stock of a raw glass in the note's
+        /// warehouse, for a saved line changed or deleted while editing. A glass with no stock row
+        /// there is left as it is.
+        /// </summary>
+        private void AddToStock(SysDataService.SysDataService SDS, string strFounID, decimal decRice)
+        {
+            DataSet dsStore = SDS.GetIDIsBeing(strFounID, "FounID", "TFF_FounStore");
+            DataRow[] drStore = dsStore.Tables[0].Select("FounStoreHourse='" + Convert.ToString(cmbStore.SelectedValue).Replace("'", "''") + "'");
+            if (drStore.Length > 0)
+            {
+                drStore[0]["FounStoreRice"] = (drStore[0]["FounStoreRice"].ToString() == "" ? 0 : Convert.ToDecimal(drStore[0]["FounStoreRice"])) + decRice;
+                SDS.SaveDataSet(dsStore);
+            }
         }
 
         //选择业务员

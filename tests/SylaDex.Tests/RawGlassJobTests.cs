@@ -653,6 +653,39 @@ namespace SylaDex.Tests
         }
 
         [Fact]
+        public void EditingAGoodsInNoteChangesTheStockByItsChangedAddedAndDeletedLines()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            string code = GoodsIn(founID, 5);
+            Assert.Equal(10m, Stock(founID));
+
+            // Opened for editing as the list opens it, and edited: its line lowered to 3 sheets.
+            using (new MessageBoxes())
+            using (var edit = Show(new FrmFoundationInEdit { strFlag = "Update", strFounInMainID = code }))
+            {
+                Click(edit, "toolbtnUpdate_Click");
+                EnterLine(edit, 0, founID, 3, 30m, false);
+                Click(edit, "toolbtnSave_Click");
+            }
+            Assert.Equal(6m, Stock(founID));
+
+            // Edited again: a line of 2 sheets added and the first one deleted.
+            using (new MessageBoxes())
+            using (var edit = Show(new FrmFoundationInEdit { strFlag = "Update", strFounInMainID = code }))
+            {
+                Click(edit, "toolbtnUpdate_Click");
+                Click(edit, "btnAddCount_Click");
+                EnterLine(edit, 1, founID, 2, 30m, false);
+                Field<GridView>(edit, "gridView1").FocusedRowHandle = 0;
+                Click(edit, "btmDeleteCount_Click");
+                Click(edit, "toolbtnSave_Click");
+            }
+            Assert.Equal(4m, Stock(founID));
+            Assert.Equal(4m, Convert.ToDecimal(Query("select FounInChildRice from TFF_FoundationStoreChild where FounInMainID='" + code + "'").Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        [Fact]
         public void DeletingTheOnlyGoodsInNoteOfASheetLeavesNoneOfItInStock()
         {
             string name;
