@@ -308,6 +308,9 @@ namespace SylaDex
                     dr["FounInMainAdduser"] = ClsSys.strLoginUserID;
                     dr["FounInMainRemark"] = txtFounRemark.Text;
                     this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.Rows.Add(dr);
+                    // A save that fails from here on is taken up again as an edit of this note,
+                    // which neither raises the stock of its lines again nor adds its main row twice.
+                    strFlag = "Update";
                     #endregion
                     #region 添加到原片入库子表中
                     // Fetches one child ID, then each kept row takes the next one from
@@ -379,7 +382,7 @@ namespace SylaDex
 
                             // Stock is saved row by row inside the loop, before the note itself is
                             // saved below. An exception later in the save leaves the stock already
-                            // raised.
+                            // raised, and saving again goes the edit way (see above).
                             SDS.SaveDataSet(this.dS_TFF_FounStore1);
                             #endregion
                         }
@@ -499,8 +502,11 @@ namespace SylaDex
                 #endregion
 
 
-                // The main row is saved before the child rows that reference it.
+                // The main row is saved before the child rows that reference it. Each table's
+                // changes are accepted once saved, so a later save does not send them again.
                 SDS.SaveDataSet(this.dS_TFF_FoundationStoreMain1);
+                //接受当前修改
+                this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.AcceptChanges();
                 // Only added, modified or deleted child rows are sent. When nothing changed,
                 // GetChanges returns null and the call is skipped.
                 DataSet ChangedcDs = dS_TFF_FoundationStoreChild1.GetChanges();
@@ -508,6 +514,7 @@ namespace SylaDex
                 {
                     SDS.SaveDataSet(ChangedcDs);
                 }
+                this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.AcceptChanges();
 
                 if (dsFoundShelfYJ != null && dsFoundShelfYJ.Tables[0].Rows.Count > 0)
                 {
@@ -547,11 +554,6 @@ namespace SylaDex
 
 
 
-                //接受当前修改
-                this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.AcceptChanges();
-                // Accepting changes marks both tables as unchanged, so a later save would not send
-                // the same rows again.
-                this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.AcceptChanges();
                 MessageBox.Show("保存成功！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ReadOnlyTrue();
 

@@ -686,6 +686,35 @@ namespace SylaDex.Tests
         }
 
         [Fact]
+        public void AGoodsInSavedAgainAfterAFailedSaveRaisesTheStockOnce()
+        {
+            string name;
+            string founID = NewGlass(out name);
+            using (var boxes = new MessageBoxes())
+            using (var edit = Show(new FrmFoundationInEdit { strFlag = "Add" }))
+            {
+                Set(edit, "txtBusinessUser", "张三");
+                Set(edit, "txtSupperName", "耀华玻璃");
+                Field<ComboBox>(edit, "cmbStore").SelectedValue = Store;
+                EnterLine(edit, 0, founID, 5, 30m, false);
+                // A shelf deposit whose shelf count is no number fails the save at its end.
+                Field<CheckBox>(edit, "chkShelfYJ").Checked = true;
+                Set(edit, "txtShelfNumber", "两");
+                Set(edit, "txtSheflDJ", "50");
+                Set(edit, "txtShelfYJ", "100");
+                Click(edit, "toolbtnSave_Click");
+                Assert.DoesNotContain("保存成功！", boxes.Texts);
+                Set(edit, "txtShelfNumber", "2");
+                Click(edit, "toolbtnSave_Click");
+                Assert.Equal("保存成功！", boxes.Texts.Last());
+            }
+            Assert.Equal(10m, Stock(founID));
+            DataRow line = Query("select * from TFF_FoundationStoreChild where FounInChildFounID='" + founID + "'").Rows.Cast<DataRow>().Single();
+            Assert.Single(Query("select * from TFF_FoundationStoreMain where FounInMainID='" + line["FounInMainID"] + "'").Rows);
+            Assert.Equal(2, Convert.ToInt32(Query("select FoundShelfYJShelfNumber from TFF_FoundShelfYJ where FounInMainID='" + line["FounInMainID"] + "'").Rows[0][0]));
+        }
+
+        [Fact]
         public void DeletingTheOnlyGoodsInNoteOfASheetLeavesNoneOfItInStock()
         {
             string name;
