@@ -301,7 +301,7 @@ namespace SylaDex.Tests
             // An order of no lines, focused after one with lines, shows none; picking it together
             // with an order of another customer, answered No and left, hands back no order.
             string empty = "OMN" + tag;
-            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainRemark5, OrderMainAddDate) values ('{0}', 'DN{1}', '客户{1}X', '1', '{2}')", empty, tag, DateTime.Now));
+            Exec(string.Format("insert into TSS_OrderMain (OrderMainID, OrderMainCode, OrderMainCustomerName, OrderMainRemark5, OrderMainAddDate, OrderMainAllMonty) values ('{0}', 'DN{1}', '客户{1}X', '1', '{2}', 0)", empty, tag, DateTime.Now));
             boxes.Dispose();
             using (var boxesNo = new MessageBoxes(DialogResult.No))
             using (var find = Show<FrmOrderFind>())
