@@ -156,6 +156,7 @@ namespace SylaDex
                 }
 
                 SysDataService.SysDataService sys = new SylaDex.SysDataService.SysDataService();
+                this.dS_TFF_FounStore1.TFF_FounStore.Clear();
                 if (strFlag == "Add") {
                     strFounInMainID = txtFounTuiCode.Text.Trim();
 
@@ -187,13 +188,17 @@ namespace SylaDex
 
                             // Returned area is added to the stock row for this sheet in the chosen
                             // warehouse, so the warehouse must be selected before this loop runs.
+                            // A sheet met on an earlier line keeps the row that line changed.
                             strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]), SqlQuote(cmbTuiStore.SelectedValue));
                             dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
-                            this.dS_TFF_FounStore1.TFF_FounStore.Clear();
-                            DataManager.ImpDataSet(dsStore.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]) + "'");
+                            if (drStore.Length == 0) {
+                                DataManager.ImpDataSet(dsStore.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
+                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]) + "'");
+                            }
                             // No stock row yet for this sheet and warehouse: a new one starts with
                             // the returned area and weight-box 0.
-                            if (dsStore == null || dsStore.Tables.Count == 0 || dsStore.Tables[0].Rows.Count == 0) {
+                            if (drStore.Length == 0) {
                                 id = sys.GetID("FounStoreID", "TFF_FounStore", "YC");
                                 OriginalGuiGe = 0;
                                 newOriginalRow = this.dS_TFF_FounStore1.TFF_FounStore.NewRow();
@@ -208,14 +213,10 @@ namespace SylaDex
                             } else {
                                 // The existing area must be a number here; unlike the Update
                                 // branch, an empty FounStoreRice is not handled.
-                                decimal newOriginalGuiGe = Convert.ToDecimal(this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"]);
+                                decimal newOriginalGuiGe = Convert.ToDecimal(drStore[0]["FounStoreRice"]);
                                 newOriginalGuiGe += Convert.ToDecimal(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildRice"]);
-                                this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = newOriginalGuiGe;
+                                drStore[0]["FounStoreRice"] = newOriginalGuiGe;
                             }
-                            // Stock is saved per line before the slip itself is saved. If a later
-                            // step throws, the stock has already been increased with no slip
-                            // stored.
-                            sys.SaveDataSet(this.dS_TFF_FounStore1);
                         }
                     }
 
@@ -290,9 +291,12 @@ namespace SylaDex
 
                             strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]), SqlQuote(this.cmbTuiStore.SelectedValue));
                             dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
-                            this.dS_TFF_FounStore1.TFF_FounStore.Clear();
-                            DataManager.ImpDataSet(dsStore.Tables[0], this.dS_TFF_FounStore1.TFF_FounStore);
-                            if (dsStore == null || dsStore.Tables.Count == 0 || dsStore.Tables[0].Rows.Count == 0) {
+                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]) + "'");
+                            if (drStore.Length == 0) {
+                                DataManager.ImpDataSet(dsStore.Tables[0], this.dS_TFF_FounStore1.TFF_FounStore);
+                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]) + "'");
+                            }
+                            if (drStore.Length == 0) {
                                 id = sys.GetID("FounStoreID", "TFF_FounStore", "YC");
                                 OriginalGuiGe = 0;
                                 newOriginalRow = this.dS_TFF_FounStore1.TFF_FounStore.NewRow();
@@ -308,15 +312,14 @@ namespace SylaDex
                                 decimal newOriginalGuiGe = new decimal();
                                 // An empty stock area counts as 0, so the new value is just the
                                 // returned area.
-                                if (this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] == null || this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"].ToString() == "") {
+                                if (drStore[0]["FounStoreRice"] == null || drStore[0]["FounStoreRice"].ToString() == "") {
                                     newOriginalGuiGe += Convert.ToDecimal(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]);
                                 } else {
-                                    newOriginalGuiGe = Convert.ToDecimal(this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"]);
+                                    newOriginalGuiGe = Convert.ToDecimal(drStore[0]["FounStoreRice"]);
                                     newOriginalGuiGe += Convert.ToDecimal(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildRice"]);
                                 }
-                                this.dS_TFF_FounStore1.TFF_FounStore.Rows[0]["FounStoreRice"] = newOriginalGuiGe;
+                                drStore[0]["FounStoreRice"] = newOriginalGuiGe;
                             }
-                            sys.SaveDataSet(this.dS_TFF_FounStore1);
                         }
                     }
                     // strChildID starts as "'0'", meaning nothing deleted yet; deleted line IDs
@@ -327,10 +330,12 @@ namespace SylaDex
                     }
                 }
 
-                // The header is saved before the lines. AcceptChanges afterwards marks both tables
-                // unchanged.
+                // The header is saved before the lines, and the stock after them, so a line or a
+                // slip that fails leaves the stock as it was. AcceptChanges afterwards marks both
+                // tables unchanged.
                 sys.SaveDataSet(this.dS_TFF_FoundationStoreMain1);
                 sys.SaveDataSet(this.dS_TFF_FoundationStoreChild1);
+                sys.SaveDataSet(this.dS_TFF_FounStore1);
                 this.dS_TFF_FoundationStoreMain1.TFF_FoundationStoreMain.AcceptChanges();
                 this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.AcceptChanges();
                 MessageBox.Show("保存成功！", ClsSys.strMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -1270,7 +1270,7 @@ namespace SylaDex
                     strSql += " left outer join";
                     strSql += " (select t.ordermaincode,t.ordermaincustomername,";
                     strSql += " t.ordermainbussinessuser,t.ordermaincontractname,";
-                    strSql += " t.ordermaintype,t.ordermaingivegoodsdate,t.ordermainremark,";
+                    strSql += " t.ordermaintype,t.ordermaingivegoodsdate,t.ordermainremark,t.ordermainsendaddress,";
                     strSql += " m.orderchildid as orderchildids,m.orderchildremark,m.orderchildshape,";
                     strSql += " m.orderchildrealallarea from tss_ordermain t ";
                     strSql += " left outer join tss_orderchild m on t.ordermainid = m.ordermainid) m";
@@ -1327,7 +1327,7 @@ namespace SylaDex
                     this.FieldOrderMainType.AsString = dataSet.Tables[0].Rows[0]["OrderMainType"].ToString();
                     this.FieldGiveGoodsDate.AsString = dataSet.Tables[0].Rows[0]["OrderMainGiveGoodsDate"].ToString();
                     this.FieldOrderMainRemark.AsString = dataSet.Tables[0].Rows[0]["OrderMainRemark"].ToString();
-                    this.FieldSendAddress.AsString = dataSet.Tables[0].Rows[0]["OrderMainType"].ToString(); 
+                    this.FieldSendAddress.AsString = dataSet.Tables[0].Rows[0]["OrderMainSendAddress"].ToString();
                     // 1-based row number on the sheet.
                     this.FieldRowsCount.AsString = Convert.ToString(i+1);
                     this.FieldProMainName.AsString = dataSet.Tables[0].Rows[i]["ProMainName"].ToString();

@@ -185,6 +185,7 @@ namespace SylaDex.Tests
         public void RackResultsPrintLabelsTaskSheetProcessCardsAndRackList()
         {
             string om = SeedOrder("标签客户", new[] { 1000, 800, 4 }, new[] { 600, 500, 2 });
+            Exec("update TSS_OrderMain set OrderMainType='加工', OrderMainSendAddress='工业路8号' where OrderMainID='" + om + "'");
             using (var split = Split(om))
             {
                 Click(split, "btnSaveFen_Click");
@@ -212,6 +213,7 @@ namespace SylaDex.Tests
                 Assert.Contains("FieldChildWideAndHight=1000×800; FieldOrNumber=4;", task[0]);
                 Assert.Contains("FieldChildWideAndHight=600×500; FieldOrNumber=2;", task[1]);
                 Assert.All(task, l => Assert.Contains("FieldOrderCode=DD" + tag + ";", l));
+                Assert.All(task, l => Assert.EndsWith("FieldSendAddress=工业路8号", l));
 
                 // process cards (merged, "Yes"): one per rack with its pieces, thickness, weight
                 string[] cards = Printed("分架流程卡").Where(l => l.StartsWith("record ")).ToArray();

@@ -300,6 +300,29 @@ namespace SylaDex.Tests
             Assert.Equal(20m, Convert.ToDecimal(line["FounInChildUnitPrice"]));
             Assert.Equal(80m, Convert.ToDecimal(line["FounInChildAllMoney"]));
             Assert.Equal(24m, Stock(founID));
+
+            // A slip whose first line fails (its glass's stock row has no area) after the other
+            // lines were counted leaves the stock as it was; without that line it saves once.
+            string emptyID = NewGlassInStock(out name);
+            using (var sds = fx.Client()) sds.ExeSQL("update TFF_FounStore set FounStoreRice=null where FounID='" + emptyID + "'");
+            using (var boxes = new MessageBoxes())
+            using (var edit = Show(new FrmFoundationTuiLiaoEdit { strFlag = "Add" }))
+            {
+                Field<ComboBox>(edit, "cmbTuiStore").SelectedValue = Store;
+                Set(edit, "txtBusinessUser", "王五");
+                EnterLine(edit, 0, emptyID, 1, null, false);
+                EnterLine(edit, 1, founID, 1, null, false);
+                EnterLine(edit, 2, founID, 1, null, false);
+                Click(edit, "tlsbtnSave_Click");
+                Assert.DoesNotContain("保存成功！", boxes.Texts);
+                Assert.Equal(24m, Stock(founID));
+                Field<GridView>(edit, "gridView1").FocusedRowHandle = 0;
+                Click(edit, "btnDeleteCount_Click");
+                Click(edit, "tlsbtnSave_Click");
+                Assert.Equal("保存成功！", boxes.Texts.Last());
+            }
+            Assert.Equal(28m, Stock(founID));
+            Assert.Equal(3, Query("select * from TFF_FoundationStoreChild c join TFF_FoundationStoreMain m on m.FounInMainID=c.FounInMainID where m.FounInMainType='3' and c.FounInChildFounID='" + founID + "'").Rows.Count);
         }
 
         [Fact]
