@@ -189,12 +189,13 @@ namespace SylaDex
                             // Returned area is added to the stock row for this sheet in the chosen
                             // warehouse, so the warehouse must be selected before this loop runs.
                             // A sheet met on an earlier line keeps the row that line changed.
-                            strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]), SqlQuote(cmbTuiStore.SelectedValue));
-                            dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
-                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]) + "'");
+                            string strStoreFilter = "FounID='" + SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]) + "'";
+                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select(strStoreFilter);
                             if (drStore.Length == 0) {
+                                strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]), SqlQuote(cmbTuiStore.SelectedValue));
+                                dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
                                 DataManager.ImpDataSet(dsStore.Tables[0], dS_TFF_FounStore1.TFF_FounStore);
-                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[intRowCount - 1 - i]["FounInChildFounID"]) + "'");
+                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select(strStoreFilter);
                             }
                             // No stock row yet for this sheet and warehouse: a new one starts with
                             // the returned area and weight-box 0.
@@ -289,12 +290,13 @@ namespace SylaDex
                             decimal OriginalGuiGe;
                             DataRow newOriginalRow;
 
-                            strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]), SqlQuote(this.cmbTuiStore.SelectedValue));
-                            dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
-                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]) + "'");
+                            string strStoreFilter = "FounID='" + SqlQuote(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]) + "'";
+                            DataRow[] drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select(strStoreFilter);
                             if (drStore.Length == 0) {
+                                strKu = string.Format("select * from TFF_FounStore where FounID='{0}' and FounStoreHourse='{1}'", SqlQuote(dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]), SqlQuote(this.cmbTuiStore.SelectedValue));
+                                dsStore = sys.GetDataSet(strKu, "TFF_UpdateStore");
                                 DataManager.ImpDataSet(dsStore.Tables[0], this.dS_TFF_FounStore1.TFF_FounStore);
-                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select("FounID='" + SqlQuote(this.dS_TFF_FoundationStoreChild1.TFF_FoundationStoreChild.Rows[i]["FounInChildFounID"]) + "'");
+                                drStore = this.dS_TFF_FounStore1.TFF_FounStore.Select(strStoreFilter);
                             }
                             if (drStore.Length == 0) {
                                 id = sys.GetID("FounStoreID", "TFF_FounStore", "YC");
